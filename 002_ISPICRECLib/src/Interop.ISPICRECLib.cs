@@ -88,6 +88,28 @@ namespace ISPICRECLib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern string Plate { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern int RecoTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern int RecoLeft { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern int RecoTop { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(5)]
+        public virtual extern int RecoRight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(6)]
+        public virtual extern int RecoBottom { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern int ImageWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern int ImageHeight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(9)]
+        public virtual extern float FontSize { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(10)]
+        public virtual extern int FontColor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(11)]
+        public virtual extern int FontBackColor { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
     }
 
     /// <summary>
@@ -123,6 +145,28 @@ namespace ISPICRECLib
         void ZoomImage([System.Runtime.InteropServices.In] double fZoom);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-552)]
         void AboutBox();
+        [System.Runtime.InteropServices.DispId(1)]
+        string Plate { get; }
+        [System.Runtime.InteropServices.DispId(2)]
+        int RecoTime { set; }
+        [System.Runtime.InteropServices.DispId(3)]
+        int RecoLeft { set; }
+        [System.Runtime.InteropServices.DispId(4)]
+        int RecoTop { set; }
+        [System.Runtime.InteropServices.DispId(5)]
+        int RecoRight { set; }
+        [System.Runtime.InteropServices.DispId(6)]
+        int RecoBottom { set; }
+        [System.Runtime.InteropServices.DispId(7)]
+        int ImageWidth { get; }
+        [System.Runtime.InteropServices.DispId(8)]
+        int ImageHeight { get; }
+        [System.Runtime.InteropServices.DispId(9)]
+        float FontSize { set; }
+        [System.Runtime.InteropServices.DispId(10)]
+        int FontColor { set; }
+        [System.Runtime.InteropServices.DispId(11)]
+        int FontBackColor { set; }
     }
 }
 #pragma warning restore CS1591

@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+using SOLRONOR.Model.User;
+
+namespace SOLRONOR.StaticMain
+{
+    /// <summary>
+    /// 主窗体：菜单打开各功能窗体
+    /// </summary>
+    public class MainFrm : Form
+    {
+        /// <summary>
+        /// 当前主窗体（各子窗体的MdiParent）
+        /// </summary>
+        public static MainFrm FrmMain;
+
+        private MenuStrip menuStrip1 = new MenuStrip();
+        private StatusStrip statusStrip1 = new StatusStrip();
+        private ToolStripStatusLabel Lbl_User = new ToolStripStatusLabel();
+        private ToolStripStatusLabel Lbl_Child = new ToolStripStatusLabel();
+
+        public MainFrm()
+        {
+            FrmMain = this;
+            this.Name = "MainFrm";
+            this.Text = "SOLRONOR 称重管理系统";
+            this.IsMdiContainer = true;
+            this.WindowState = FormWindowState.Maximized;
+            this.MainMenuStrip = menuStrip1;
+            Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
+            statusStrip1.Items.AddRange(new ToolStripItem[] { Lbl_User, Lbl_Child });
+            this.Controls.Add(statusStrip1);
+            this.Controls.Add(menuStrip1);
+        }
+
+        /// <summary>
+        /// 没有打开同名子窗体时返回true；已打开时激活它并返回false
+        /// </summary>
+        public static bool HaveOpened(string name)
+        {
+            foreach (Form child in FrmMain.MdiChildren)
+            {
+                if (child.Name == name)
+                {
+                    child.Activate();
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 子窗体激活时在状态栏显示其标题
+        /// </summary>
+        public static void Child_Activated(object sender, EventArgs e)
+        {
+            FrmMain.Lbl_Child.Text = ((Form)sender).Text;
+        }
+    }
+}

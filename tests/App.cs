@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using SOLRONOR.StaticMain;
+
+namespace SOLRONOR.Tests
+{
+    /// <summary>
+    /// Starts the program once, through its own Main on a UI thread, on a fresh database, and runs
+    /// test steps on that thread. Message boxes that a step opens are answered and their texts kept.
+    /// </summary>
+    public static class App
+    {
+        private static Thread ui;
+
+        // The test host starts from its own folder; the program reads its files next to its exe
+        // (Application.StartupPath, taken from the command line), so the run is given the exe's path.
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        public static MainFrm Main
+        {
+            get
+            {
+                lock (typeof(App))
+                {
+                    if (ui == null)
+                    {
+                        mono_runtime_set_main_args(1, new[] { typeof(MainFrm).Assembly.Location });
+                        Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(MainFrm).Assembly.Location));
+                        File.Delete(SOLRONOR.DAL.DbHelper.DbPath);
+                        ui = new Thread(() => typeof(MainFrm).Assembly.EntryPoint.Invoke(null, null));
+                        ui.SetApartmentState(ApartmentState.STA);
+                        ui.IsBackground = true;
+                        ui.Start();
+                        Wait(() => MainFrm.FrmMain != null && MainFrm.FrmMain.IsHandleCreated && MainFrm.FrmMain.Visible);
+                    }
+                }
+                return MainFrm.FrmMain;
+            }
+        }
+
+        public static void Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done())
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Runs the step on the UI thread; each message box it shows is closed with the next answer
+        /// (OK when none is left). Returns the message boxes' texts.
+        /// </summary>
+        public static List<string> Run(Action step, params DialogResult[] answers)
+        {
+            List<string> texts = new List<string>();
+            Queue<DialogResult> queue = new Queue<DialogResult>(answers);
+            Exception error = null;
+            IAsyncResult r = Main.BeginInvoke((MethodInvoker)delegate
+            {
+                try { step(); }
+                catch (Exception ex) { error = ex; }
+            });
+            FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            while (!r.IsCompleted)
+            {
+                Thread.Sleep(50);
+                Form box = (Form)Main.Invoke((Func<Form>)delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f.GetType().DeclaringType == typeof(MessageBox) && f.Visible)
+                            return f;
+                    return null;
+                });
+                if (box != null)
+                {
+                    texts.Add((string)text.GetValue(box));
+                    DialogResult answer = queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
+                    Main.Invoke((MethodInvoker)delegate { box.DialogResult = answer; box.Close(); });
+                }
+            }
+            Main.EndInvoke(r);
+            if (error != null)
+                throw new Exception("step failed", error);
+            return texts;
+        }
+    }
+}
