@@ -34,6 +34,20 @@ namespace SOLRONOR.StaticMain
         }
 
         /// <summary>
+        /// 以子窗体打开（同名窗体只开一个）
+        /// </summary>
+        private void OpenChild(Form frm)
+        {
+            if (HaveOpened(frm.Name))
+            {
+                frm.MdiParent = FrmMain;
+                frm.WindowState = FormWindowState.Maximized;
+                frm.Activated += new EventHandler(Child_Activated);
+                frm.Show();
+            }
+        }
+
+        /// <summary>
         /// 没有打开同名子窗体时返回true；已打开时激活它并返回false
         /// </summary>
         public static bool HaveOpened(string name)
