@@ -14,9 +14,21 @@ INSERT INTO D_User VALUES ('001', '管理员', '', '01');
 
 
 -- Cards, ticket types, field captions
+CREATE TABLE D_Type (Code TEXT PRIMARY KEY, Name TEXT);
+INSERT INTO D_Type VALUES ('01', '进厂');
+INSERT INTO D_Type VALUES ('02', '出厂');
 
 
 -- Weighings
+CREATE TABLE D_Saver (
+    Code TEXT PRIMARY KEY, CarCode TEXT, Type TEXT, Card TEXT, Plan_Code TEXT,
+    Item TEXT, Specs TEXT, Strength TEXT, Impervious TEXT, Slump TEXT, ConcreteWay TEXT, ConcretePlace TEXT,
+    Place TEXT, Send TEXT, Accept TEXT, Carry TEXT, Model TEXT, Driver TEXT, Spare TEXT,
+    Gross DECIMAL DEFAULT 0, Tare DECIMAL DEFAULT 0, Net DECIMAL DEFAULT 0, EndNet DECIMAL DEFAULT 0,
+    Price DECIMAL DEFAULT 0, Money DECIMAL DEFAULT 0, Impurity DECIMAL DEFAULT 0, ImpurityRate DECIMAL DEFAULT 0,
+    DeductWei DECIMAL DEFAULT 0, DeductRate DECIMAL DEFAULT 0, Cube DECIMAL DEFAULT 0, T_Cube DECIMAL DEFAULT 0,
+    T_Count DECIMAL DEFAULT 0, InhereWei DECIMAL DEFAULT 0, DifferWei DECIMAL DEFAULT 0,
+    G_Time DATETIME, T_Time DATETIME, N_Time DATETIME, G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT);
 
 
 -- Printing
