@@ -29,6 +29,16 @@ CREATE TABLE D_Saver (
     DeductWei DECIMAL DEFAULT 0, DeductRate DECIMAL DEFAULT 0, Cube DECIMAL DEFAULT 0, T_Cube DECIMAL DEFAULT 0,
     T_Count DECIMAL DEFAULT 0, InhereWei DECIMAL DEFAULT 0, DifferWei DECIMAL DEFAULT 0,
     G_Time DATETIME, T_Time DATETIME, N_Time DATETIME, G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT);
+CREATE TABLE D_BaseInfo (Id INTEGER PRIMARY KEY, Company TEXT);
+INSERT INTO D_BaseInfo VALUES (1, '某某建材有限公司');
+-- Digit settings: decimals (Digit) and Round (1 round half away from zero, 0 cut off) per value
+CREATE TABLE D_NumDigit (
+    Id INTEGER PRIMARY KEY, GrossDigit INTEGER, GrossRound INTEGER, TareDigit INTEGER, TareRound INTEGER,
+    NetDigit INTEGER, NetRound INTEGER, EndNetDigit INTEGER, EndNetRound INTEGER, MoneyDigit INTEGER, MoneyRound INTEGER,
+    CubeDigit INTEGER, CubeRound INTEGER, DeductRateDigit INTEGER, DeductRateRound INTEGER,
+    DeductWeightDigit INTEGER, DeductWeightRound INTEGER);
+INSERT INTO D_NumDigit VALUES (1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1);
+CREATE TABLE DL_Weight (ID INTEGER PRIMARY KEY, Weight DECIMAL, Time DATETIME);
 
 
 -- Printing
