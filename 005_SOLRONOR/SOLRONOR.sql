@@ -32,6 +32,9 @@ CREATE TABLE D_Saver (
 
 
 -- Printing
+CREATE TABLE D_Print (Type TEXT PRIMARY KEY, PrintTitle TEXT, BillName TEXT, Preview BOOLEAN NOT NULL DEFAULT 0);
+INSERT INTO D_Print VALUES ('01', '进厂', '进厂单', 0);
+INSERT INTO D_Print VALUES ('02', '出厂', '出厂单', 0);
 
 
 -- Data maintenance
