@@ -8,6 +8,68 @@ INSERT INTO D_Role VALUES ('01', '管理员');
 INSERT INTO D_User VALUES ('001', '管理员', '', '01');
 
 -- Vehicles and base data
+-- Role powers: the keys the buttons carry in Tag (RoleBLL.CheckRolePower)
+INSERT INTO D_RolePower VALUES ('01', 'BillSave');
+INSERT INTO D_RolePower VALUES ('01', 'BillPrint');
+INSERT INTO D_RolePower VALUES ('01', 'Base');
+-- Run log: one row per window opened (DL_Run.Insert) and closed (DL_Run.Update)
+CREATE TABLE DL_Run (ID INTEGER PRIMARY KEY, Name TEXT, Oper TEXT, TableNum TEXT, Begin_Time DATETIME, End_Time DATETIME);
+-- Vehicles; Used: 1 enabled, 0 disabled (停用)
+CREATE TABLE D_CarCode (ID INTEGER PRIMARY KEY, Code TEXT, CarCode TEXT, Tare DECIMAL NOT NULL DEFAULT 0, Driver TEXT,
+    Used BOOLEAN NOT NULL DEFAULT 1);
+-- Base-data categories (Flag is the key the windows pass) and entries; code is unique over all categories,
+-- Rank is the 折方比 of Strength and Specs entries
+CREATE TABLE D_BaseType (Code TEXT PRIMARY KEY, Flag TEXT, Name TEXT);
+INSERT INTO D_BaseType VALUES ('01', 'Item', '货名');
+INSERT INTO D_BaseType VALUES ('02', 'Strength', '强度等级');
+INSERT INTO D_BaseType VALUES ('03', 'Impervious', '抗渗等级');
+INSERT INTO D_BaseType VALUES ('04', 'ConcreteWay', '浇筑方式');
+INSERT INTO D_BaseType VALUES ('05', 'ConcretePlace', '浇筑部位');
+INSERT INTO D_BaseType VALUES ('06', 'Slump', '现场坍落度');
+INSERT INTO D_BaseType VALUES ('07', 'Specs', '规格');
+INSERT INTO D_BaseType VALUES ('08', 'Place', '地点');
+INSERT INTO D_BaseType VALUES ('09', 'Send', '发货单位');
+INSERT INTO D_BaseType VALUES ('10', 'Accept', '收货单位');
+INSERT INTO D_BaseType VALUES ('11', 'Carry', '运输单位');
+INSERT INTO D_BaseType VALUES ('12', 'Model', '型号');
+INSERT INTO D_BaseType VALUES ('13', 'Driver', '司机');
+INSERT INTO D_BaseType VALUES ('14', 'Spare', '备注');
+CREATE TABLE D_Base (code TEXT PRIMARY KEY, Name TEXT, Type TEXT, Rank DECIMAL NOT NULL DEFAULT 0);
+-- Field configuration (WeightBLL.element and the like): per field key its caption, whether it is shown,
+-- and whether the weighing screen keeps its value from one weighing to the next
+CREATE TABLE D_Element (Code TEXT PRIMARY KEY, Name TEXT, Visible BOOLEAN NOT NULL DEFAULT 1,
+    Retain BOOLEAN NOT NULL DEFAULT 0);
+INSERT INTO D_Element (Code, Name) VALUES ('Code', '编号');
+INSERT INTO D_Element (Code, Name) VALUES ('CarCode', '车号');
+INSERT INTO D_Element (Code, Name) VALUES ('Card', '卡号');
+INSERT INTO D_Element (Code, Name) VALUES ('Item', '货名');
+INSERT INTO D_Element (Code, Name) VALUES ('Specs', '规格');
+INSERT INTO D_Element (Code, Name) VALUES ('Place', '地点');
+INSERT INTO D_Element (Code, Name) VALUES ('Send', '发货单位');
+INSERT INTO D_Element (Code, Name) VALUES ('Accept', '收货单位');
+INSERT INTO D_Element (Code, Name) VALUES ('Strength', '强度等级');
+INSERT INTO D_Element (Code, Name) VALUES ('Impervious', '抗渗等级');
+INSERT INTO D_Element (Code, Name) VALUES ('Slump', '现场坍落度');
+INSERT INTO D_Element (Code, Name) VALUES ('ConcreteWay', '浇筑方式');
+INSERT INTO D_Element (Code, Name) VALUES ('ConcretePlace', '浇筑部位');
+INSERT INTO D_Element (Code, Name) VALUES ('Plan_Code', '工程名称');
+INSERT INTO D_Element (Code, Name) VALUES ('Carry', '运输单位');
+INSERT INTO D_Element (Code, Name) VALUES ('Cube', '折方');
+INSERT INTO D_Element (Code, Name) VALUES ('Model', '型号');
+INSERT INTO D_Element (Code, Name) VALUES ('Driver', '司机');
+INSERT INTO D_Element (Code, Name) VALUES ('Spare', '备注');
+INSERT INTO D_Element (Code, Name) VALUES ('Gross', '毛重');
+INSERT INTO D_Element (Code, Name) VALUES ('Tare', '皮重');
+INSERT INTO D_Element (Code, Name) VALUES ('Net', '净重');
+INSERT INTO D_Element (Code, Name) VALUES ('EndNet', '实际净重');
+INSERT INTO D_Element (Code, Name) VALUES ('Price', '单价');
+INSERT INTO D_Element (Code, Name) VALUES ('Money', '金额');
+INSERT INTO D_Element (Code, Name) VALUES ('DeductWei', '扣重');
+INSERT INTO D_Element (Code, Name) VALUES ('DeductRate', '扣重率');
+INSERT INTO D_Element (Code, Name) VALUES ('Impurity', '杂质');
+INSERT INTO D_Element (Code, Name) VALUES ('InhereWei', '原发重量');
+INSERT INTO D_Element (Code, Name) VALUES ('DifferWei', '差重');
+INSERT INTO D_Element (Code, Name) VALUES ('ImpurityRate', '杂质率');
 
 
 -- Plans

@@ -61,9 +61,21 @@ namespace SOLRONOR.Tests
         /// </summary>
         public static List<string> Run(Action step, params DialogResult[] answers)
         {
+            return Run(step, null, answers);
+        }
+
+        /// <summary>
+        /// As Run above; besides, each form the step shows whose Name is a key of dialogs (a modal
+        /// dialog, which blocks the step) gets its action run once on the UI thread while it is open:
+        /// the action works the dialog like a user and closes it. Message boxes that an action opens
+        /// are answered in turn, and an action may open a further dialog of its own.
+        /// </summary>
+        public static List<string> Run(Action step, Dictionary<string, Action<Form>> dialogs, params DialogResult[] answers)
+        {
             List<string> texts = new List<string>();
             Queue<DialogResult> queue = new Queue<DialogResult>(answers);
             Exception error = null;
+            HashSet<Form> handled = new HashSet<Form>();
             IAsyncResult r = Main.BeginInvoke((MethodInvoker)delegate
             {
                 try { step(); }
@@ -74,11 +86,19 @@ namespace SOLRONOR.Tests
             while (!r.IsCompleted)
             {
                 Thread.Sleep(50);
+                Form dialog = null;
                 Form box = (Form)Main.Invoke((Func<Form>)delegate
                 {
                     foreach (Form f in Application.OpenForms)
                         if (f.GetType().DeclaringType == typeof(MessageBox) && f.Visible)
                             return f;
+                    if (dialogs != null)
+                        foreach (Form f in Application.OpenForms)
+                            if (f.Visible && dialogs.ContainsKey(f.Name) && handled.Add(f))
+                            {
+                                dialog = f;
+                                break;
+                            }
                     return null;
                 });
                 if (box != null)
@@ -86,6 +106,15 @@ namespace SOLRONOR.Tests
                     texts.Add((string)text.GetValue(box));
                     DialogResult answer = queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
                     Main.Invoke((MethodInvoker)delegate { box.DialogResult = answer; box.Close(); });
+                }
+                else if (dialog != null)
+                {
+                    Form f = dialog;
+                    Main.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try { dialogs[f.Name](f); }
+                        catch (Exception ex) { error = error ?? ex; f.Close(); }
+                    });
                 }
             }
             Main.EndInvoke(r);

@@ -29,6 +29,10 @@ namespace SOLRONOR.StaticMain
             this.MainMenuStrip = menuStrip1;
             Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
             statusStrip1.Items.AddRange(new ToolStripItem[] { Lbl_User, Lbl_Child });
+            ToolStripMenuItem Menu_CarCode = new ToolStripMenuItem("车辆管理");
+            Menu_CarCode.Name = "Menu_CarCode";
+            Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
+            menuStrip1.Items.Add(Menu_CarCode);
             this.Controls.Add(statusStrip1);
             this.Controls.Add(menuStrip1);
         }
