@@ -40,6 +40,13 @@ CREATE TABLE D_Base (code TEXT PRIMARY KEY, Name TEXT, Type TEXT, Rank DECIMAL N
 CREATE TABLE D_Element (Code TEXT PRIMARY KEY, Name TEXT, Visible BOOLEAN NOT NULL DEFAULT 1,
     Retain BOOLEAN NOT NULL DEFAULT 0);
 INSERT INTO D_Element (Code, Name) VALUES ('Code', '编号');
+INSERT INTO D_Element (Code, Name) VALUES ('Plan_Name', '工程名称');
+INSERT INTO D_Element (Code, Name) VALUES ('Type', '类型');
+INSERT INTO D_Element (Code, Name) VALUES ('State', '状态');
+INSERT INTO D_Element (Code, Name) VALUES ('G_Oper', '毛重司磅员');
+INSERT INTO D_Element (Code, Name) VALUES ('T_Oper', '皮重司磅员');
+INSERT INTO D_Element (Code, Name) VALUES ('G_Time', '毛重时间');
+INSERT INTO D_Element (Code, Name) VALUES ('T_Time', '皮重时间');
 INSERT INTO D_Element (Code, Name) VALUES ('CarCode', '车号');
 INSERT INTO D_Element (Code, Name) VALUES ('Card', '卡号');
 INSERT INTO D_Element (Code, Name) VALUES ('Item', '货名');

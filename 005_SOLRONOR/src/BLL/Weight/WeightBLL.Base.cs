@@ -76,5 +76,14 @@ namespace SOLRONOR.BLL.Weight
             column.HeaderText = dt.Rows[0]["Name"].ToString();
             column.Visible = Convert.ToBoolean(dt.Rows[0]["Visible"]);
         }
+
+        /// <summary>
+        /// 取列标题（该列设置为不显示时返回空串）
+        /// </summary>
+        public string ColElement(string key)
+        {
+            DataTable dt = DbHelper.Query("select Name from D_Element where Code = @p0 and Visible = 1", key).Tables[0];
+            return dt.Rows.Count == 0 ? "" : dt.Rows[0]["Name"].ToString();
+        }
     }
 }
