@@ -86,6 +86,18 @@ INSERT INTO D_Element (Code, Name) VALUES ('ImpurityRate', '杂质率');
 CREATE TABLE D_Type (Code TEXT PRIMARY KEY, Name TEXT);
 INSERT INTO D_Type VALUES ('01', '进厂');
 INSERT INTO D_Type VALUES ('02', '出厂');
+-- Cards (卡号管理): Type (D_Type) and the lookup fields hold codes; State: 1 enabled (启用)
+CREATE TABLE D_Card (Card TEXT, CarCode TEXT, Type TEXT, Item TEXT, Specs TEXT, Place TEXT, Send TEXT, Accept TEXT,
+    Carry TEXT, Model TEXT, Driver TEXT, Spare TEXT, Tare DECIMAL NOT NULL DEFAULT 0, State BOOLEAN NOT NULL DEFAULT 1);
+-- Cards with the names of their type and lookup fields
+CREATE VIEW V_Card AS SELECT c.Card, c.CarCode, ifnull(t.Name, '') AS Type, ifnull(i.Name, '') AS Item,
+    ifnull(s.Name, '') AS Specs, ifnull(p.Name, '') AS Place, ifnull(se.Name, '') AS Send, ifnull(a.Name, '') AS Accept,
+    ifnull(ca.Name, '') AS Carry, ifnull(m.Name, '') AS Model, ifnull(d.Name, '') AS Driver, ifnull(sp.Name, '') AS Spare,
+    c.Tare, c.State
+    FROM D_Card c LEFT JOIN D_Type t ON t.Code = c.Type LEFT JOIN D_Base i ON i.code = c.Item
+    LEFT JOIN D_Base s ON s.code = c.Specs LEFT JOIN D_Base p ON p.code = c.Place LEFT JOIN D_Base se ON se.code = c.Send
+    LEFT JOIN D_Base a ON a.code = c.Accept LEFT JOIN D_Base ca ON ca.code = c.Carry LEFT JOIN D_Base m ON m.code = c.Model
+    LEFT JOIN D_Base d ON d.code = c.Driver LEFT JOIN D_Base sp ON sp.code = c.Spare;
 
 
 -- Weighings

@@ -33,6 +33,10 @@ namespace SOLRONOR.StaticMain
             Menu_CarCode.Name = "Menu_CarCode";
             Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
             menuStrip1.Items.Add(Menu_CarCode);
+            ToolStripMenuItem Menu_CardInfo = new ToolStripMenuItem("卡号管理");
+            Menu_CardInfo.Name = "Menu_CardInfo";
+            Menu_CardInfo.Click += delegate { OpenChild(new SOLRONOR.Weight.CardInfo()); };
+            menuStrip1.Items.Add(Menu_CardInfo);
             this.Controls.Add(statusStrip1);
             this.Controls.Add(menuStrip1);
         }

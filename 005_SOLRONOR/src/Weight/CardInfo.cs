@@ -11,8 +11,7 @@ namespace SOLRONOR.Weight
     public partial class CardInfo : Form
     {
         /// <summary>
-        /// Passed to the run log when the form closes; it stays empty unless something else assigns
-        /// it.
+        /// The run-log entry opened in Load; passed to the run log when the form closes.
         /// </summary>
         private string My_RunCode = "";
         /// <summary>
@@ -45,6 +44,7 @@ namespace SOLRONOR.Weight
 
             data(); //绑定数据
 
+            My_RunCode = SOLRONOR.BLL.MyLog.DL_Run.Insert(this.Text);
         }
 
         #region 卡号信息
@@ -59,7 +59,7 @@ namespace SOLRONOR.Weight
         private void FloatTxt_Tare_TextChanged(object sender, EventArgs e)
         {
             // Fires on every keystroke, so the text must parse as a decimal. An empty box, such as
-            // after fresh() clears it, goes to Convert.ToDecimal, which throws on an empty string.
+            // after fresh() clears it, reads "0": the FloatTextBox sets an empty text to "0".
             Values.Float.Tare = System.Convert.ToDecimal(FloatTxt_Tare.Text);
         }
 
@@ -253,6 +253,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Specs.Text = Form.Sname;
                     Txt_Specs.Tag = Form.SCode;
+                    Values.Txt.Specs = Txt_Specs.Tag.ToString();
                 }
             }
         }
@@ -274,6 +275,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Specs.Text = Form.Sname;
                 Txt_Specs.Tag = Form.SCode;                
+                Values.Txt.Specs = Txt_Specs.Tag.ToString();
             }
         }
         #endregion
@@ -320,6 +322,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Place.Text = Form.Sname;
                     Txt_Place.Tag = Form.SCode;
+                    Values.Txt.Place = Txt_Place.Tag.ToString();
                 }
             }
         }
@@ -341,6 +344,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Place.Text = Form.Sname;
                 Txt_Place.Tag = Form.SCode;
+                Values.Txt.Place = Txt_Place.Tag.ToString();
             }
         }
         #endregion
@@ -387,6 +391,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Send.Text = Form.Sname;
                     Txt_Send.Tag = Form.SCode;
+                    Values.Txt.Send = Txt_Send.Tag.ToString();
                 }
             }
         }
@@ -408,6 +413,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Send.Text = Form.Sname;
                 Txt_Send.Tag = Form.SCode;
+                Values.Txt.Send = Txt_Send.Tag.ToString();
                
             }
         }
@@ -455,6 +461,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Accept.Text = Form.Sname;
                     Txt_Accept.Tag = Form.SCode;
+                    Values.Txt.Accept = Txt_Accept.Tag.ToString();
                 }
             }
         }
@@ -476,6 +483,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Accept.Text = Form.Sname;
                 Txt_Accept.Tag = Form.SCode;
+                Values.Txt.Accept = Txt_Accept.Tag.ToString();
             }
         }
         #endregion
@@ -522,6 +530,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Carry.Text = Form.Sname;
                     Txt_Carry.Tag = Form.SCode;
+                    Values.Txt.Carry = Txt_Carry.Tag.ToString();
                 }
             }
         }
@@ -543,6 +552,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Carry.Text = Form.Sname;
                 Txt_Carry.Tag = Form.SCode;
+                Values.Txt.Carry = Txt_Carry.Tag.ToString();
             }
         }
         #endregion
@@ -589,6 +599,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Model.Text = Form.Sname;
                     Txt_Model.Tag = Form.SCode;
+                    Values.Txt.Model = Txt_Model.Tag.ToString();
                 }
             }
         }
@@ -610,6 +621,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Model.Text = Form.Sname;
                 Txt_Model.Tag = Form.SCode;
+                Values.Txt.Model = Txt_Model.Tag.ToString();
             }
         }
         #endregion
@@ -656,6 +668,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Driver.Text = Form.Sname;
                     Txt_Driver.Tag = Form.SCode;
+                    Values.Txt.Driver = Txt_Driver.Tag.ToString();
                 }
             }
         }
@@ -677,6 +690,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Driver.Text = Form.Sname;
                 Txt_Driver.Tag = Form.SCode;
+                Values.Txt.Driver = Txt_Driver.Tag.ToString();
             }
         }
         #endregion
@@ -723,6 +737,7 @@ namespace SOLRONOR.Weight
                     Form.ShowDialog();
                     Txt_Spare.Text = Form.Sname;
                     Txt_Spare.Tag = Form.SCode;
+                    Values.Txt.Spare = Txt_Spare.Tag.ToString();
                 }
             }
         }
@@ -744,6 +759,7 @@ namespace SOLRONOR.Weight
                 Form.ShowDialog();
                 Txt_Spare.Text = Form.Sname;
                 Txt_Spare.Tag = Form.SCode;
+                Values.Txt.Spare = Txt_Spare.Tag.ToString();
             }
         }
 
@@ -925,45 +941,53 @@ namespace SOLRONOR.Weight
             if (!WBLL.retretainflag(Txt_Accept.Name))
             {
                 Txt_Accept.Text = "";
+                Values.Txt.Accept = "";
             } if (!WBLL.retretainflag(Txt_CarCode.Name))
             {
                 Txt_CarCode.Text = "";
             } if (!WBLL.retretainflag(Txt_Carry.Name))
             {
                 Txt_Carry.Text = "";
+                Values.Txt.Carry = "";
             }
             if (!WBLL.retretainflag(Txt_Driver.Name))
             {
                 Txt_Driver.Text = "";
+                Values.Txt.Driver = "";
             }
             if (!WBLL.retretainflag(Txt_Item.Name))
             {
                 Txt_Item.Text = "";
+                Values.Txt.Item = "";
             }
             if (!WBLL.retretainflag(Txt_Model.Name))
             {
                 Txt_Model.Text = "";
+                Values.Txt.Model = "";
             }
             if (!WBLL.retretainflag(Txt_Place.Name))
             {
                 Txt_Place.Text = "";
+                Values.Txt.Place = "";
             }
             if (!WBLL.retretainflag(Txt_Send.Name))
             {
                 Txt_Send.Text = "";
+                Values.Txt.Send = "";
             }
             if (!WBLL.retretainflag(Txt_Spare.Name))
             {
                 Txt_Spare.Text = "";
+                Values.Txt.Spare = "";
             }
             if (!WBLL.retretainflag(Txt_Specs.Name))
             {
                 Txt_Specs.Text = "";
+                Values.Txt.Specs = "";
             }
             if (!WBLL.retretainflag(FloatTxt_Tare.Name))
             {
-                // The tare box ends up empty rather than 0, which its TextChanged handler then has
-                // to parse.
+                // The FloatTextBox turns the empty text into "0", which its TextChanged handler parses.
                 FloatTxt_Tare.Text ="";
             }
             
@@ -997,6 +1021,8 @@ namespace SOLRONOR.Weight
                 if (Txt_CarCode.Text != "")
                 {
                     Values.Txt.Type = Com_Type.SelectedValue.ToString();
+                    Values.Txt.CarCode = Txt_CarCode.Text;
+                    Values.StateFun.State = Cbx_State.Checked;
 
                     CardBLL.Save_Card(Values);
                     // Clears the form only after Save_Card returns. The success message does not
