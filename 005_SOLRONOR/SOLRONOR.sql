@@ -80,6 +80,31 @@ INSERT INTO D_Element (Code, Name) VALUES ('ImpurityRate', '杂质率');
 
 
 -- Plans
+-- Plans (projects): the base-data fields hold D_Base codes; Plan_CountWay is a D_CountWay code, and says which limit
+-- holds: the weight (Plan_Num, remainder Plan_SpareNum), the money (Plan_Money, Plan_SpareMoney) or the time
+-- (Begin_Time to End_Time, text); Remark is the planned volume (计划方量); Plan_Used: 1 voided (作废)
+CREATE TABLE D_Plan (ID INTEGER PRIMARY KEY, Plan_Code TEXT, Plan_Name TEXT, Plan_Accept TEXT, Plan_Strength TEXT,
+    Plan_Impervious TEXT, Plan_Slump TEXT, Plan_ConcreteWay TEXT, Plan_ConcretePlace TEXT, Plan_CountWay TEXT,
+    Plan_Num DECIMAL NOT NULL DEFAULT 0, Plan_SpareNum DECIMAL NOT NULL DEFAULT 0, Plan_Money DECIMAL NOT NULL DEFAULT 0,
+    Plan_SpareMoney DECIMAL NOT NULL DEFAULT 0, Begin_Time TEXT, End_Time TEXT, Remark TEXT,
+    Plan_Used BOOLEAN NOT NULL DEFAULT 0);
+-- Count ways, in the order the plan window takes them: weight, money, time
+CREATE TABLE D_CountWay (Code TEXT PRIMARY KEY, Name TEXT);
+INSERT INTO D_CountWay VALUES ('01', '重量计量');
+INSERT INTO D_CountWay VALUES ('02', '金额计量');
+INSERT INTO D_CountWay VALUES ('03', '时间计量');
+-- Plans with names for the codes
+CREATE VIEW V_Plan AS SELECT p.ID, p.Plan_Used, p.Plan_Code, p.Plan_Name, ifnull(a.Name, '') AS Plan_Accept,
+    ifnull(st.Name, '') AS Plan_Strength, ifnull(im.Name, '') AS Plan_Impervious, ifnull(sl.Name, '') AS Plan_Slump,
+    ifnull(cw.Name, '') AS Plan_ConcreteWay, ifnull(cp.Name, '') AS Plan_ConcretePlace, ifnull(w.Name, '') AS Plan_CountWay,
+    p.Plan_Num, p.Plan_SpareNum, p.Plan_Money, p.Plan_SpareMoney, p.Begin_Time, p.End_Time, p.Remark
+    FROM D_Plan p LEFT JOIN D_Base a ON a.code = p.Plan_Accept LEFT JOIN D_Base st ON st.code = p.Plan_Strength
+    LEFT JOIN D_Base im ON im.code = p.Plan_Impervious LEFT JOIN D_Base sl ON sl.code = p.Plan_Slump
+    LEFT JOIN D_Base cw ON cw.code = p.Plan_ConcreteWay LEFT JOIN D_Base cp ON cp.code = p.Plan_ConcretePlace
+    LEFT JOIN D_CountWay w ON w.Code = p.Plan_CountWay;
+-- Top-ups of weight and money plans (追加): amount, operator, time
+CREATE TABLE DL_PlanAdd (ID INTEGER PRIMARY KEY, Plan_Code TEXT, Plan_Name TEXT, Number DECIMAL NOT NULL DEFAULT 0,
+    Oper TEXT, Add_Time DATETIME);
 
 
 -- Cards, ticket types, field captions

@@ -81,6 +81,9 @@ namespace SOLRONOR.Plan
             Txt_Strength.Text = "";
             Txt_ConcreteWay.Text = "";
             Txt_Accept.Text = "";
+            Txt_Slump.Text = "";
+            Txt_Impervious.Text = "";
+            Txt_ConcretePlace.Text = "";
                Txt_Plan1.Text = "";
                Txt_Plan2.Text = "";
             Txt_Remark.Text = "";
@@ -91,6 +94,9 @@ namespace SOLRONOR.Plan
             Txt_Strength.Tag = "";
             Txt_ConcreteWay.Tag = "";
             Txt_Accept.Tag = "";
+            Txt_Slump.Tag = "";
+            Txt_Impervious.Tag = "";
+            Txt_ConcretePlace.Tag = "";
             Txt_SuperAdd.Text = "";
 
             // The time pickers default to now, so a new time plan starts with an empty window

@@ -29,6 +29,10 @@ namespace SOLRONOR.StaticMain
             this.MainMenuStrip = menuStrip1;
             Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
             statusStrip1.Items.AddRange(new ToolStripItem[] { Lbl_User, Lbl_Child });
+            ToolStripMenuItem Menu_Plan = new ToolStripMenuItem("计划管理");
+            Menu_Plan.Name = "Menu_Plan";
+            Menu_Plan.Click += delegate { OpenChild(new SOLRONOR.Plan.PlanInfo()); };
+            menuStrip1.Items.Add(Menu_Plan);
             ToolStripMenuItem Menu_CarCode = new ToolStripMenuItem("车辆管理");
             Menu_CarCode.Name = "Menu_CarCode";
             Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };

@@ -178,7 +178,8 @@ namespace SOLRONOR.Weight
             if (Dgv_Plan.Rows.Count == 0)
                 return;
 
-            Sname = Dgv_Plan.Rows[Dgv_Plan.CurrentCellAddress.Y].Cells["Col_PlanCode"].Value.ToString();
+            Sname = Dgv_Plan.Rows[Dgv_Plan.CurrentCellAddress.Y].Cells["Col_Name"].Value.ToString();
+            SCode = Dgv_Plan.Rows[Dgv_Plan.CurrentCellAddress.Y].Cells["Col_PlanCode"].Value.ToString();
             this.Close();
         }
 
