@@ -134,7 +134,8 @@ CREATE TABLE D_Saver (
     Price DECIMAL DEFAULT 0, Money DECIMAL DEFAULT 0, Impurity DECIMAL DEFAULT 0, ImpurityRate DECIMAL DEFAULT 0,
     DeductWei DECIMAL DEFAULT 0, DeductRate DECIMAL DEFAULT 0, Cube DECIMAL DEFAULT 0, T_Cube DECIMAL DEFAULT 0,
     T_Count DECIMAL DEFAULT 0, InhereWei DECIMAL DEFAULT 0, DifferWei DECIMAL DEFAULT 0,
-    G_Time DATETIME, T_Time DATETIME, N_Time DATETIME, G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT);
+    G_Time DATETIME, T_Time DATETIME, N_Time DATETIME, G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT,
+    State BOOLEAN NOT NULL DEFAULT 0, Verify BOOLEAN NOT NULL DEFAULT 0, Used BOOLEAN NOT NULL DEFAULT 0, Updata_Oper TEXT, Updata_Time DATETIME);
 CREATE TABLE D_BaseInfo (Id INTEGER PRIMARY KEY, Company TEXT);
 INSERT INTO D_BaseInfo VALUES (1, '某某建材有限公司');
 -- Digit settings: decimals (Digit) and Round (1 round half away from zero, 0 cut off) per value
@@ -145,6 +146,9 @@ CREATE TABLE D_NumDigit (
     DeductWeightDigit INTEGER, DeductWeightRound INTEGER);
 INSERT INTO D_NumDigit VALUES (1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1, 2, 1);
 CREATE TABLE DL_Weight (ID INTEGER PRIMARY KEY, Weight DECIMAL, Time DATETIME);
+-- Snapshots of a weighing (Code of D_Saver): camera pictures at the gross (G_) and at the tare (T_) weighing
+CREATE TABLE D_SaverImage (Code TEXT PRIMARY KEY, G_Image1 BLOB, G_Image2 BLOB, G_Image3 BLOB, G_Image4 BLOB,
+    T_Image1 BLOB, T_Image2 BLOB, T_Image3 BLOB, T_Image4 BLOB);
 
 
 -- Printing

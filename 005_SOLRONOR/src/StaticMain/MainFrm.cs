@@ -29,6 +29,10 @@ namespace SOLRONOR.StaticMain
             this.MainMenuStrip = menuStrip1;
             Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
             statusStrip1.Items.AddRange(new ToolStripItem[] { Lbl_User, Lbl_Child });
+            ToolStripMenuItem Menu_Weight = new ToolStripMenuItem("称重");
+            Menu_Weight.Name = "Menu_Weight";
+            Menu_Weight.Click += delegate { OpenChild(new SOLRONOR.Weight.V_C_Weight()); };
+            menuStrip1.Items.Add(Menu_Weight);
             ToolStripMenuItem Menu_Plan = new ToolStripMenuItem("计划管理");
             Menu_Plan.Name = "Menu_Plan";
             Menu_Plan.Click += delegate { OpenChild(new SOLRONOR.Plan.PlanInfo()); };

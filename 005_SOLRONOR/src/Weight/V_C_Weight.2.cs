@@ -84,13 +84,13 @@ namespace SOLRONOR.Weight
                 Values.Txt.Type = "01";
                 Values.Txt.Item = Txt_Item.Tag.ToString().Trim();
                 Values.Txt.Specs = Txt_Specs.Tag.ToString().Trim();
-                Values.Txt.Place = Txt_Place.Tag.ToString().Trim();
+                Values.Txt.Place = Txt_Place1.Tag.ToString().Trim();
                 Values.Txt.Send = Txt_Send.Tag.ToString().Trim();
                 Values.Txt.Accept = Txt_Accept.Tag.ToString().Trim();
                 Values.Txt.Model = Txt_Model.Tag.ToString().Trim();
                 Values.Txt.Driver = Txt_Driver.Tag.ToString().Trim();
-                Values.Txt.Spare = Txt_Spare.Tag.ToString().Trim();
-                Values.Txt.Carry = Txt_Carry.Tag.ToString().Trim();
+                Values.Txt.Spare = Txt_Spare1.Tag.ToString().Trim();
+                Values.Txt.Carry = Txt_Carry1.Tag.ToString().Trim();
                 Values.Float.Cube = Convert.ToDecimal(FloatTxt_Cube1.Text.Trim());
                 Values.Float.InhereWei = Convert.ToDecimal(FloatTxt_InhereWei1.Text.Trim());
                 Values.Float.DifferWei = Convert.ToDecimal(FloatTxt_DifferWei1.Text.Trim());
@@ -341,6 +341,7 @@ namespace SOLRONOR.Weight
                     try
                     {
                         // The card path always reads the tab 0 controls, whichever tab is showing.
+                        GetData();
                         Values.Txt.CarCode = Txt_CarCode.Text;
                         Values.Code = Lab_Code.Text;
                         Values.Float.Tare = Convert.ToDecimal(FloatTxt_Tare.Text);

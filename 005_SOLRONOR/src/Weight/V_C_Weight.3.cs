@@ -609,9 +609,9 @@ namespace SOLRONOR.Weight
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // The lookup always uses Txt_Place's text, while the result goes to Txt_Place or
+                // The lookup uses the text of the active tab's box, and the result goes to Txt_Place or
                 // Txt_Place1 depending on the active tab.
-                selectname = BLL.Weight.WeightBLL.SelectName("Place", this.Txt_Place.Text, D_BaseItem);
+                selectname = BLL.Weight.WeightBLL.SelectName("Place", (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Place : this.Txt_Place1).Text, D_BaseItem);
                 if (selectname)
                 {
                     if (this.TC_Weight.SelectedIndex == 0)
@@ -629,7 +629,7 @@ namespace SOLRONOR.Weight
                 {
                     D_Operate dop = new D_Operate();
                     dop.flag = "Place";
-                    dop.Sflag = this.Txt_Place.Text;
+                    dop.Sflag = (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Place : this.Txt_Place1).Text;
                     dop.ShowDialog();
                     if (this.TC_Weight.SelectedIndex == 0)
                     {
@@ -647,9 +647,9 @@ namespace SOLRONOR.Weight
 
         private void Txt_Place_Leave(object sender, EventArgs e)
         {
-            // The match is tested against Txt_Place's text on every tab. Only the destination box
-            // depends on the selected tab.
-            selectname = BLL.Weight.WeightBLL.SelectName("Place", this.Txt_Place.Text, D_BaseItem);
+            // The match is tested against the text of the selected tab's box, and the result goes
+            // back to that box.
+            selectname = BLL.Weight.WeightBLL.SelectName("Place", (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Place : this.Txt_Place1).Text, D_BaseItem);
             if (selectname)
             {
                 if (this.TC_Weight.SelectedIndex == 0)
@@ -665,13 +665,11 @@ namespace SOLRONOR.Weight
             }
             else
             {
-                // The emptiness test reads Txt_Place, not Txt_Place1, even when the second tab is
-                // active.
-                if (this.Txt_Place.Text != "")
+                if ((this.TC_Weight.SelectedIndex == 0 ? this.Txt_Place : this.Txt_Place1).Text != "")
                 {
                     D_Operate dop = new D_Operate();
                     dop.flag = "Place";
-                    dop.Sflag = this.Txt_Place.Text;
+                    dop.Sflag = (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Place : this.Txt_Place1).Text;
                     if (this.TC_Weight.SelectedIndex == 0)
                     {
                         this.Txt_Place.Text = dop.Sname;
@@ -881,9 +879,9 @@ namespace SOLRONOR.Weight
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // The search text is always Txt_Carry's. On tabs other than 0, the matched name
+                // The search text is the active tab's box. On tabs other than 0, the matched name
                 // and code go into Txt_Carry1.
-                selectname = BLL.Weight.WeightBLL.SelectName("Carry", this.Txt_Carry.Text, D_BaseItem);
+                selectname = BLL.Weight.WeightBLL.SelectName("Carry", (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Carry : this.Txt_Carry1).Text, D_BaseItem);
                 if (selectname)
                 {
                     if (this.TC_Weight.SelectedIndex == 0)
@@ -899,11 +897,11 @@ namespace SOLRONOR.Weight
                 }
                 else
                 {
-                    // The picker filter comes from Txt_Carry's text, and the result lands on the
-                    // box for the current tab.
+                    // The picker filter comes from the current tab's box, and the result lands on
+                    // that box.
                     D_Operate dop = new D_Operate();
                     dop.flag = "Carry";
-                    dop.Sflag = this.Txt_Carry.Text;
+                    dop.Sflag = (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Carry : this.Txt_Carry1).Text;
                     dop.ShowDialog();
                     if (this.TC_Weight.SelectedIndex == 0)
                     {

@@ -3,15 +3,10 @@ using System.Windows.Forms;
 using System.IO;
 using SOLRONOR.BLL;
 using SOLRONOR.BLL.Weight;
-using SOLRONOR.BLL.Setting;
 using SOLRONOR.Model.Weight;
-using SOLRONOR.Model.Setting;
-using SOLRONOR.Model.BaseInfo;
-using SOLRONOR.BLL.BaseInfo;
 using SOLRONOR.BLL.User;
 using AxOSDLib;
 using SOLRONOR.DAL;
-using SOLRONOR.DAL.Weight;
 using VideoCom;
 using SOLRONOR.BaseClass;
 using SOLRONOR.Properties;
@@ -31,7 +26,7 @@ namespace SOLRONOR.Weight
         {
             // selectname is a form field, so each lookup overwrites the result of the previous
             // one. D_BaseItem holds the matched name and code after a successful call.
-            selectname = WeightBLL.SelectName("Carry", Txt_Carry.Text, D_BaseItem);
+            selectname = WeightBLL.SelectName("Carry", (TC_Weight.SelectedIndex == 0 ? Txt_Carry : Txt_Carry1).Text, D_BaseItem);
             if (selectname)
             {
                 if (TC_Weight.SelectedIndex == 0)
@@ -48,11 +43,11 @@ namespace SOLRONOR.Weight
             else
             {
                 // An empty box skips the fallback, so leaving a blank field keeps it blank.
-                if (Txt_Carry.Text != "")
+                if ((TC_Weight.SelectedIndex == 0 ? Txt_Carry : Txt_Carry1).Text != "")
                 {
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Carry";
-                    D_Operate.Sflag = Txt_Carry.Text;
+                    D_Operate.Sflag = (TC_Weight.SelectedIndex == 0 ? Txt_Carry : Txt_Carry1).Text;
                     if (TC_Weight.SelectedIndex == 0)
                     {
                         Txt_Carry.Text = D_Operate.Sname;
@@ -239,9 +234,8 @@ namespace SOLRONOR.Weight
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // The lookup always reads Txt_Spare, even when tab 1 is selected and the result
-                // goes to Txt_Spare1.
-                selectname = WeightBLL.SelectName("Spare", Txt_Spare.Text, D_BaseItem);
+                // The lookup reads the selected tab's box, and the result goes back to it.
+                selectname = WeightBLL.SelectName("Spare", (TC_Weight.SelectedIndex == 0 ? Txt_Spare : Txt_Spare1).Text, D_BaseItem);
                 if (selectname)
                 {
                     if (TC_Weight.SelectedIndex == 0)
@@ -260,7 +254,7 @@ namespace SOLRONOR.Weight
                 {
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Spare";
-                    D_Operate.Sflag = Txt_Spare.Text;
+                    D_Operate.Sflag = (TC_Weight.SelectedIndex == 0 ? Txt_Spare : Txt_Spare1).Text;
                     D_Operate.ShowDialog();
                     if (TC_Weight.SelectedIndex == 0)
                     {
@@ -278,7 +272,7 @@ namespace SOLRONOR.Weight
 
         private void Txt_Spare_Leave(object sender, EventArgs e)
         {
-            selectname = WeightBLL.SelectName("Spare", Txt_Spare.Text, D_BaseItem);
+            selectname = WeightBLL.SelectName("Spare", (TC_Weight.SelectedIndex == 0 ? Txt_Spare : Txt_Spare1).Text, D_BaseItem);
             if (selectname)
             {
                 if (TC_Weight.SelectedIndex == 0)
@@ -295,11 +289,11 @@ namespace SOLRONOR.Weight
             }
             else
             {
-                if (Txt_Spare.Text != "")
+                if ((TC_Weight.SelectedIndex == 0 ? Txt_Spare : Txt_Spare1).Text != "")
                 {
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Spare";
-                    D_Operate.Sflag = Txt_Spare.Text;
+                    D_Operate.Sflag = (TC_Weight.SelectedIndex == 0 ? Txt_Spare : Txt_Spare1).Text;
                     if (TC_Weight.SelectedIndex == 0)
                     {
                         Txt_Spare.Text = D_Operate.Sname;
@@ -585,16 +579,20 @@ namespace SOLRONOR.Weight
             FloatTxt_Money1.Text = "0";
             FloatTxt_Cube.Text = "0";
             FloatTxt_Cube1.Text = "0";
-            // Only the tab 0 boxes of DifferWei and InhereWei are reset here. Their tab 1 boxes
-            // keep their values.
             FloatTxt_DifferWei.Text = "0";
             FloatTxt_InhereWei.Text = "0";
+            FloatTxt_DifferWei1.Text = "0";
+            FloatTxt_InhereWei1.Text = "0";
 
             // Clearing these flags lets the next weighing start fresh, without a previous
             // selection, tare or gross reading.
             retselectflag = false;
             rettareflag = false;
             retgrossflag = false;
+            CarCode = false;
+            Txt_Card.Text = "";
+            BCarPic = false;
+            BCarNum = false;
 
             // These boxes may have been disabled during the last weighing, so they are re-enabled
             // for manual entry.

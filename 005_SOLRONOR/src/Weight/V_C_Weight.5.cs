@@ -6,12 +6,10 @@ using System.IO;
 
 using SOLRONOR.Model;
 using SOLRONOR.Model.Plan;
-using SOLRONOR.Model.Sell;
 using SOLRONOR.Model.Weight;
 using SOLRONOR.BLL;
 using SOLRONOR.BLL.PublicFun;
 using SOLRONOR.BLL.Weight;
-using SOLRONOR.BLL.Process;
 using SOLRONOR.BaseClass;
 using SOLRONOR.Properties;
 using SOLRONOR.Control.DataGridView;
@@ -595,7 +593,7 @@ namespace SOLRONOR.Weight
         {
             decimal DetectStart = decimal.Parse(inout.IniReadValue("Meter", "DetectStart"));
             if (mycomm.Value == null) return;
-            if (mycomm.Value.IsNormalized()) return;
+            if (string.IsNullOrEmpty(mycomm.Value)) return;
             if (mycomm.Value != null)
             {
                 if (decimal.Parse(mycomm.Value) > DetectStart)
@@ -837,6 +835,8 @@ namespace SOLRONOR.Weight
         private bool TxgGetData()
         {
             bool pass = true;
+            PlanType = "";
+            CountWay = 0;
             D_Plan model = new D_Plan();
             model.Plan_Code = Txt_Plan_Name.Tag.ToString().Trim();
             BLL.Plan.Plan.GetPlan(ref model);

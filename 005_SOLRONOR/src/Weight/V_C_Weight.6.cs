@@ -7,10 +7,8 @@ using System.Threading;
 using SOLRONOR.BLL.Weight;
 using SOLRONOR.BLL.Record;
 using SOLRONOR.Model.Weight;
-using SOLRONOR.Model.Basic;
 using SOLRONOR.BaseClass;
 using Values;
-using SOLRONOR.Model.OverlayStation;
 using SOLRONOR.Model.Record;
 
 namespace SOLRONOR.Weight
@@ -807,18 +805,6 @@ namespace SOLRONOR.Weight
             // time.
             if (TC_Weight.SelectedIndex == 0) Txt_CarCode1.Text = "";
             if (TC_Weight.SelectedIndex == 1) Txt_CarCode.Text = "";
-        }
-
-        /// <summary>
-        /// 清理所有正在使用的资源
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -3,16 +3,13 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Data;
-using SOLRONOR.BLL.Control;
 using SOLRONOR.BLL.PublicFun;
 using SOLRONOR.BLL.Record;
 using SOLRONOR.BLL.SysInfo;
 using SOLRONOR.BLL.User;
 using SOLRONOR.BLL.Weight;
 using SOLRONOR.BaseClass;
-using SOLRONOR.Control.Button;
 using SOLRONOR.Control.DataGridView;
-using SOLRONOR.Model.Control;
 using SOLRONOR.Model.Record;
 using SOLRONOR.Model.SysInfo;
 using SOLRONOR.Model.User;
@@ -95,7 +92,6 @@ namespace SOLRONOR.Weight
         private Thread thread = null;
         private string weight = "";
         private Thread th = null;
-        private System.ComponentModel.IContainer components = null;
         #endregion
 
         #region 控件
