@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -46,14 +47,16 @@ namespace SOLRONOR.Tests
             return win;
         }
 
+        /// <summary>
+        /// Runs body on the opened window, then closes it (also when opening failed).
+        /// </summary>
         public static void With(Action<Form> body)
         {
             Clean();
-            Form win = Open();
-            try { body(win); }
+            try { body(Open()); }
             finally
             {
-                App.Run(() => win.Close());
+                App.Run(() => MainFrm.FrmMain.MdiChildren.Where(f => f.Name == "V_C_Weight").ToList().ForEach(f => f.Close()));
                 Clean();
             }
         }
@@ -156,19 +159,19 @@ namespace SOLRONOR.Tests
         [Fact]
         public void OpenShowsCompanyCaptionsAndCodeAndCloseClosesThePorts()
         {
-            WeighUi.Clean();
-            Form win = WeighUi.Open();
-            Assert.Equal("某某建材有限公司", WeighUi.Text(win, "Lab_Company"));
-            Assert.Equal("出厂", WeighUi.Text(win, "Table_Type1"));
-            Assert.Equal("进厂", WeighUi.Text(win, "Table_Type2"));
-            Assert.Equal("车号", WeighUi.Text(win, "Lab_CarCode1"));
-            Assert.Equal("实际净重", WeighUi.Text(win, "Lab_EndNet"));
-            Assert.Equal("毛重司磅员", VehicleUi.Ui(() => WeighUi.F<DataGridView>(win, "Gv_Weight").Columns["Col_G_Oper"].HeaderText));
-            Assert.Matches("^" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", WeighUi.Text(win, "Lab_Code"));
-            Assert.Equal(WeighUi.Text(win, "Lab_Code"), WeighUi.Text(win, "Lab_Code1"));
-
-            MyComm.MyComm comm = WeighUi.Comm(win);
-            App.Run(() => win.Close());
+            MyComm.MyComm comm = null;
+            WeighUi.With(win =>
+            {
+                Assert.Equal("某某建材有限公司", WeighUi.Text(win, "Lab_Company"));
+                Assert.Equal("出厂", WeighUi.Text(win, "Table_Type1"));
+                Assert.Equal("进厂", WeighUi.Text(win, "Table_Type2"));
+                Assert.Equal("车号", WeighUi.Text(win, "Lab_CarCode1"));
+                Assert.Equal("实际净重", WeighUi.Text(win, "Lab_EndNet"));
+                Assert.Equal("毛重司磅员", VehicleUi.Ui(() => WeighUi.F<DataGridView>(win, "Gv_Weight").Columns["Col_G_Oper"].HeaderText));
+                Assert.Matches("^" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", WeighUi.Text(win, "Lab_Code"));
+                Assert.Equal(WeighUi.Text(win, "Lab_Code"), WeighUi.Text(win, "Lab_Code1"));
+                comm = WeighUi.Comm(win);
+            });
             Assert.False(VehicleUi.Field<System.IO.Ports.SerialPort>(comm, "port").IsOpen);
             Assert.False(VehicleUi.Field<System.IO.Ports.SerialPort>(comm, "cardPort").IsOpen);
         }
@@ -177,9 +180,10 @@ namespace SOLRONOR.Tests
         public void MissingPortsGiveTheirMessages()
         {
             WeighUi.Clean();
-            string config = Path.Combine(Path.GetDirectoryName(typeof(MainFrm).Assembly.Location), "Config.dll");
-            string saved = File.ReadAllText(config);
-            File.WriteAllText(config, saved.Replace("/tmp/solronor-", "/tmp/solronor-none-"));
+            Scale.Start();
+            string device = Path.Combine(Path.GetDirectoryName(typeof(Scale).Assembly.Location), "device.sh");
+            Action<string> run = args => Process.Start(new ProcessStartInfo("bash", device + " " + args) { UseShellExecute = false }).WaitForExit();
+            run("stop");
             List<string> texts;
             try
             {
@@ -187,7 +191,7 @@ namespace SOLRONOR.Tests
             }
             finally
             {
-                File.WriteAllText(config, saved);
+                run("start " + Process.GetCurrentProcess().Id);
                 App.Run(() => MainFrm.FrmMain.MdiChildren.First(f => f.Name == "V_C_Weight").Close());
             }
             Assert.Equal(new[] { "系统参数错误，请重新设置！", "刷卡参数错误，请重新设置！" }, texts);
@@ -579,13 +583,17 @@ namespace SOLRONOR.Tests
                     });
                 };
                 first("苏H6030", "H6-P1");
+                first("苏H6033", "H6-P1");
                 first("苏H6031", "H6-P2");
                 first("苏H6032", "H6-P3");
                 Assert.Equal("H6-P1", WeighUi.Saver("苏H6030")["Plan_Code"]);
 
+                // 18000 kg at 折方比 2.4 is 7500 方; the plan's running totals go on from its last completed load.
                 Assert.Empty(second("苏H6030"));
-                Assert.Equal(32000m, SpareNum("H6-P1"));
-                Assert.Equal(true, WeighUi.Saver("苏H6030")["State"]);
+                Assert.Empty(second("苏H6033"));
+                Assert.Equal(14000m, SpareNum("H6-P1"));
+                DataRow done = WeighUi.Saver("苏H6033");
+                Assert.Equal(new object[] { true, 7500m, 15000m, 2m }, new[] { done["State"], done["Cube"], done["T_Cube"], done["T_Count"] });
 
                 Assert.Equal(new[] { "剩余工程重量[10000]，超出工程重量[8000]！" }, second("苏H6031"));
                 DbHelper.Execute("update D_Plan set Plan_Used = 1 where Plan_Code = 'H6-P3'");
