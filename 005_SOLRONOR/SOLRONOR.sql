@@ -97,7 +97,8 @@ CREATE TABLE D_Saver (
     Price DECIMAL DEFAULT 0, Money DECIMAL DEFAULT 0, Impurity DECIMAL DEFAULT 0, ImpurityRate DECIMAL DEFAULT 0,
     DeductWei DECIMAL DEFAULT 0, DeductRate DECIMAL DEFAULT 0, Cube DECIMAL DEFAULT 0, T_Cube DECIMAL DEFAULT 0,
     T_Count DECIMAL DEFAULT 0, InhereWei DECIMAL DEFAULT 0, DifferWei DECIMAL DEFAULT 0,
-    G_Time DATETIME, T_Time DATETIME, N_Time DATETIME, G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT);
+    G_Time DATETIME, T_Time DATETIME, N_Time DATETIME, G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT,
+    State BOOLEAN NOT NULL DEFAULT 0, Verify BOOLEAN NOT NULL DEFAULT 0, Used BOOLEAN NOT NULL DEFAULT 0, Updata_Oper TEXT, Updata_Time DATETIME);
 CREATE TABLE D_BaseInfo (Id INTEGER PRIMARY KEY, Company TEXT);
 INSERT INTO D_BaseInfo VALUES (1, '某某建材有限公司');
 -- Digit settings: decimals (Digit) and Round (1 round half away from zero, 0 cut off) per value
@@ -117,4 +118,15 @@ INSERT INTO D_Print VALUES ('02', '出厂', '出厂单', 0);
 
 
 -- Data maintenance
+-- Maintenance log (数据维护): one row per action on a ticket; WorkCode 001 un-void, 002 edit, 003 add, 004 reprint,
+-- 005 approve, 006 un-approve, 007 void
+CREATE TABLE DL_Maintenance (ID INTEGER PRIMARY KEY, SaverCode TEXT, OperCode TEXT, TableNum TEXT, WorkCode TEXT, Time DATETIME);
+-- The ticket as it was before (Flag 0) and after (Flag 1) the maintenance action ID
+CREATE TABLE DL_Modify (ID INTEGER, Flag INTEGER, Code TEXT, Type TEXT, CarCode TEXT, Card TEXT, Plan_Code TEXT,
+    Item TEXT, Specs TEXT, Strength TEXT, Impervious TEXT, Slump TEXT, ConcreteWay TEXT, ConcretePlace TEXT,
+    Place TEXT, Send TEXT, Accept TEXT, Carry TEXT, Model TEXT, Driver TEXT, Spare TEXT,
+    Gross DECIMAL, Tare DECIMAL, Net DECIMAL, EndNet DECIMAL, Price DECIMAL, Money DECIMAL, Impurity DECIMAL, ImpurityRate DECIMAL,
+    DeductWei DECIMAL, DeductRate DECIMAL, Cube DECIMAL, InhereWei DECIMAL, DifferWei DECIMAL,
+    G_Oper TEXT, T_Oper TEXT, G_Table TEXT, T_Table TEXT, G_Time DATETIME, T_Time DATETIME, N_Time DATETIME,
+    State BOOLEAN, Verify BOOLEAN, Used BOOLEAN, Updata_Oper TEXT, Updata_Time DATETIME);
 

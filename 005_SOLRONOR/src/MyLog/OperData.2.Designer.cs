@@ -6,14 +6,7 @@ namespace SOLRONOR.MyLog
     using System.ComponentModel;
 
     using SOLRONOR.MyComm;
-    using SOLRONOR.BLL.BaseInfo;
-    using SOLRONOR.BLL.Rpt;
     using SOLRONOR.BLL.Weight;
-    using SOLRONOR.Common.Config;
-    using SOLRONOR.Common.Handle;
-    using SOLRONOR.Common.Log;
-    using SOLRONOR.Model.BaseInfo;
-    using SOLRONOR.Model.Others;
     using SOLRONOR.Model.Weight;
 
     public partial class OperData : Form
@@ -1511,7 +1504,7 @@ namespace SOLRONOR.MyLog
             this.FloatTxt_DeductRate1.Tag = "";
             this.FloatTxt_DeductRate1.Text = "0";
             this.FloatTxt_DeductRate1.Upper = false;
-            this.FloatTxt_DeductRate1.TextChanged += new System.EventHandler(this.FloatTxt_ImpurityRate_TextChanged);
+            this.FloatTxt_DeductRate1.TextChanged += new System.EventHandler(this.FloatTxt_DeductRate_TextChanged);
             //
             //Lab_Money1
             //

@@ -6,7 +6,6 @@ using SOLRONOR.Properties;
 using SOLRONOR.Model;
 using SOLRONOR.BLL;
 using SOLRONOR.BLL.PublicFun;
-using SOLRONOR.BLL.Login;
 using SOLRONOR.BLL.Weight;
 using SOLRONOR.Model.SysInfo;
 using SOLRONOR.Model.Record;
@@ -14,7 +13,6 @@ using SOLRONOR.BLL.SysInfo;
 using SOLRONOR.BLL.Record;
 using SOLRONOR.Search;
 using SOLRONOR.Weight;
-using SOLRONOR.Test;
 using SOLRONOR.BaseClass;
 using SOLRONOR.Control;
 using SOLRONOR.Record;
@@ -219,6 +217,8 @@ namespace SOLRONOR.MyLog
                             if (PublicFun.CheckKey("D_Saver", "Code", textBox1.Text.Trim(), 0))
                             {
                                 CodeChange(textBox1.Text.Trim());
+                                GetDate(textBox1.Text.Trim());
+                                GetTag(this.Weight);
                             }
                             else
                             {
@@ -425,6 +425,8 @@ namespace SOLRONOR.MyLog
 				// Enter loads the record without the D_Saver existence check that the search
 				// button makes.
 				CodeChange(textBox1.Text.Trim());
+				GetDate(textBox1.Text.Trim());
+				if (this.Weight != null) GetTag(this.Weight);
 			}
 		}
 
@@ -564,6 +566,7 @@ namespace SOLRONOR.MyLog
 				{
 					this.Txt_Strength.Text = D_BaseItem.Name;
                     this.Txt_Strength.Tag = D_BaseItem.Code; 
+                    Txt_Strength_TextChanged(sender, e);
                 }
 				else
 				{
@@ -588,6 +591,7 @@ namespace SOLRONOR.MyLog
 			{
 				this.Txt_Strength.Text = D_BaseItem.Name;
                 this.Txt_Strength.Tag = D_BaseItem.Code; 
+                Txt_Strength_TextChanged(sender, e);
 			}
             else if (this.Txt_Strength.Text != "")
 			{
@@ -604,8 +608,8 @@ namespace SOLRONOR.MyLog
 		private void Txt_Strength_TextChanged(object sender, System.EventArgs e)
 		{
             // Txt_Scube is reloaded from D_Base Rank using the current Tag. Tag must not be null
-            // here, or ToString throws. The handlers set Text before Tag, so this runs while Tag
-            // still holds the code from before the change.
+            // here, or ToString throws. The handlers set Text before Tag, so they run this again
+            // once the new code is in Tag.
             this.Txt_Scube.Text = PublicFun.GetKey("Rank", "D_Base", "code", this.Txt_Strength.Tag.ToString().Trim());
             GetScube();
 		}

@@ -33,9 +33,10 @@ namespace SOLRONOR.MyLog
                 {
 
                     // Assigning Text raises Txt_Specs_TextChanged, which reads Tag. At that moment
-                    // Tag still holds the previous code, because Tag is assigned on the next line.
+                    // Tag still holds the previous code, so the handler runs again once Tag is set.
                     this.Txt_Specs.Text = D_BaseItem.Name;
                     this.Txt_Specs.Tag = D_BaseItem.Code;
+                    Txt_Specs_TextChanged(sender, e);
 
                 }
                 else
@@ -74,6 +75,7 @@ namespace SOLRONOR.MyLog
 
                 this.Txt_Specs.Text = D_BaseItem.Name;
                 this.Txt_Specs.Tag = D_BaseItem.Code;
+                Txt_Specs_TextChanged(sender, e);
             }
             else if (this.Txt_Specs.Text != "")
             {
@@ -152,15 +154,15 @@ namespace SOLRONOR.MyLog
 
         /// <summary>
         /// Enter on the storage place field does an exact lookup first and opens the pick dialog
-        /// only when there is no match. The lookup reads Txt_Place, and the result is routed by the
-        /// active tab.
+        /// only when there is no match. The lookup reads the box that raised the event, and the
+        /// result is routed by the active tab.
         /// </summary>
         private void Txt_Place_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Return)
             {
-                selectname = WeightBLL.SelectName("Place", this.Txt_Place.Text.Trim(), this.D_BaseItem);
+                selectname = WeightBLL.SelectName("Place", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
                     if (TC_Weight.SelectedIndex == 1)
@@ -179,7 +181,7 @@ namespace SOLRONOR.MyLog
                 {
                     SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                     weightValue.flag = "Place";
-                    weightValue.Sflag = this.Txt_Place.Text.Trim();
+                    weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
                     if (TC_Weight.SelectedIndex == 1)
                     {
@@ -202,7 +204,7 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Txt_Place_Leave(object sender, System.EventArgs e)
         {
-            selectname = WeightBLL.SelectName("Place", this.Txt_Place.Text, this.D_BaseItem);
+            selectname = WeightBLL.SelectName("Place", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
                 if (TC_Weight.SelectedIndex == 1)
@@ -218,11 +220,11 @@ namespace SOLRONOR.MyLog
                 }
 
             }
-            else if (this.Txt_Place.Text != "")
+            else if (((System.Windows.Forms.Control)sender).Text != "")
             {
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Place";
-                weightValue.Sflag = this.Txt_Place.Text;
+                weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
                 if (TC_Weight.SelectedIndex == 1)
                 {
                     this.Txt_Place.Text = weightValue.Sname;
@@ -454,7 +456,7 @@ namespace SOLRONOR.MyLog
 
             if (e.KeyCode == Keys.Return)
             {
-                selectname = WeightBLL.SelectName("Carry", this.Txt_Carry.Text.Trim(), this.D_BaseItem);
+                selectname = WeightBLL.SelectName("Carry", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
                     if (TC_Weight.SelectedIndex == 1)
@@ -474,7 +476,7 @@ namespace SOLRONOR.MyLog
                 {
                     SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                     weightValue.flag = "Carry";
-                    weightValue.Sflag = this.Txt_Carry.Text.Trim();
+                    weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
                     if (TC_Weight.SelectedIndex == 1)
                     {
@@ -497,7 +499,7 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Txt_Carry_Leave(object sender, System.EventArgs e)
         {
-            selectname = WeightBLL.SelectName("Carry", this.Txt_Carry.Text, this.D_BaseItem);
+            selectname = WeightBLL.SelectName("Carry", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
                 if (TC_Weight.SelectedIndex == 1)
@@ -513,11 +515,11 @@ namespace SOLRONOR.MyLog
                 }
 
             }
-            else if (this.Txt_Carry.Text != "")
+            else if (((System.Windows.Forms.Control)sender).Text != "")
             {
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Carry";
-                weightValue.Sflag = this.Txt_Carry.Text;
+                weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
                 if (TC_Weight.SelectedIndex == 1)
                 {
                     this.Txt_Carry.Text = weightValue.Sname;
@@ -756,7 +758,7 @@ namespace SOLRONOR.MyLog
 
             if (e.KeyCode == Keys.Return)
             {
-                selectname = WeightBLL.SelectName("Spare", this.Txt_Spare.Text.Trim(), this.D_BaseItem);
+                selectname = WeightBLL.SelectName("Spare", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
                     if (TC_Weight.SelectedIndex == 1)
@@ -775,7 +777,7 @@ namespace SOLRONOR.MyLog
                 {
                     SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                     weightValue.flag = "Spare";
-                    weightValue.Sflag = this.Txt_Spare.Text.Trim();
+                    weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
                     if (TC_Weight.SelectedIndex == 1)
                     {
@@ -798,7 +800,7 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Txt_Spare_Leave(object sender, System.EventArgs e)
         {
-            selectname = WeightBLL.SelectName("Spare", this.Txt_Spare.Text, this.D_BaseItem);
+            selectname = WeightBLL.SelectName("Spare", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
                 if (TC_Weight.SelectedIndex == 1)
@@ -813,11 +815,11 @@ namespace SOLRONOR.MyLog
                 }
 
             }
-            else if (this.Txt_Spare.Text != "")
+            else if (((System.Windows.Forms.Control)sender).Text != "")
             {
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Spare";
-                weightValue.Sflag = this.Txt_Spare.Text;
+                weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
                 if (TC_Weight.SelectedIndex == 1)
                 {
                     this.Txt_Spare.Text = weightValue.Sname;

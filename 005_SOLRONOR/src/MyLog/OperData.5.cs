@@ -128,6 +128,8 @@ namespace SOLRONOR.MyLog {
             this.Txt_Carry.Tag = Weight.Txt.Carry;
             this.Txt_Model.Tag = Weight.Txt.Model;
             this.Txt_Spare.Tag = Weight.Txt.Spare;
+            this.Txt_Strength_TextChanged(null, null);
+            this.Txt_Specs_TextChanged(null, null);
         }
         private void GetMaintenance() {
             // A new log entry is built each time, so the ID from MaxId is shared by the weighing
@@ -317,6 +319,12 @@ namespace SOLRONOR.MyLog {
             this.Txt_Impervious.Tag = "";
             this.Txt_ConcreteWay.Tag = "";
             this.Txt_ConcretePlace.Tag = "";
+            this.Txt_Place1.Tag = "";
+            this.Txt_Carry1.Tag = "";
+            this.Txt_Spare1.Tag = "";
+            this.Txt_Plan_Name.Tag = "";
+            this.Txt_Strength_TextChanged(null, null);
+            this.Txt_Specs_TextChanged(null, null);
             this.Txt_Plan_Name.Text = "";
             ////初始值
             this.FloatTxt_DeductRate.Text = "0";

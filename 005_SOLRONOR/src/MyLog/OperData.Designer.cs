@@ -5,7 +5,6 @@ namespace SOLRONOR.MyLog {
         /// 设计器生成的成员变量。请勿随意修改。
         /// </summary>
             #region Windows 窗体设计器生成的代码
-            private System.ComponentModel.IContainer components;
 
             /// <summary> 
             /// 清理所有正在使用的资源。

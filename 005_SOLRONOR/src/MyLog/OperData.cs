@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using SOLRONOR.BLL.Weight;
-using SOLRONOR.Control.Button;
 using SOLRONOR.Control.TextBox;
 using SOLRONOR.Model.MyLog;
 using SOLRONOR.Model.Weight;
-using SOLRONOR.MyUtility;
 
 namespace SOLRONOR.MyLog
 {
@@ -17,10 +15,6 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private WeightModel Weight;
         private DL_Maintenance DL_MainItem;
-        /// <summary>
-        /// Business-logic object for weighing data.
-        /// </summary>
-        WeightBLL BLL;
         #endregion
     }
 }

@@ -33,6 +33,27 @@ namespace SOLRONOR.StaticMain
             Menu_CarCode.Name = "Menu_CarCode";
             Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
             menuStrip1.Items.Add(Menu_CarCode);
+            // 数据维护：每种方式一项（judgedata "0".."6"），单号在窗体中输入，以对话框打开
+            ToolStripMenuItem Menu_OperData = new ToolStripMenuItem("数据维护");
+            Menu_OperData.Name = "Menu_OperData";
+            string[] operData = { "添加数据", "修改数据", "审核数据", "反审核数据", "作废数据", "反作废数据", "补打数据" };
+            for (int i = 0; i < operData.Length; i++)
+            {
+                string judge = i.ToString();
+                ToolStripMenuItem item = new ToolStripMenuItem(operData[i]);
+                item.Name = "Menu_OperData" + judge;
+                item.Click += delegate
+                {
+                    using (SOLRONOR.MyLog.OperData frm = new SOLRONOR.MyLog.OperData())
+                    {
+                        frm.judgedata = judge;
+                        frm.receivedata = "";
+                        frm.ShowDialog();
+                    }
+                };
+                Menu_OperData.DropDownItems.Add(item);
+            }
+            menuStrip1.Items.Add(Menu_OperData);
             this.Controls.Add(statusStrip1);
             this.Controls.Add(menuStrip1);
         }
