@@ -33,6 +33,10 @@ namespace SOLRONOR.StaticMain
             Menu_CarCode.Name = "Menu_CarCode";
             Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
             menuStrip1.Items.Add(Menu_CarCode);
+            ToolStripMenuItem Menu_CardInfo = new ToolStripMenuItem("卡号管理");
+            Menu_CardInfo.Name = "Menu_CardInfo";
+            Menu_CardInfo.Click += delegate { OpenChild(new SOLRONOR.Weight.CardInfo()); };
+            menuStrip1.Items.Add(Menu_CardInfo);
             // 数据维护：每种方式一项（judgedata "0".."6"），单号在窗体中输入，以对话框打开
             ToolStripMenuItem Menu_OperData = new ToolStripMenuItem("数据维护");
             Menu_OperData.Name = "Menu_OperData";
