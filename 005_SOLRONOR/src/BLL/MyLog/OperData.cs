@@ -212,11 +212,33 @@ namespace SOLRONOR.BLL.MyLog
         }
 
         /// <summary>
+        /// 查询磅单的语句（Search_Info 执行）：称重日期在 begin 到 end 之间（含 end 当天），车号包含 carCode
+        /// </summary>
+        public static string GetSql(DateTime begin, DateTime end, string carCode)
+        {
+            string time = "ifnull(s.G_Time, s.T_Time)";
+            string sql = "select s.Code, (select Name from D_Type where Code=s.Type) as Type, s.CarCode, s.Gross, s.Tare, s.Net, s.EndNet, s.Money, "
+                + "s.G_Time, s.T_Time from D_Saver s where " + time + " >= '" + begin.ToString("yyyy-MM-dd") + "' and " + time + " < '"
+                + end.AddDays(1).ToString("yyyy-MM-dd") + "'";
+            if (carCode != "")
+                sql += " and s.CarCode like '%" + carCode.Replace("'", "''") + "%'";
+            return sql + " order by s.Code";
+        }
+
+        /// <summary>
+        /// 设置磅单的审核（Verify）或作废（Used）状态
+        /// </summary>
+        private static string SetState(string column, bool value, string Code)
+        {
+            return Result(DbHelper.Execute("update D_Saver set " + column + "=@p0 where Code=@p1", value, Code));
+        }
+
+        /// <summary>
         /// 审核
         /// </summary>
         public static string UpdateCheck(string Code)
         {
-            return Result(DbHelper.Execute("update D_Saver set Verify=1 where Code=@p0", Code));
+            return SetState("Verify", true, Code);
         }
 
         /// <summary>
@@ -224,7 +246,7 @@ namespace SOLRONOR.BLL.MyLog
         /// </summary>
         public static string UnCheck(string Code)
         {
-            return Result(DbHelper.Execute("update D_Saver set Verify=0 where Code=@p0", Code));
+            return SetState("Verify", false, Code);
         }
 
         /// <summary>
@@ -232,7 +254,7 @@ namespace SOLRONOR.BLL.MyLog
         /// </summary>
         public static string OnUsed(string Code)
         {
-            return Result(DbHelper.Execute("update D_Saver set Used=1 where Code=@p0", Code));
+            return SetState("Used", true, Code);
         }
 
         /// <summary>
@@ -240,7 +262,7 @@ namespace SOLRONOR.BLL.MyLog
         /// </summary>
         public static string UnUsed(string Code)
         {
-            return Result(DbHelper.Execute("update D_Saver set Used=0 where Code=@p0", Code));
+            return SetState("Used", false, Code);
         }
     }
 }

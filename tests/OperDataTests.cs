@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using SOLRONOR.DAL;
+using SOLRONOR.StaticMain;
+using Xunit;
+using WinControl = System.Windows.Forms.Control;
+
+namespace SOLRONOR.Tests
+{
+    /// <summary>
+    /// 数据维护 (OperData): each mode opened from the main menu, driven like a user. Own rows start "OD".
+    /// </summary>
+    public class OperDataTests
+    {
+        /// <summary>
+        /// Base entries (strength ODC30 with ratio 2.5, driver, place) and ticket code: a concrete ticket
+        /// 苏AOD..., gross 30, tare 10, price 2, driver and strength as codes; verify/used as given.
+        /// </summary>
+        private static void Seed(string code = null, bool verify = false, bool used = false, string plan = "")
+        {
+            App.Main.GetType();
+            DbHelper.Execute("create table if not exists D_Plan (Plan_Code TEXT, Plan_Name TEXT)"); // TMP
+            DbHelper.Execute("delete from D_Base where code like 'OD%'");
+            DbHelper.Execute("insert into D_Base (code, Name, Type, Rank) values ('OD-C30', 'ODC30', '02', 2.5), ('OD-D1', 'OD司机', '13', 0),"
+                + " ('OD-P1', 'OD地点', '08', 0)");
+            if (code == null)
+                return;
+            DbHelper.Execute("delete from D_Saver where Code = @p0", code);
+            DbHelper.Execute("insert into D_Saver (Code, Type, CarCode, Driver, Strength, Plan_Code, Gross, Tare, Net, EndNet, Price, Money, Cube,"
+                + " G_Time, T_Time, N_Time, G_Oper, T_Oper, State, Verify, Used) values (@p0, '02', @p1, 'OD-D1', 'OD-C30', @p2, 30, 10, 20, 20, 2, 40, 8,"
+                + " @p3, @p3, @p3, '002', '002', 1, @p4, @p5)", code, "苏A" + code, plan, DateTime.Now, verify, used);
+        }
+
+        /// <summary>
+        /// Clicks the 数据维护 menu entry of mode judge and runs act in the window (and the acts of the
+        /// further dialogs it opens); returns the message boxes' texts.
+        /// </summary>
+        private static List<string> Open(string judge, Action<Form> act, Dictionary<string, Action<Form>> more = null)
+        {
+            Dictionary<string, Action<Form>> dialogs = more ?? new Dictionary<string, Action<Form>>();
+            dialogs["OperData"] = act;
+            return App.Run(() => ((ToolStripMenuItem)App.Main.MainMenuStrip.Items["Menu_OperData"]).DropDownItems["Menu_OperData" + judge].PerformClick(),
+                dialogs);
+        }
+
+        private static WinControl C(Form f, string name)
+        {
+            return VehicleUi.Field<WinControl>(f, name);
+        }
+
+        /// <summary>
+        /// Types text into the box (which has the focus, as when a user types).
+        /// </summary>
+        private static void Type(Form f, string name, string text)
+        {
+            C(f, name).Focus();
+            C(f, name).Text = text;
+        }
+
+        private static void Enter(Form f, string name, string text)
+        {
+            Type(f, name, text);
+            VehicleUi.Raise(C(f, name), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        private static void Click(Form f, string name)
+        {
+            ((Button)C(f, name)).PerformClick();
+        }
+
+        /// <summary>
+        /// Types the ticket number and presses 查询.
+        /// </summary>
+        private static void Lookup(Form f, string code)
+        {
+            C(f, "textBox1").Text = code;
+            Click(f, "button3");
+        }
+
+        private static DataRow Ticket(string code)
+        {
+            return DbHelper.Query("select * from D_Saver where Code = @p0", code).Tables[0].Rows[0];
+        }
+
+        private static List<string> Work(string code)
+        {
+            return DbHelper.Query("select WorkCode from DL_Maintenance where SaverCode = @p0 order by ID", code).Tables[0].Rows
+                .Cast<DataRow>().Select(r => r[0].ToString()).ToList();
+        }
+
+        [Fact]
+        public void AddRefusesMissingPlateEmptyWeightsAndNegativeNetThenSavesANumberedTicket()
+        {
+            Seed();
+            string number = null, next = null;
+            List<string> texts = Open("0", f =>
+            {
+                number = C(f, "label2").Text;
+                Click(f, "button2");
+                Type(f, "Txt_CarCode", "苏AOD01");
+                Click(f, "button2");
+                Type(f, "FloatTxt_Gross", "10");
+                Type(f, "FloatTxt_Tare", "30");
+                Click(f, "button2");
+                Type(f, "FloatTxt_Gross", "30");
+                Type(f, "FloatTxt_Tare", "10");
+                Type(f, "FloatTxt_Price", "2");
+                Enter(f, "Txt_Driver", "OD司机");
+                Click(f, "button2");
+                next = C(f, "label2").Text;
+                Assert.Equal("", C(f, "Txt_CarCode").Text);
+                f.Close();
+            });
+            Assert.Equal(new[] { "车号不能为空！", "数据不全！", "皮重大于毛重，数据错误！", "添加成功！" }, texts);
+            DataRow t = Ticket(number);
+            Assert.Equal(new object[] { "02", "苏AOD01", "OD-D1", 30m, 10m, 20m, 20m, 40m, "001", true, false, false },
+                new[] { "Type", "CarCode", "Driver", "Gross", "Tare", "Net", "EndNet", "Money", "G_Oper", "State", "Verify", "Used" }.Select(c => t[c]));
+            Assert.Equal(number.Substring(0, 8) + (int.Parse(number.Substring(8)) + 1).ToString("0000"), next);
+            Assert.Equal(new[] { "003" }, Work(number));
+            Assert.Equal(1L, DbHelper.Query("select Flag from DL_Modify where Code = @p0", number).Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
+        public void LookupLoadsNamesCodesStatusAndRatioAndRefusesAnUnknownNumber()
+        {
+            Seed("OD0101", verify: true);
+            Dictionary<string, object> seen = new Dictionary<string, object>();
+            List<string> texts = Open("1", f =>
+            {
+                Lookup(f, "OD9999");
+                Lookup(f, "OD0101");
+                foreach (string name in new[] { "Txt_CarCode", "Txt_Driver", "Txt_Strength", "Txt_Scube", "FloatTxt_Cube", "label3" })
+                    seen[name] = C(f, name).Text;
+                seen["tag"] = C(f, "Txt_Driver").Tag;
+                f.Close();
+            });
+            Assert.Equal(new[] { "该编号不存在！" }, texts);
+            Assert.Equal("苏AOD0101", seen["Txt_CarCode"]);
+            Assert.Equal("OD司机", seen["Txt_Driver"]);
+            Assert.Equal("OD-D1", seen["tag"]);
+            Assert.Equal("ODC30", seen["Txt_Strength"]);
+            Assert.Equal("2.5", seen["Txt_Scube"]);
+            Assert.Equal("8", seen["FloatTxt_Cube"]);
+            Assert.Equal("已审核 　未作废", seen["label3"]);
+        }
+
+        [Fact]
+        public void EditSavesAndLogsBeforeAndAfterButRefusesApprovedOrVoidedTickets()
+        {
+            Seed("OD0201");
+            Seed("OD0202", used: true);
+            List<string> texts = Open("1", f =>
+            {
+                Lookup(f, "OD0202");
+                Click(f, "button2");
+                Lookup(f, "OD0201");
+                Type(f, "FloatTxt_Gross", "35");
+                Click(f, "button2");
+            });
+            Assert.Equal(new[] { "已审核或已作废的数据不能修改！", "修改成功！" }, texts);
+            DataRow t = Ticket("OD0201");
+            Assert.Equal(new object[] { 35m, 25m, 50m, "OD-D1", "OD-C30", "001" },
+                new[] { "Gross", "Net", "Money", "Driver", "Strength", "Updata_Oper" }.Select(c => t[c]));
+            Assert.Equal(30m, Ticket("OD0202")["Gross"]);
+            Assert.Equal(new[] { "002", "002" }, Work("OD0201"));
+            DataTable log = DbHelper.Query("select Flag, Gross from DL_Modify where Code = 'OD0201' order by ID, Flag").Tables[0];
+            Assert.Equal(new object[] { 0L, 30m, 1L, 35m }, log.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+        }
+
+        [Fact]
+        public void ApproveAndUnapproveChangeTheStateOnceAndLogIt()
+        {
+            Seed("OD0301");
+            List<string> texts = new List<string>();
+            foreach (string mode in new[] { "2", "2", "3", "3" })
+                texts.AddRange(Open(mode, f =>
+                {
+                    Lookup(f, "OD0301");
+                    Click(f, "button2");
+                    if (f.Visible)
+                        f.Close();
+                }));
+            Assert.Equal(new[] { "审核成功！", "已审核或已作废的数据不能审核！", "反审核成功！", "未审核或已作废的数据不能反审核！" }, texts);
+            Assert.False((bool)Ticket("OD0301")["Verify"]);
+            Assert.Equal(new[] { "005", "006" }, Work("OD0301"));
+        }
+
+        [Fact]
+        public void ReprintWritesTheTicketThroughTheReport()
+        {
+            Seed("OD0601");
+            string file = Path.Combine(Directory.GetCurrentDirectory(), "Bill", "出厂单.txt");
+            File.Delete(file);
+            List<string> texts = Open("6", f =>
+            {
+                Lookup(f, "OD0601");
+                Click(f, "button2");
+                f.Close();
+            });
+            Assert.Empty(texts);
+            Assert.Contains("车号：苏AOD0601", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void RefreshClearsBoxesAndCodesAndCancelEndsTheRunLog()
+        {
+            Seed();
+            string run = null;
+            object picked = null;
+            object[] seen = null;
+            Open("0", f =>
+            {
+                run = VehicleUi.Field<string>(f, "My_RunCode");
+                Type(f, "Txt_CarCode", "苏AOD02");
+                Type(f, "FloatTxt_Gross", "30");
+                Enter(f, "Txt_Place1", "OD地点");
+                picked = C(f, "Txt_Place1").Tag;
+                Click(f, "button3");
+                seen = new object[] { C(f, "Txt_CarCode").Text, C(f, "FloatTxt_Gross").Text, C(f, "Txt_Place1").Text, C(f, "Txt_Place1").Tag };
+                Click(f, "button1");
+            });
+            Assert.Equal("OD-P1", picked);
+            Assert.Equal(new object[] { "", "0", "", "" }, seen);
+            DataRow r = DbHelper.Query("select Name, End_Time from DL_Run where ID = @p0", run).Tables[0].Rows[0];
+            Assert.Equal("添加数据", r["Name"]);
+            Assert.IsType<DateTime>(r["End_Time"]);
+        }
+
+        [Fact]
+        public void WeightMoneyVolumeAndRatesFollowTyping()
+        {
+            Seed();
+            string[] concrete = null, sand = null;
+            Open("0", f =>
+            {
+                Enter(f, "Txt_Strength", "ODC30");
+                Type(f, "FloatTxt_Gross", "40");
+                Type(f, "FloatTxt_Tare", "15");
+                Type(f, "FloatTxt_Price", "3");
+                concrete = new[] { "Txt_Scube", "FloatTxt_Net", "FloatTxt_EndNet", "FloatTxt_Money", "FloatTxt_Cube" }.Select(n => C(f, n).Text).ToArray();
+                ((TabControl)C(f, "TC_Weight")).SelectedIndex = 1;
+                Type(f, "FloatTxt_Gross1", "50");
+                Type(f, "FloatTxt_Tare1", "10");
+                Type(f, "FloatTxt_DeductRate1", "10");
+                Type(f, "FloatTxt_Impurity1", "2");
+                sand = new[] { "FloatTxt_Net1", "FloatTxt_DeductWei1", "FloatTxt_ImpurityRate1", "FloatTxt_EndNet1" }.Select(n => C(f, n).Text).ToArray();
+                f.Close();
+            });
+            Assert.Equal(new[] { "2.5", "25", "25", "75", "10" }, concrete);
+            Assert.Equal(new[] { "40", "4.0", "5.00", "34.0" }, sand);
+        }
+
+        [Fact]
+        public void PickerAndPlateKeypadFillTheBoxes()
+        {
+            Seed();
+            object[] seen = null;
+            Open("0", f =>
+            {
+                Click(f, "Btn_Driver");
+                Click(f, "Btn_CarCode");
+                seen = new object[] { C(f, "Txt_Driver").Text, C(f, "Txt_Driver").Tag, C(f, "Txt_CarCode").Text };
+                f.Close();
+            }, new Dictionary<string, Action<Form>>
+            {
+                { "D_Operate", d =>
+                    {
+                        VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Code", "OD-D1");
+                        VehicleUi.Raise(d, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    }
+                },
+                { "CarCode_Add", d =>
+                    {
+                        foreach (string key in new[] { "bnt51", "bnt1", "bnt51", "bnt92", "bnt93", "bnt91" })
+                            VehicleUi.Click(d, key);
+                        VehicleUi.Click(d, "Btn_Save");
+                    }
+                }
+            });
+            Assert.Equal(new object[] { "OD司机", "OD-D1", "京A120" }, seen);
+        }
+    }
+}
