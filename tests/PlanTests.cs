@@ -51,9 +51,6 @@ namespace SOLRONOR.Tests
             Form win = null;
             App.Run(() =>
             {
-                // Without a window manager (xvfb) the main window stays 300x300 instead of maximized, which
-                // leaves the plan list no height; Mono's grid then fails to move to a row.
-                App.Main.Size = new Size(1024, 768);
                 App.Main.MainMenuStrip.Items["Menu_Plan"].PerformClick();
                 win = MainFrm.FrmMain.MdiChildren.First(f => f.Name == "PlanInfo");
             });

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using SOLRONOR.Model.User;
 
@@ -25,6 +26,7 @@ namespace SOLRONOR.StaticMain
             this.Name = "MainFrm";
             this.Text = "SOLRONOR 称重管理系统";
             this.IsMdiContainer = true;
+            this.Size = new Size(1024, 768);
             this.WindowState = FormWindowState.Maximized;
             this.MainMenuStrip = menuStrip1;
             Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
