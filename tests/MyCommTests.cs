@@ -65,7 +65,7 @@ namespace SOLRONOR.Tests
             {
                 ui = Thread.CurrentThread.ManagedThreadId;
                 form = new Form();
-                comm = Open(form, false, c => c.SteadyDelay = 1000);
+                comm = Open(form, false, c => c.SteadyDelay = 3000);
                 comm.weight += v =>
                 {
                     offThread |= Thread.CurrentThread.ManagedThreadId != ui;
@@ -82,7 +82,7 @@ namespace SOLRONOR.Tests
             try
             {
                 App.Wait(() => Ui(() => comm.Steady && comm.Value == "12340"));
-                Assert.True(steady - weighed >= 1000);
+                Assert.True(steady - weighed >= 3000);
 
                 // While the weight keeps changing (faster than the delay) it is never steady.
                 foreach (string w in new[] { "12360", "12380", "12400" })
