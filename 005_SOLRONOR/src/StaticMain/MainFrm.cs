@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using SOLRONOR.Model.User;
 
@@ -25,10 +26,15 @@ namespace SOLRONOR.StaticMain
             this.Name = "MainFrm";
             this.Text = "SOLRONOR 称重管理系统";
             this.IsMdiContainer = true;
+            this.Size = new Size(1024, 768);
             this.WindowState = FormWindowState.Maximized;
             this.MainMenuStrip = menuStrip1;
             Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
             statusStrip1.Items.AddRange(new ToolStripItem[] { Lbl_User, Lbl_Child });
+            ToolStripMenuItem Menu_Plan = new ToolStripMenuItem("计划管理");
+            Menu_Plan.Name = "Menu_Plan";
+            Menu_Plan.Click += delegate { OpenChild(new SOLRONOR.Plan.PlanInfo()); };
+            menuStrip1.Items.Add(Menu_Plan);
             ToolStripMenuItem Menu_CarCode = new ToolStripMenuItem("车辆管理");
             Menu_CarCode.Name = "Menu_CarCode";
             Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
