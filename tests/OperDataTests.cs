@@ -17,16 +17,19 @@ namespace SOLRONOR.Tests
     public class OperDataTests
     {
         /// <summary>
-        /// Base entries (strength ODC30 with ratio 2.5, driver, place) and ticket code: a concrete ticket
-        /// 苏AOD..., gross 30, tare 10, price 2, driver and strength as codes; verify/used as given.
+        /// Base entries (strength ODC30 with ratio 2.5, driver, place), the plan OD-PL (by weight, 100 left)
+        /// and, given a code, a concrete ticket 苏A+code: gross 30, tare 10, price 2, driver and strength as
+        /// codes, approved/voided as given.
         /// </summary>
         private static void Seed(string code = null, bool verify = false, bool used = false, string plan = "")
         {
             App.Main.GetType();
-            DbHelper.Execute("create table if not exists D_Plan (Plan_Code TEXT, Plan_Name TEXT)"); // TMP
             DbHelper.Execute("delete from D_Base where code like 'OD%'");
             DbHelper.Execute("insert into D_Base (code, Name, Type, Rank) values ('OD-C30', 'ODC30', '02', 2.5), ('OD-D1', 'OD司机', '13', 0),"
                 + " ('OD-P1', 'OD地点', '08', 0)");
+            DbHelper.Execute("delete from D_Plan where Plan_Code = 'OD-PL'");
+            DbHelper.Execute("insert into D_Plan (Plan_Code, Plan_Name, Plan_Strength, Plan_CountWay, Plan_Num, Plan_SpareNum, Remark, Plan_Used)"
+                + " values ('OD-PL', 'OD工程', 'OD-C30', '01', 100, 100, '0', 0)");
             if (code == null)
                 return;
             DbHelper.Execute("delete from D_Saver where Code = @p0", code);
@@ -79,6 +82,11 @@ namespace SOLRONOR.Tests
         {
             C(f, "textBox1").Text = code;
             Click(f, "button3");
+        }
+
+        private static decimal Spare()
+        {
+            return (decimal)DbHelper.Query("select Plan_SpareNum from D_Plan where Plan_Code = 'OD-PL'").Tables[0].Rows[0][0];
         }
 
         private static DataRow Ticket(string code)
@@ -187,6 +195,85 @@ namespace SOLRONOR.Tests
             Assert.Equal(new[] { "审核成功！", "已审核或已作废的数据不能审核！", "反审核成功！", "未审核或已作废的数据不能反审核！" }, texts);
             Assert.False((bool)Ticket("OD0301")["Verify"]);
             Assert.Equal(new[] { "005", "006" }, Work("OD0301"));
+        }
+
+        [Fact]
+        public void AddWithAPickedPlanRefusesMoreThanItsBalanceAndDrawsItDown()
+        {
+            Seed();
+            string number = null;
+            object[] seen = null;
+            List<string> texts = Open("0", f =>
+            {
+                number = C(f, "label2").Text;
+                Click(f, "Btn_Plan_Name");
+                seen = new object[] { C(f, "Txt_Plan_Name").Text, C(f, "Txt_Plan_Name").Tag, C(f, "Txt_Strength").Text, C(f, "Txt_Strength").Tag };
+                Type(f, "Txt_CarCode", "苏AOD03");
+                Type(f, "FloatTxt_Gross", "130");
+                Type(f, "FloatTxt_Tare", "10");
+                Click(f, "button2");
+                Type(f, "FloatTxt_Gross", "40");
+                Click(f, "button2");
+                f.Close();
+            }, new Dictionary<string, Action<Form>>
+            {
+                { "Plan", d =>
+                    {
+                        DataGridView grid = VehicleUi.Field<DataGridView>(d, "Dgv_Plan");
+                        VehicleUi.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, VehicleUi.Select(grid, "Col_PlanCode", "OD-PL")));
+                    }
+                }
+            });
+            Assert.Equal(new object[] { "OD工程", "OD-PL", "ODC30", "OD-C30" }, seen);
+            Assert.Equal(new[] { "已经超出工程重量[20]，不能添加！", "添加成功！" }, texts);
+            Assert.Equal("OD-PL", Ticket(number)["Plan_Code"]);
+            Assert.Equal(70m, Spare());
+        }
+
+        [Fact]
+        public void VoidAndUnvoidChangeTheStateReturnAndTakeThePlanBalanceAndLogIt()
+        {
+            Seed("OD0401", plan: "OD-PL");
+            List<string> texts = new List<string>();
+            List<decimal> spare = new List<decimal>();
+            foreach (string mode in new[] { "4", "4", "5" })
+            {
+                texts.AddRange(Open(mode, f =>
+                {
+                    Lookup(f, "OD0401");
+                    Click(f, "button2");
+                    if (f.Visible)
+                        f.Close();
+                }));
+                spare.Add(Spare());
+            }
+            Assert.Equal(new[] { "作废成功！", "已审核或已作废的数据不能作废！", "反作废成功！" }, texts);
+            Assert.Equal(new[] { 120m, 120m, 100m }, spare);
+            Assert.False((bool)Ticket("OD0401")["Used"]);
+            Assert.Equal(new[] { "007", "001" }, Work("OD0401"));
+        }
+
+        [Fact]
+        public void SearchWithoutANumberOpensTheConditionsThatListTheTickets()
+        {
+            Seed("OD0701");
+            List<string> codes = null;
+            Open("1", f => Click(f, "button3"), new Dictionary<string, Action<Form>>
+            {
+                { "Search_Conditions", d =>
+                    {
+                        C(d, "Txt_CarCode").Text = "AOD07";
+                        Click(d, "Btn_Search");
+                    }
+                }
+            });
+            App.Run(() =>
+            {
+                Form info = MainFrm.FrmMain.MdiChildren.Single(m => m.Name == "Search_Info");
+                codes = VehicleUi.Column(VehicleUi.Field<DataGridView>(info, "Dgv"), "编号");
+                info.Close();
+            });
+            Assert.Equal(new[] { "OD0701" }, codes);
         }
 
         [Fact]

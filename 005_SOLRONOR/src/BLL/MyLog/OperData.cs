@@ -212,14 +212,16 @@ namespace SOLRONOR.BLL.MyLog
         }
 
         /// <summary>
-        /// 查询磅单的语句（Search_Info 执行）：称重日期在 begin 到 end 之间（含 end 当天），车号包含 carCode
+        /// 查询磅单的语句（Search_Info 执行）：称重日期（毛重时间，没有时为皮重时间）在 begin 到 end 之间（含 end 当天），
+        /// 车号包含 carCode
         /// </summary>
         public static string GetSql(DateTime begin, DateTime end, string carCode)
         {
             string time = "ifnull(s.G_Time, s.T_Time)";
-            string sql = "select s.Code, (select Name from D_Type where Code=s.Type) as Type, s.CarCode, s.Gross, s.Tare, s.Net, s.EndNet, s.Money, "
-                + "s.G_Time, s.T_Time from D_Saver s where " + time + " >= '" + begin.ToString("yyyy-MM-dd") + "' and " + time + " < '"
-                + end.AddDays(1).ToString("yyyy-MM-dd") + "'";
+            string sql = "select s.Code as 编号, t.Name as 类型, s.CarCode as 车号, p.Plan_Name as 工程名称, s.Gross as 毛重, s.Tare as 皮重,"
+                + " s.Net as 净重, s.EndNet as 实际净重, s.Money as 金额, s.G_Time as 毛重时间, s.T_Time as 皮重时间, s.Verify as 审核, s.Used as 作废"
+                + " from D_Saver s left join D_Type t on t.Code = s.Type left join D_Plan p on p.Plan_Code = s.Plan_Code"
+                + " where " + time + " >= '" + begin.ToString("yyyy-MM-dd") + "' and " + time + " < '" + end.AddDays(1).ToString("yyyy-MM-dd") + "'";
             if (carCode != "")
                 sql += " and s.CarCode like '%" + carCode.Replace("'", "''") + "%'";
             return sql + " order by s.Code";
