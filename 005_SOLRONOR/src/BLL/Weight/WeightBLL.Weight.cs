@@ -43,17 +43,6 @@ namespace SOLRONOR.BLL.Weight
         }
 
         /// <summary>
-        /// 取新的单号：当天日期加四位序号（如 201812050001）
-        /// </summary>
-        public string CodeFun()
-        {
-            string day = DateTime.Now.ToString("yyyyMMdd");
-            object max = DbHelper.Query("select max(Code) from D_Saver where Code like @p0", day + "____").Tables[0].Rows[0][0];
-            int num = max == DBNull.Value ? 1 : int.Parse(max.ToString().Substring(8)) + 1;
-            return day + num.ToString("0000");
-        }
-
-        /// <summary>
         /// 车号的未完成记录（第一次过磅存下的），取各项的编号；找到时返回true
         /// </summary>
         public bool SelectByCarCode(string CarCode, WeightModel model)
