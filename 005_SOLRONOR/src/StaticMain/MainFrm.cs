@@ -31,32 +31,17 @@ namespace SOLRONOR.StaticMain
             this.MainMenuStrip = menuStrip1;
             Lbl_User.Text = "操作员：" + LUser.Code + "  磅台：" + LUser.TableNum;
             statusStrip1.Items.AddRange(new ToolStripItem[] { Lbl_User, Lbl_Child });
-            ToolStripMenuItem Menu_Weight = new ToolStripMenuItem("称重");
-            Menu_Weight.Name = "Menu_Weight";
-            Menu_Weight.Click += delegate { OpenChild(new SOLRONOR.Weight.V_C_Weight()); };
-            menuStrip1.Items.Add(Menu_Weight);
-            ToolStripMenuItem Menu_Plan = new ToolStripMenuItem("计划管理");
-            Menu_Plan.Name = "Menu_Plan";
-            Menu_Plan.Click += delegate { OpenChild(new SOLRONOR.Plan.PlanInfo()); };
-            menuStrip1.Items.Add(Menu_Plan);
-            ToolStripMenuItem Menu_CarCode = new ToolStripMenuItem("车辆管理");
-            Menu_CarCode.Name = "Menu_CarCode";
-            Menu_CarCode.Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
-            menuStrip1.Items.Add(Menu_CarCode);
-            ToolStripMenuItem Menu_CardInfo = new ToolStripMenuItem("卡号管理");
-            Menu_CardInfo.Name = "Menu_CardInfo";
-            Menu_CardInfo.Click += delegate { OpenChild(new SOLRONOR.Weight.CardInfo()); };
-            menuStrip1.Items.Add(Menu_CardInfo);
+            AddMenu(menuStrip1.Items, "Menu_Weight", "称重").Click += delegate { OpenChild(new SOLRONOR.Weight.V_C_Weight()); };
+            AddMenu(menuStrip1.Items, "Menu_Plan", "计划管理").Click += delegate { OpenChild(new SOLRONOR.Plan.PlanInfo()); };
+            AddMenu(menuStrip1.Items, "Menu_CarCode", "车辆管理").Click += delegate { OpenChild(new SOLRONOR.Record.Record_CarCode_Manage()); };
+            AddMenu(menuStrip1.Items, "Menu_CardInfo", "卡号管理").Click += delegate { OpenChild(new SOLRONOR.Weight.CardInfo()); };
             // 数据维护：每种方式一项（judgedata "0".."6"），单号在窗体中输入，以对话框打开
-            ToolStripMenuItem Menu_OperData = new ToolStripMenuItem("数据维护");
-            Menu_OperData.Name = "Menu_OperData";
+            ToolStripMenuItem Menu_OperData = AddMenu(menuStrip1.Items, "Menu_OperData", "数据维护");
             string[] operData = { "添加数据", "修改数据", "审核数据", "反审核数据", "作废数据", "反作废数据", "补打数据" };
             for (int i = 0; i < operData.Length; i++)
             {
                 string judge = i.ToString();
-                ToolStripMenuItem item = new ToolStripMenuItem(operData[i]);
-                item.Name = "Menu_OperData" + judge;
-                item.Click += delegate
+                AddMenu(Menu_OperData.DropDownItems, "Menu_OperData" + judge, operData[i]).Click += delegate
                 {
                     using (SOLRONOR.MyLog.OperData frm = new SOLRONOR.MyLog.OperData())
                     {
@@ -65,11 +50,20 @@ namespace SOLRONOR.StaticMain
                         frm.ShowDialog();
                     }
                 };
-                Menu_OperData.DropDownItems.Add(item);
             }
-            menuStrip1.Items.Add(Menu_OperData);
             this.Controls.Add(statusStrip1);
             this.Controls.Add(menuStrip1);
+        }
+
+        /// <summary>
+        /// 添加一个菜单项
+        /// </summary>
+        private static ToolStripMenuItem AddMenu(ToolStripItemCollection items, string name, string text)
+        {
+            ToolStripMenuItem item = new ToolStripMenuItem(text);
+            item.Name = name;
+            items.Add(item);
+            return item;
         }
 
         /// <summary>
