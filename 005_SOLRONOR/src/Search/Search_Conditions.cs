@@ -20,7 +20,9 @@ namespace SOLRONOR.Search
         private void Btn_Search_Click(object sender, EventArgs e)
         {
             Search_Info frm = new Search_Info();
-            frm.Sql = SOLRONOR.BLL.MyLog.OperData.GetSql(Dtp_Begin.Value.Date, Dtp_End.Value.Date, Txt_CarCode.Text.Trim());
+            object[] values;
+            frm.Sql = SOLRONOR.BLL.MyLog.OperData.GetSql(Dtp_Begin.Value.Date, Dtp_End.Value.Date, Txt_CarCode.Text.Trim(), out values);
+            frm.Values = values;
             frm.Type = Dtp_Begin.Value.ToString("yyyy-MM-dd") + "至" + Dtp_End.Value.ToString("yyyy-MM-dd") + "磅单";
             if (SOLRONOR.StaticMain.MainFrm.HaveOpened(frm.Name))
             {

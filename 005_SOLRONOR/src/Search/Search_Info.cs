@@ -24,6 +24,10 @@ namespace SOLRONOR.Search
             set { _Sql = value; }
         }
         /// <summary>
+        /// 查询语句的参数值（依次对应 @p0、@p1……）
+        /// </summary>
+        public object[] Values = new object[0];
+        /// <summary>
         /// 详单标题（即窗体标题）
         /// </summary>
         private string _Type = "";
@@ -131,7 +135,7 @@ namespace SOLRONOR.Search
         /// </summary>
         private void Search_Info_Load(object sender, EventArgs e)
         {
-            Dgv.DataSource = DbHelper.Query(Sql).Tables[0];
+            Dgv.DataSource = DbHelper.Query(Sql, Values).Tables[0];
         }
 
         private void Btn_Exit_Click(object sender, EventArgs e)

@@ -213,17 +213,21 @@ namespace SOLRONOR.BLL.MyLog
 
         /// <summary>
         /// 查询磅单的语句（Search_Info 执行）：称重日期（毛重时间，没有时为皮重时间）在 begin 到 end 之间（含 end 当天），
-        /// 车号包含 carCode
+        /// 车号包含 carCode；values 为语句的参数值
         /// </summary>
-        public static string GetSql(DateTime begin, DateTime end, string carCode)
+        public static string GetSql(DateTime begin, DateTime end, string carCode, out object[] values)
         {
             string time = "ifnull(s.G_Time, s.T_Time)";
             string sql = "select s.Code as 编号, t.Name as 类型, s.CarCode as 车号, p.Plan_Name as 工程名称, s.Gross as 毛重, s.Tare as 皮重,"
                 + " s.Net as 净重, s.EndNet as 实际净重, s.Money as 金额, s.G_Time as 毛重时间, s.T_Time as 皮重时间, s.Verify as 审核, s.Used as 作废"
                 + " from D_Saver s left join D_Type t on t.Code = s.Type left join D_Plan p on p.Plan_Code = s.Plan_Code"
-                + " where " + time + " >= '" + begin.ToString("yyyy-MM-dd") + "' and " + time + " < '" + end.AddDays(1).ToString("yyyy-MM-dd") + "'";
+                + " where " + time + " >= @p0 and " + time + " < @p1";
+            values = new object[] { begin.ToString("yyyy-MM-dd"), end.AddDays(1).ToString("yyyy-MM-dd") };
             if (carCode != "")
-                sql += " and s.CarCode like '%" + carCode.Replace("'", "''") + "%'";
+            {
+                sql += " and s.CarCode like @p2";
+                values = new object[] { values[0], values[1], "%" + carCode + "%" };
+            }
             return sql + " order by s.Code";
         }
 
