@@ -290,6 +290,7 @@ namespace SOLRONOR.Tests
             });
             Assert.Empty(texts);
             Assert.Contains("车号：苏AOD0601", File.ReadAllText(file));
+            Assert.Contains("磅单 补打", File.ReadAllText(file));
         }
 
         [Fact]

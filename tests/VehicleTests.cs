@@ -285,6 +285,7 @@ namespace SOLRONOR.Tests
                     App.Run(() => VehicleUi.Click(win, "Btn_Del"), DialogResult.Yes));
                 Assert.Null(VehicleUi.Vehicle("H3-02"));
                 Assert.NotNull(VehicleUi.Vehicle("H3-01"));
+                Assert.Equal(new object[] { "", 0L }, new object[] { VehicleUi.Text(win, "Tb_CarCode"), VehicleUi.Field<long>(win, "Id") });
                 Assert.DoesNotContain("京H3002", VehicleUi.Column(VehicleUi.Field<DataGridView>(win, "Dgv_CarCode"), "Col_CarCode"));
             }, "update D_CarCode set Used = 1 where Code = 'H3-02'");
         }

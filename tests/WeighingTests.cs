@@ -375,14 +375,14 @@ namespace SOLRONOR.Tests
             WeighUi.With(win =>
             {
                 for (int i = 0; i < fields.Length; i++)
-                    DbHelper.Execute("insert into D_Base (code, Name, Type) values (@p0, @p1, @p2)", "H6B" + i, "H6" + fields[i], (i + 1).ToString("00"));
+                    DbHelper.Execute("insert into D_Base (code, Name, Type, Rank) values (@p0, @p1, @p2, @p3)", "H6B" + i, "H6" + fields[i], (i + 1).ToString("00"), i + 1);
                 Dictionary<string, string> tags = new Dictionary<string, string>();
                 App.Run(() =>
                 {
                     foreach (string field in fields)
                     {
                         WeighUi.Set(win, "Txt_" + field, "H6" + field);
-                        if (field == "Spare")
+                        if (field == "Spare" || field == "Specs")
                             WeighUi.Leave(win, "Txt_" + field);
                         else
                             WeighUi.Key(win, "Txt_" + field, Keys.Enter);
@@ -391,6 +391,8 @@ namespace SOLRONOR.Tests
                 });
                 for (int i = 0; i < fields.Length; i++)
                     Assert.Equal("H6B" + i + " H6" + fields[i], tags[fields[i]]);
+                // The 折方比 follows the code just found (Strength by Enter, Specs by Leave).
+                Assert.Equal(new[] { 2m, 7m }, new[] { decimal.Parse(WeighUi.Text(win, "Txt_Scube")), decimal.Parse(WeighUi.Text(win, "Txt_Scube1")) });
             });
         }
 
@@ -507,7 +509,20 @@ namespace SOLRONOR.Tests
                     WeighUi.DoubleClick(win, "FloatTxt_Gross");
                     speech = VehicleUi.Field<Thread>(win, "thread");
                 }));
-                Assert.True(speech.Join(10000));
+                // A tare taken while the gross is still spoken: each is spoken as it was taken.
+                object failed = null;
+                UnhandledExceptionEventHandler seen = (s, e) => failed = e.ExceptionObject;
+                AppDomain.CurrentDomain.UnhandledException += seen;
+                WeighUi.Weigh(win, "4560");
+                Thread tare = null;
+                App.Run(() =>
+                {
+                    WeighUi.DoubleClick(win, "FloatTxt_Tare");
+                    tare = VehicleUi.Field<Thread>(win, "thread");
+                });
+                Assert.True(speech.Join(10000) && tare.Join(10000));
+                AppDomain.CurrentDomain.UnhandledException -= seen;
+                Assert.Null(failed);
                 Assert.Equal("30050", WeighUi.Text(win, "FloatTxt_Gross"));
             });
         }
@@ -596,6 +611,15 @@ namespace SOLRONOR.Tests
                 Assert.Equal(new object[] { true, 7500m, 15000m, 2m }, new[] { done["State"], done["Cube"], done["T_Cube"], done["T_Count"] });
 
                 Assert.Equal(new[] { "剩余工程重量[10000]，超出工程重量[8000]！" }, second("苏H6031"));
+                // Gross and tare both taken in one visit: the save is refused and the plan keeps its remainder.
+                WeighUi.Weigh(win, "15000");
+                ChoosePlan(win, "H6-P2");
+                App.Run(() =>
+                {
+                    WeighUi.Plate(win, "苏H6034");
+                    WeighUi.DoubleClick(win, "FloatTxt_Gross");
+                });
+                Assert.Equal(new[] { "数据不全，请重新输入重量！" }, second("苏H6034"));
                 DbHelper.Execute("update D_Plan set Plan_Used = 1 where Plan_Code = 'H6-P3'");
                 Assert.Equal(new[] { "该工程不存在或已经作废！" }, second("苏H6032"));
                 Assert.Equal(new object[] { false, false, 10000m, 50000m }, new object[] { WeighUi.Saver("苏H6031")["State"],

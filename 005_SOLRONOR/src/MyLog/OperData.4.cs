@@ -478,6 +478,7 @@ namespace SOLRONOR.MyLog
                 GetDate(textBox1.Text.Trim());
                 // Printing is keyed only by the code text; it does no status check.
                 Print.BillPrint.BillPrint Bll = new Print.BillPrint.BillPrint();
+                Bll.billflag = true;//补打
                 Bll.Print(textBox1.Text.Trim());
             }
         }

@@ -585,6 +585,7 @@ namespace SOLRONOR.Record
                     if (D_CarCode.Delete(Id) == "0101")
                     {
                         Function.Message("删除成功！");
+                        ClearBind();
                         BindDGV(used);
                     }
                 }

@@ -141,10 +141,9 @@ namespace SOLRONOR.Weight
                         return retut = false;
                     }
 
-                    // TxgGetData must succeed before the plan's spare quantity is updated. Keep
-                    // this order so a failed read changes nothing.
+                    // TxgGetData must succeed; it sets PlanType and CountWay, which the plan's
+                    // spare quantity takes once the record is saved.
                     if (!TxgGetData()) return retut = false;
-                    SOLRONOR.BLL.Weight.PlanBLL.upSpare(PlanType, Txt_Plan_Name.Tag.ToString().Trim(), CountWay);//暗扣
                 }
                 
                 //保存录入数据
@@ -367,8 +366,10 @@ namespace SOLRONOR.Weight
                         return retut = false;
                     }
                 }
-                // Refresh, grid reload and the log flag run only after a successful save; every
-                // failure returned earlier.
+                // The plan draw-down, refresh, grid reload and the log flag run only after a
+                // successful save; every failure returned earlier.
+                if (Txt_Plan_Name.Text != "")
+                    SOLRONOR.BLL.Weight.PlanBLL.upSpare(PlanType, Txt_Plan_Name.Tag.ToString().Trim(), CountWay);//暗扣
                 fresh(0);
                 Data();
                 WeightLog = true;//称重后记录称重日志

@@ -119,9 +119,10 @@ namespace SOLRONOR.Weight
                 if (selectname)
                 {
                     // On a match, only Text and Tag are set here. Txt_Scube changes through
-                    // TextChanged, and only if the matched name differs from the typed text.
+                    // TextChanged, run again once Tag holds the new code.
                     this.Txt_Strength.Text = D_BaseItem.Name;
                     this.Txt_Strength.Tag = D_BaseItem.Code;
+                    Txt_Strength_TextChanged(sender, e);
                 }
                 else
                 {
@@ -150,6 +151,7 @@ namespace SOLRONOR.Weight
             {
                 this.Txt_Strength.Text = D_BaseItem.Name;
                 this.Txt_Strength.Tag = D_BaseItem.Code;
+                Txt_Strength_TextChanged(sender, e);
             }
             else
             {
@@ -172,8 +174,7 @@ namespace SOLRONOR.Weight
         {
             // This runs whenever the name text changes, including assignments made by the other
             // handlers. It reads the Tag as it stands at that moment. Every handler assigns Text
-            // before Tag, so this lookup sees the code that was there before the new one is
-            // stored.
+            // before Tag, so a match calls it again once the new code is stored.
             this.Txt_Scube.Text = BLL.PublicFun.PublicFun.GetKey("Rank", "D_Base", "code", this.Txt_Strength.Tag.ToString().Trim(), 0);
             GetScube();
         }
@@ -506,13 +507,14 @@ namespace SOLRONOR.Weight
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // On a direct match, Txt_Scube1 is left to TextChanged, and GetScube below still
-                // runs.
+                // On a direct match, Txt_Scube1 is left to TextChanged, run again once Tag is
+                // set, and GetScube below still runs.
                 selectname = BLL.Weight.WeightBLL.SelectName("Specs", this.Txt_Specs.Text, D_BaseItem);
                 if (selectname)
                 {
                     this.Txt_Specs.Text = D_BaseItem.Name;
                     this.Txt_Specs.Tag = D_BaseItem.Code;
+                    Txt_Specs_TextChanged(sender, e);
                 }
                 else
                 {
@@ -536,6 +538,7 @@ namespace SOLRONOR.Weight
             {
                 this.Txt_Specs.Text = D_BaseItem.Name;
                 this.Txt_Specs.Tag = D_BaseItem.Code;
+                Txt_Specs_TextChanged(sender, e);
             }
             else
             {
@@ -556,8 +559,8 @@ namespace SOLRONOR.Weight
 
         private void Txt_Specs_TextChanged(object sender, EventArgs e)
         {
-            // Same rule as the strength field: this fires on each Text assignment, and it reads
-            // the Tag before the caller has stored the new code.
+            // Same rule as the strength field: this fires on each Text assignment, and a match
+            // calls it again once the caller has stored the new code.
             this.Txt_Scube1.Text = BLL.PublicFun.PublicFun.GetKey("Rank", "D_Base", "code", this.Txt_Specs.Tag.ToString().Trim(), 0);
             GetScube();
         }

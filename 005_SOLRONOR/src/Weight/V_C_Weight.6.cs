@@ -227,9 +227,11 @@ namespace SOLRONOR.Weight
         /// </summary>
         public void SoundWei()
         {
-            // Spoken weight is built digit by digit from the `weight` string. It first finds the
-            // decimal point. With no point, wplace stays at the full length, so every character is
-            // treated as part of the integer.
+            // Spoken weight is built digit by digit from the `weight` string, taken once here so a
+            // new capture can't change it mid-way. It first finds the decimal point. With no
+            // point, wplace stays at the full length, so every character is treated as part of
+            // the integer.
+            string weight = this.weight;
             bool havepoint = false;
             int wlen = weight.Length;
             int wplace = wlen;
