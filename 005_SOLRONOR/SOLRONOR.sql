@@ -1,19 +1,17 @@
 -- SOLRONOR database schema (SQLite). The database file is created from this file on first start.
 
-CREATE TABLE D_Role (Code TEXT PRIMARY KEY, Name TEXT);
 CREATE TABLE D_RolePower (RoleCode TEXT, Power TEXT);
-CREATE TABLE D_User (Code TEXT PRIMARY KEY, Name TEXT, Pass TEXT, RoleCode TEXT);
+CREATE TABLE D_User (Code TEXT PRIMARY KEY, Name TEXT, RoleCode TEXT);
 
-INSERT INTO D_Role VALUES ('01', '管理员');
-INSERT INTO D_User VALUES ('001', '管理员', '', '01');
+INSERT INTO D_User VALUES ('001', '管理员', '01');
 
--- Vehicles and base data
 -- Role powers: the keys the buttons carry in Tag (RoleBLL.CheckRolePower)
 INSERT INTO D_RolePower VALUES ('01', 'BillSave');
 INSERT INTO D_RolePower VALUES ('01', 'BillPrint');
 INSERT INTO D_RolePower VALUES ('01', 'Base');
 -- Run log: one row per window opened (DL_Run.Insert) and closed (DL_Run.Update)
 CREATE TABLE DL_Run (ID INTEGER PRIMARY KEY, Name TEXT, Oper TEXT, TableNum TEXT, Begin_Time DATETIME, End_Time DATETIME);
+-- Vehicles and base data
 -- Vehicles; Used: 1 enabled, 0 disabled (停用)
 CREATE TABLE D_CarCode (ID INTEGER PRIMARY KEY, Code TEXT, CarCode TEXT, Tare DECIMAL NOT NULL DEFAULT 0, Driver TEXT,
     Used BOOLEAN NOT NULL DEFAULT 1);

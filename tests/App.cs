@@ -44,6 +44,9 @@ namespace SOLRONOR.Tests
             }
         }
 
+        /// <summary>
+        /// Waits until done; on the UI thread it lets the windows run meanwhile (timers, device events).
+        /// </summary>
         public static void Wait(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -51,7 +54,9 @@ namespace SOLRONOR.Tests
             {
                 if (DateTime.Now > end)
                     throw new TimeoutException();
-                Thread.Sleep(20);
+                if (Thread.CurrentThread == ui)
+                    Application.DoEvents();
+                Thread.Sleep(10);
             }
         }
 

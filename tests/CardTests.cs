@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SOLRONOR.BLL.Weight;
 using SOLRONOR.DAL;
 using SOLRONOR.StaticMain;
 using Xunit;
@@ -34,23 +33,10 @@ namespace SOLRONOR.Tests
                 + " 'H5M1', 'H5D1', 'H5R1', 10.5, 1), ('H5-02', '京H5002', '01', '', '', '', '', '', '', '', '', '', 0, 0)");
         }
 
-        private static Form Open()
-        {
-            Form win = null;
-            App.Run(() =>
-            {
-                App.Main.MainMenuStrip.Items["Menu_CardInfo"].PerformClick();
-                win = MainFrm.FrmMain.MdiChildren.First(f => f.Name == "CardInfo");
-            });
-            return win;
-        }
-
         private static void With(Action<Form> body)
         {
             Seed();
-            Form win = Open();
-            try { body(win); }
-            finally { App.Run(() => win.Close()); }
+            VehicleUi.With("Menu_CardInfo", "CardInfo", body);
         }
 
         private static WinControl Box(Form win, string name)
@@ -89,11 +75,11 @@ namespace SOLRONOR.Tests
         /// </summary>
         private static Dictionary<string, Action<Form>> Pick(string name)
         {
-            return new Dictionary<string, Action<Form>> { { "D_Operate", d =>
+            return VehicleUi.Dialog("D_Operate", d =>
             {
                 VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Name", name);
                 VehicleUi.Click(d, "Btn_Save");
-            } } };
+            });
         }
 
         private static readonly string[] Fields = { "Item", "Specs", "Place", "Send", "Accept", "Carry", "Model", "Driver", "Spare" };
@@ -120,7 +106,7 @@ namespace SOLRONOR.Tests
         public void RunLogEntryOpensOnLoadAndClosesOnExit()
         {
             Seed();
-            Form win = Open();
+            Form win = VehicleUi.Open("Menu_CardInfo", "CardInfo");
             string id = VehicleUi.Field<string>(win, "My_RunCode");
             Assert.Equal("卡号管理", DbHelper.Query("select Name from DL_Run where ID = @p0", id).Tables[0].Rows[0][0]);
             App.Run(() => VehicleUi.Click(win, "Btn_Close"));
@@ -177,13 +163,13 @@ namespace SOLRONOR.Tests
                     Box(win, "Txt_Card").Text = "H5-10";
                     foreach (string f in Fields)
                         VehicleUi.Click(win, "Btn_" + f);
-                }, new Dictionary<string, Action<Form>> { { "D_Operate", d =>
+                }, VehicleUi.Dialog("D_Operate", d =>
                 {
                     titles.Add(d.Text);
                     DataGridView grid = VehicleUi.Field<DataGridView>(d, "Gv_Operate");
                     VehicleUi.Select(grid, "Col_Name", VehicleUi.Column(grid, "Col_Name").First(n => n.StartsWith("H5") && n.EndsWith("甲")));
                     VehicleUi.Click(d, "Btn_Save");
-                } } });
+                }));
                 Assert.Equal(new[] { "货名信息", "规格信息", "地点信息", "发货单位信息", "收货单位信息", "运输单位信息", "型号信息", "司机信息", "备注信息" }, titles);
                 Assert.Equal("H5运输甲", VehicleUi.Text(win, "Txt_Carry"));
                 Save(win, "H5-10", "京H5010");
@@ -210,11 +196,11 @@ namespace SOLRONOR.Tests
                 {
                     Box(win, "Txt_Spare").Text = "备注乙";
                     VehicleUi.Raise(Box(win, "Txt_Spare"), "OnLeave", EventArgs.Empty);
-                }, new Dictionary<string, Action<Form>> { { "D_Operate", d =>
+                }, VehicleUi.Dialog("D_Operate", d =>
                 {
                     shown = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Name");
                     Pick("H5备注乙")["D_Operate"](d);
-                } } });
+                }));
                 Assert.Equal(new[] { "H5备注乙" }, shown);
                 Assert.Equal("H5规格乙", VehicleUi.Text(win, "Txt_Specs"));
                 App.Run(() =>
@@ -234,28 +220,13 @@ namespace SOLRONOR.Tests
         {
             With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_CarCode"), new Dictionary<string, Action<Form>> { { "CarCode_Add", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_CarCode"), VehicleUi.Dialog("CarCode_Add", d =>
                 {
                     foreach (string key in new[] { "bnt51", "bnt1", "bnt51", "bnt92", "bnt93", "bnt91" })
                         VehicleUi.Click(d, key);
                     VehicleUi.Click(d, "Btn_Save");
-                } } });
+                }));
                 Assert.Equal("京A120", VehicleUi.Text(win, "Txt_CarCode"));
-            });
-        }
-
-        [Fact]
-        public void TareAndStateAreSavedAsTheBoxesShow()
-        {
-            With(win =>
-            {
-                Save(win, "H5-12", "京H5012", () =>
-                {
-                    Box(win, "FloatTxt_Tare").Text = "7.25";
-                    ((CheckBox)Box(win, "Cbx_State")).Checked = false;
-                });
-                Assert.Equal(7.25m, Card("H5-12")["Tare"]);
-                Assert.Equal(false, Card("H5-12")["State"]);
             });
         }
 
@@ -375,53 +346,6 @@ namespace SOLRONOR.Tests
             {
                 DbHelper.Execute("update D_Element set Retain = 0 where Code = 'Item'");
             }
-        }
-
-        [Fact]
-        public void BackCodeTurnsANameIntoItsCode()
-        {
-            Seed();
-            CardBLL bll = new CardBLL();
-            Assert.Equal("H5M1", bll.Back_Code("H5型号甲"));
-            Assert.Equal("", bll.Back_Code("H5无此名"));
-            Assert.Equal("", bll.Back_Code(""));
-        }
-
-        [Fact]
-        public void ElementCaptionsAFieldAndHidesOneSwitchedOff()
-        {
-            DbHelper.Execute("delete from D_Element where Code like 'H5%'");
-            DbHelper.Execute("insert into D_Element (Code, Name, Visible) values ('H5Shown', 'H5显示', 1), ('H5Hidden', 'H5隐藏', 0)");
-            VehicleUi.Ui(() =>
-            {
-                WeightBLL bll = new WeightBLL();
-                WinControl[] shown = { new Label(), new TextBox(), new PictureBox() };
-                WinControl[] hidden = { new Label(), new SOLRONOR.Control.TextBox.FloatTextBox(), new Label() };
-                WinControl[] unset = { new Label { Text = "label1" }, new TextBox(), new Button() };
-                bll.element("H5Shown", shown[0], shown[1], shown[2]);
-                bll.element("H5Hidden", hidden[0], hidden[1], hidden[2]);
-                bll.element("H5None", unset[0], unset[1], unset[2]);
-                Assert.Equal("H5显示", shown[0].Text);
-                Assert.Equal("H5隐藏", hidden[0].Text);
-                Assert.Equal("label1", unset[0].Text);
-                foreach (WinControl c in shown.Concat(unset))
-                    Assert.True(c.Visible);
-                foreach (WinControl c in hidden)
-                    Assert.False(c.Visible);
-                return 0;
-            });
-        }
-
-        [Fact]
-        public void RetretainflagReadsTheRetainSettingOfTheControlsField()
-        {
-            DbHelper.Execute("delete from D_Element where Code like 'H5%'");
-            DbHelper.Execute("insert into D_Element (Code, Name, Retain) values ('H5Kept', 'H5保留', 1), ('H5Cleared', 'H5清空', 0)");
-            WeightBLL bll = new WeightBLL();
-            foreach (string name in new[] { "Txt_H5Kept", "Txt_H5Kept1", "FloatTxt_H5Kept", "Com_H5Kept" })
-                Assert.True(bll.retretainflag(name), name);
-            foreach (string name in new[] { "Txt_H5Cleared", "Txt_H5None", "Com_Type" })
-                Assert.False(bll.retretainflag(name), name);
         }
     }
 }

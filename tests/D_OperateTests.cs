@@ -21,7 +21,7 @@ namespace SOLRONOR.Tests
         /// </summary>
         private static List<string> InPicker(Action<Form> act, Action<Form> inner = null)
         {
-            Dictionary<string, Action<Form>> dialogs = new Dictionary<string, Action<Form>> { { "D_Operate", act } };
+            Dictionary<string, Action<Form>> dialogs = VehicleUi.Dialog("D_Operate", act);
             if (inner != null)
                 dialogs.Add("Record_BaseInfo", inner);
             List<string> texts = null;

@@ -50,29 +50,19 @@ namespace SOLRONOR.Tests
                 dialogs);
         }
 
-        private static WinControl C(Form f, string name)
-        {
-            return VehicleUi.Field<WinControl>(f, name);
-        }
-
         /// <summary>
         /// Types text into the box (which has the focus, as when a user types).
         /// </summary>
         private static void Type(Form f, string name, string text)
         {
-            C(f, name).Focus();
-            C(f, name).Text = text;
+            VehicleUi.Field<WinControl>(f, name).Focus();
+            VehicleUi.Field<WinControl>(f, name).Text = text;
         }
 
         private static void Enter(Form f, string name, string text)
         {
             Type(f, name, text);
-            VehicleUi.Raise(C(f, name), "OnKeyDown", new KeyEventArgs(Keys.Enter));
-        }
-
-        private static void Click(Form f, string name)
-        {
-            ((Button)C(f, name)).PerformClick();
+            VehicleUi.Raise(VehicleUi.Field<WinControl>(f, name), "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
         /// <summary>
@@ -80,8 +70,8 @@ namespace SOLRONOR.Tests
         /// </summary>
         private static void Lookup(Form f, string code)
         {
-            C(f, "textBox1").Text = code;
-            Click(f, "button3");
+            VehicleUi.Field<WinControl>(f, "textBox1").Text = code;
+            VehicleUi.Click(f, "button3");
         }
 
         private static decimal Spare()
@@ -107,20 +97,20 @@ namespace SOLRONOR.Tests
             string number = null, next = null;
             List<string> texts = Open("0", f =>
             {
-                number = C(f, "label2").Text;
-                Click(f, "button2");
+                number = VehicleUi.Field<WinControl>(f, "label2").Text;
+                VehicleUi.Click(f, "button2");
                 Type(f, "Txt_CarCode", "苏AOD01");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
                 Type(f, "FloatTxt_Gross", "10");
                 Type(f, "FloatTxt_Tare", "30");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
                 Type(f, "FloatTxt_Gross", "30");
                 Type(f, "FloatTxt_Tare", "10");
                 Type(f, "FloatTxt_Price", "2");
                 Enter(f, "Txt_Driver", "OD司机");
-                Click(f, "button2");
-                next = C(f, "label2").Text;
-                Assert.Equal("", C(f, "Txt_CarCode").Text);
+                VehicleUi.Click(f, "button2");
+                next = VehicleUi.Field<WinControl>(f, "label2").Text;
+                Assert.Equal("", VehicleUi.Field<WinControl>(f, "Txt_CarCode").Text);
                 f.Close();
             });
             Assert.Equal(new[] { "车号不能为空！", "数据不全！", "皮重大于毛重，数据错误！", "添加成功！" }, texts);
@@ -142,8 +132,8 @@ namespace SOLRONOR.Tests
                 Lookup(f, "OD9999");
                 Lookup(f, "OD0101");
                 foreach (string name in new[] { "Txt_CarCode", "Txt_Driver", "Txt_Strength", "Txt_Scube", "FloatTxt_Cube", "label3" })
-                    seen[name] = C(f, name).Text;
-                seen["tag"] = C(f, "Txt_Driver").Tag;
+                    seen[name] = VehicleUi.Field<WinControl>(f, name).Text;
+                seen["tag"] = VehicleUi.Field<WinControl>(f, "Txt_Driver").Tag;
                 f.Close();
             });
             Assert.Equal(new[] { "该编号不存在！" }, texts);
@@ -164,10 +154,10 @@ namespace SOLRONOR.Tests
             List<string> texts = Open("1", f =>
             {
                 Lookup(f, "OD0202");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
                 Lookup(f, "OD0201");
                 Type(f, "FloatTxt_Gross", "35");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
             });
             Assert.Equal(new[] { "已审核或已作废的数据不能修改！", "修改成功！" }, texts);
             DataRow t = Ticket("OD0201");
@@ -188,7 +178,7 @@ namespace SOLRONOR.Tests
                 texts.AddRange(Open(mode, f =>
                 {
                     Lookup(f, "OD0301");
-                    Click(f, "button2");
+                    VehicleUi.Click(f, "button2");
                     if (f.Visible)
                         f.Close();
                 }));
@@ -205,15 +195,15 @@ namespace SOLRONOR.Tests
             object[] seen = null;
             List<string> texts = Open("0", f =>
             {
-                number = C(f, "label2").Text;
-                Click(f, "Btn_Plan_Name");
-                seen = new object[] { C(f, "Txt_Plan_Name").Text, C(f, "Txt_Plan_Name").Tag, C(f, "Txt_Strength").Text, C(f, "Txt_Strength").Tag };
+                number = VehicleUi.Field<WinControl>(f, "label2").Text;
+                VehicleUi.Click(f, "Btn_Plan_Name");
+                seen = new object[] { VehicleUi.Field<WinControl>(f, "Txt_Plan_Name").Text, VehicleUi.Field<WinControl>(f, "Txt_Plan_Name").Tag, VehicleUi.Field<WinControl>(f, "Txt_Strength").Text, VehicleUi.Field<WinControl>(f, "Txt_Strength").Tag };
                 Type(f, "Txt_CarCode", "苏AOD03");
                 Type(f, "FloatTxt_Gross", "130");
                 Type(f, "FloatTxt_Tare", "10");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
                 Type(f, "FloatTxt_Gross", "40");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
                 f.Close();
             }, new Dictionary<string, Action<Form>>
             {
@@ -241,7 +231,7 @@ namespace SOLRONOR.Tests
                 texts.AddRange(Open(mode, f =>
                 {
                     Lookup(f, "OD0401");
-                    Click(f, "button2");
+                    VehicleUi.Click(f, "button2");
                     if (f.Visible)
                         f.Close();
                 }));
@@ -258,12 +248,12 @@ namespace SOLRONOR.Tests
         {
             Seed("OD0701");
             List<string> codes = null;
-            Open("1", f => Click(f, "button3"), new Dictionary<string, Action<Form>>
+            Open("1", f => VehicleUi.Click(f, "button3"), new Dictionary<string, Action<Form>>
             {
                 { "Search_Conditions", d =>
                     {
-                        C(d, "Txt_CarCode").Text = "AOD07";
-                        Click(d, "Btn_Search");
+                        VehicleUi.Field<WinControl>(d, "Txt_CarCode").Text = "AOD07";
+                        VehicleUi.Click(d, "Btn_Search");
                     }
                 }
             });
@@ -285,7 +275,7 @@ namespace SOLRONOR.Tests
             List<string> texts = Open("6", f =>
             {
                 Lookup(f, "OD0601");
-                Click(f, "button2");
+                VehicleUi.Click(f, "button2");
                 f.Close();
             });
             Assert.Empty(texts);
@@ -306,10 +296,10 @@ namespace SOLRONOR.Tests
                 Type(f, "Txt_CarCode", "苏AOD02");
                 Type(f, "FloatTxt_Gross", "30");
                 Enter(f, "Txt_Place1", "OD地点");
-                picked = C(f, "Txt_Place1").Tag;
-                Click(f, "button3");
-                seen = new object[] { C(f, "Txt_CarCode").Text, C(f, "FloatTxt_Gross").Text, C(f, "Txt_Place1").Text, C(f, "Txt_Place1").Tag };
-                Click(f, "button1");
+                picked = VehicleUi.Field<WinControl>(f, "Txt_Place1").Tag;
+                VehicleUi.Click(f, "button3");
+                seen = new object[] { VehicleUi.Field<WinControl>(f, "Txt_CarCode").Text, VehicleUi.Field<WinControl>(f, "FloatTxt_Gross").Text, VehicleUi.Field<WinControl>(f, "Txt_Place1").Text, VehicleUi.Field<WinControl>(f, "Txt_Place1").Tag };
+                VehicleUi.Click(f, "button1");
             });
             Assert.Equal("OD-P1", picked);
             Assert.Equal(new object[] { "", "0", "", "" }, seen);
@@ -329,13 +319,13 @@ namespace SOLRONOR.Tests
                 Type(f, "FloatTxt_Gross", "40");
                 Type(f, "FloatTxt_Tare", "15");
                 Type(f, "FloatTxt_Price", "3");
-                concrete = new[] { "Txt_Scube", "FloatTxt_Net", "FloatTxt_EndNet", "FloatTxt_Money", "FloatTxt_Cube" }.Select(n => C(f, n).Text).ToArray();
-                ((TabControl)C(f, "TC_Weight")).SelectedIndex = 1;
+                concrete = new[] { "Txt_Scube", "FloatTxt_Net", "FloatTxt_EndNet", "FloatTxt_Money", "FloatTxt_Cube" }.Select(n => VehicleUi.Field<WinControl>(f, n).Text).ToArray();
+                ((TabControl)VehicleUi.Field<WinControl>(f, "TC_Weight")).SelectedIndex = 1;
                 Type(f, "FloatTxt_Gross1", "50");
                 Type(f, "FloatTxt_Tare1", "10");
                 Type(f, "FloatTxt_DeductRate1", "10");
                 Type(f, "FloatTxt_Impurity1", "2");
-                sand = new[] { "FloatTxt_Net1", "FloatTxt_DeductWei1", "FloatTxt_ImpurityRate1", "FloatTxt_EndNet1" }.Select(n => C(f, n).Text).ToArray();
+                sand = new[] { "FloatTxt_Net1", "FloatTxt_DeductWei1", "FloatTxt_ImpurityRate1", "FloatTxt_EndNet1" }.Select(n => VehicleUi.Field<WinControl>(f, n).Text).ToArray();
                 f.Close();
             });
             Assert.Equal(new[] { "2.5", "25", "25", "75", "10" }, concrete);
@@ -349,9 +339,9 @@ namespace SOLRONOR.Tests
             object[] seen = null;
             Open("0", f =>
             {
-                Click(f, "Btn_Driver");
-                Click(f, "Btn_CarCode");
-                seen = new object[] { C(f, "Txt_Driver").Text, C(f, "Txt_Driver").Tag, C(f, "Txt_CarCode").Text };
+                VehicleUi.Click(f, "Btn_Driver");
+                VehicleUi.Click(f, "Btn_CarCode");
+                seen = new object[] { VehicleUi.Field<WinControl>(f, "Txt_Driver").Text, VehicleUi.Field<WinControl>(f, "Txt_Driver").Tag, VehicleUi.Field<WinControl>(f, "Txt_CarCode").Text };
                 f.Close();
             }, new Dictionary<string, Action<Form>>
             {

@@ -20,7 +20,7 @@ namespace SOLRONOR.Tests
         private static SOLRONOR.Weight.Plan Pick(Action<Form> act, Action<Form> inner = null)
         {
             PlanUi.Seed();
-            Dictionary<string, Action<Form>> dialogs = PlanUi.Dialog("Plan", act);
+            Dictionary<string, Action<Form>> dialogs = VehicleUi.Dialog("Plan", act);
             if (inner != null)
                 dialogs.Add("PlanInfo", inner);
             SOLRONOR.Weight.Plan picker = null;

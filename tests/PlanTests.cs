@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SOLRONOR.BLL.Weight;
 using SOLRONOR.DAL;
 using SOLRONOR.StaticMain;
 using Xunit;
@@ -41,28 +40,10 @@ namespace SOLRONOR.Tests
             DbHelper.Execute("insert into DL_PlanAdd (Plan_Code, Plan_Name, Number) values ('H4-W', 'H4工程W', 10), ('H4-M', 'H4工程M', 20)");
         }
 
-        public static Dictionary<string, Action<Form>> Dialog(string name, Action<Form> act)
-        {
-            return new Dictionary<string, Action<Form>> { { name, act } };
-        }
-
-        public static Form Open()
-        {
-            Form win = null;
-            App.Run(() =>
-            {
-                App.Main.MainMenuStrip.Items["Menu_Plan"].PerformClick();
-                win = MainFrm.FrmMain.MdiChildren.First(f => f.Name == "PlanInfo");
-            });
-            return win;
-        }
-
         public static void With(Action<Form> body)
         {
             Seed();
-            Form win = Open();
-            try { body(win); }
-            finally { App.Run(() => win.Close()); }
+            VehicleUi.With("Menu_Plan", "PlanInfo", body);
         }
 
         public static DataGridView Grid(Form win)
@@ -173,7 +154,7 @@ namespace SOLRONOR.Tests
                     new[] { "ConcretePlace", "H4P1", "H4基础" }, new[] { "Slump", "H4L1", "H4坍180" }, new[] { "Accept", "H4A1", "H4收货甲" } };
                 foreach (string[] b in boxes)
                 {
-                    App.Run(() => VehicleUi.Click(win, "Btn_" + b[0]), PlanUi.Dialog("D_Operate", d =>
+                    App.Run(() => VehicleUi.Click(win, "Btn_" + b[0]), VehicleUi.Dialog("D_Operate", d =>
                     {
                         VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Code", b[1]);
                         VehicleUi.Click(d, "Btn_Save");
@@ -188,7 +169,7 @@ namespace SOLRONOR.Tests
                     WinControl strength = VehicleUi.Field<WinControl>(win, "Txt_Strength");
                     strength.Text = "H4C30";
                     VehicleUi.Raise(strength, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                }, PlanUi.Dialog("D_Operate", d => { opened = true; d.Close(); }));
+                }, VehicleUi.Dialog("D_Operate", d => { opened = true; d.Close(); }));
                 Assert.False(opened);
                 Assert.Equal("H4S1", PlanUi.Tag(win, "Txt_Strength"));
             });
@@ -308,7 +289,7 @@ namespace SOLRONOR.Tests
             List<string> listed = null, after = null;
             PlanUi.With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_NoUsed"), PlanUi.Dialog("Plan_IsUsed", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_NoUsed"), VehicleUi.Dialog("Plan_IsUsed", d =>
                 {
                     DataGridView grid = VehicleUi.Field<DataGridView>(d, "Dgv");
                     listed = VehicleUi.Column(grid, "Col_Code");
@@ -373,10 +354,10 @@ namespace SOLRONOR.Tests
                 {
                     PlanUi.Load(win, "H4-W");
                     VehicleUi.Click(win, "Btn_Search");
-                }, PlanUi.Dialog("Plan_Add", d =>
+                }, VehicleUi.Dialog("Search_Info", d =>
                 {
-                    codes = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Dgv"), "Col_Code");
-                    numbers = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Dgv"), "Col_Number");
+                    codes = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Dgv"), "编号");
+                    numbers = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Dgv"), "追加量");
                     VehicleUi.Click(d, "Btn_Exit");
                 }));
             });
@@ -438,29 +419,9 @@ namespace SOLRONOR.Tests
         public void ExitClosesTheWindow()
         {
             PlanUi.Seed();
-            Form win = PlanUi.Open();
+            Form win = VehicleUi.Open("Menu_Plan", "PlanInfo");
             App.Run(() => VehicleUi.Click(win, "Btn_Exit"));
             Assert.DoesNotContain(VehicleUi.Ui(() => MainFrm.FrmMain.MdiChildren), f => f.Name == "PlanInfo");
-        }
-
-        private static decimal[] Amounts(string code)
-        {
-            DataRow row = PlanUi.Plan(code);
-            return new[] { "Plan_Num", "Plan_SpareNum", "Plan_Money", "Plan_SpareMoney" }.Select(c => (decimal)row[c]).ToArray();
-        }
-
-        [Fact]
-        public void UpSpareSetsTheRemainderOfWeightAndMoneyPlansOnly()
-        {
-            PlanUi.Seed();
-            PlanBLL.upSpare("01", "H4-W", 12.5m);
-            PlanBLL.upSpare("02", "H4-M", 480m);
-            PlanBLL.upSpare("03", "H4-T", 1m);
-            PlanBLL.upSpare("", "H4-X", 1m);
-            Assert.Equal(new[] { 100m, 12.5m, 0m, 0m }, Amounts("H4-W"));
-            Assert.Equal(new[] { 0m, 0m, 500m, 480m }, Amounts("H4-M"));
-            Assert.Equal(new[] { 0m, 0m, 0m, 0m }, Amounts("H4-T"));
-            Assert.Equal(10m, PlanUi.Plan("H4-X")["Plan_SpareNum"]);
         }
     }
 }

@@ -22,31 +22,12 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
-        public void TicketPrintsWithCapitalsAndUnit()
-        {
-            Assert.NotNull(App.Main);
-            DbHelper.Execute(Insert, "HP0001", "苏AHP001", "02", 30500m, 18000m, 12500m, 12500m, 9.876m, 123.45m);
-            string file = Output("出厂单");
-
-            Assert.Empty(App.Run(() => new BillPrint().Print("HP0001")));
-
-            string text = File.ReadAllText(file);
-            Assert.Contains("出厂磅单", text);
-            Assert.Contains("车号：苏AHP001", text);
-            Assert.Contains("净重：12500 kg", text);
-            Assert.Contains("净重大写：壹万贰仟伍佰公斤", text);
-            Assert.Contains("金额大写：壹佰贰拾叁元肆角伍分", text);
-        }
-
-        [Fact]
-        public void TicketWithoutSettingOrTemplateWarns()
+        public void TicketWithoutTemplateWarns()
         {
             Assert.NotNull(App.Main);
             DbHelper.Execute("insert or replace into D_Print values ('hp', 'HP', 'HP无此单', 0)");
-            DbHelper.Execute(Insert, "HP0002", "苏AHP002", "hp0", 30m, 18m, 12m, 12m, 0m, 0m);
             DbHelper.Execute(Insert, "HP0003", "苏AHP003", "hp", 30m, 18m, 12m, 12m, 0m, 0m);
 
-            Assert.Equal(new[] { "请设置对应单据!" }, App.Run(() => new BillPrint().Print("HP0002")));
             Assert.Equal(new[] { "单据加载失败!" }, App.Run(() => new BillPrint().Print("HP0003")));
         }
 

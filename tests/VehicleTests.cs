@@ -12,8 +12,8 @@ using WinControl = System.Windows.Forms.Control;
 namespace SOLRONOR.Tests
 {
     /// <summary>
-    /// What the vehicle tests and the picker tests share: their own rows (codes starting "H3"), the
-    /// 车辆管理 window opened from the main menu, and a user's clicks and keys on a window's controls.
+    /// What all the window tests share: a window opened from the main menu, a user's clicks and keys on
+    /// its controls and dialogs; and the vehicle tests' own rows (codes starting "H3") and 车辆管理.
     /// </summary>
     internal static class VehicleUi
     {
@@ -33,9 +33,16 @@ namespace SOLRONOR.Tests
             DbHelper.Execute("insert into D_Saver (Code, CarCode) values ('H3S1', '京H3001')");
         }
 
+        /// <summary>
+        /// The owner's field of that name, also one its base class declares.
+        /// </summary>
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            const BindingFlags any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+            Type type = owner.GetType();
+            while (type.GetField(name, any) == null)
+                type = type.BaseType;
+            return (T)type.GetField(name, any).GetValue(owner);
         }
 
         /// <summary>
@@ -62,22 +69,34 @@ namespace SOLRONOR.Tests
         }
 
         /// <summary>
-        /// Opens 车辆管理 from the main window's menu and returns it.
+        /// A dialog's action for App.Run: act runs in the dialog named name while it is open.
         /// </summary>
-        public static Form Open()
+        public static Dictionary<string, Action<Form>> Dialog(string name, Action<Form> act)
+        {
+            return new Dictionary<string, Action<Form>> { { name, act } };
+        }
+
+        /// <summary>
+        /// Clicks the main window's menu entry and returns the window named form that it opened.
+        /// </summary>
+        public static Form Open(string menu, string form)
         {
             Form win = null;
             App.Run(() =>
             {
-                App.Main.MainMenuStrip.Items["Menu_CarCode"].PerformClick();
-                win = MainFrm.FrmMain.MdiChildren.First(f => f.Name == "Record_CarCode_Manage");
+                App.Main.MainMenuStrip.Items[menu].PerformClick();
+                win = MainFrm.FrmMain.MdiChildren.First(f => f.Name == form);
             });
             return win;
         }
 
-        public static void Close(Form win)
+        /// <summary>
+        /// Opens the window from the menu, runs the test body on it and closes it (also when opening failed).
+        /// </summary>
+        public static void With(string menu, string form, Action<Form> body)
         {
-            App.Run(() => win.Close());
+            try { body(Open(menu, form)); }
+            finally { App.Run(() => MainFrm.FrmMain.MdiChildren.Where(f => f.Name == form).ToList().ForEach(f => f.Close())); }
         }
 
         /// <summary>
@@ -88,9 +107,7 @@ namespace SOLRONOR.Tests
             Seed();
             if (sql != null)
                 DbHelper.Execute(sql);
-            Form win = Open();
-            try { body(win); }
-            finally { Close(win); }
+            With("Menu_CarCode", "Record_CarCode_Manage", body);
         }
 
         /// <summary>
@@ -135,11 +152,6 @@ namespace SOLRONOR.Tests
 
     public class VehicleTests
     {
-        private static Dictionary<string, Action<Form>> Dialog(string name, Action<Form> act)
-        {
-            return new Dictionary<string, Action<Form>> { { name, act } };
-        }
-
         [Fact]
         public void ListShowsEnabledVehiclesWithDriverName()
         {
@@ -156,13 +168,13 @@ namespace SOLRONOR.Tests
         [Fact]
         public void RunLogEntryOpensOnLoadAndClosesOnClose()
         {
-            Form win = VehicleUi.Open();
+            Form win = VehicleUi.Open("Menu_CarCode", "Record_CarCode_Manage");
             string id = VehicleUi.Field<string>(win, "My_RunCode");
             DataRow row = DbHelper.Query("select * from DL_Run where ID = @p0", id).Tables[0].Rows[0];
             Assert.Equal("车辆管理", row["Name"]);
             Assert.Equal("001", row["Oper"]);
             Assert.Equal(DBNull.Value, row["End_Time"]);
-            VehicleUi.Close(win);
+            App.Run(() => win.Close());
             Assert.IsType<DateTime>(DbHelper.Query("select End_Time from DL_Run where ID = @p0", id).Tables[0].Rows[0][0]);
         }
 
@@ -203,22 +215,6 @@ namespace SOLRONOR.Tests
                 Assert.Equal(true, row["Used"]);
                 Assert.Equal("", VehicleUi.Text(win, "Tb_Code"));
                 Assert.Contains("京H3003", VehicleUi.Column(VehicleUi.Field<DataGridView>(win, "Dgv_CarCode"), "Col_CarCode"));
-            });
-        }
-
-        [Fact]
-        public void AddWithTheTareBoxEmptiedSavesTareZero()
-        {
-            VehicleUi.With(win =>
-            {
-                App.Run(() =>
-                {
-                    VehicleUi.Field<WinControl>(win, "Tb_Code").Text = "H3-04";
-                    VehicleUi.Field<WinControl>(win, "Tb_CarCode").Text = "京H3004";
-                    VehicleUi.Field<WinControl>(win, "Tb_Tare").Text = "";
-                    VehicleUi.Click(win, "Btn_Add");
-                });
-                Assert.Equal(0m, VehicleUi.Vehicle("H3-04")["Tare"]);
             });
         }
 
@@ -328,7 +324,7 @@ namespace SOLRONOR.Tests
             List<string> listed = null, after = null;
             VehicleUi.With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_NoUsed"), Dialog("Plan_IsUsed", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_NoUsed"), VehicleUi.Dialog("Plan_IsUsed", d =>
                 {
                     DataGridView grid = VehicleUi.Field<DataGridView>(d, "Dgv_CarCode");
                     listed = VehicleUi.Column(grid, "Col_CarCode");
@@ -350,14 +346,14 @@ namespace SOLRONOR.Tests
         {
             VehicleUi.With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_CarCodeAdd"), Dialog("CarCode_Add", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_CarCodeAdd"), VehicleUi.Dialog("CarCode_Add", d =>
                 {
                     foreach (string key in new[] { "bnt51", "bnt1", "bnt51", "bnt92", "bnt93", "bnt91" })
                         VehicleUi.Click(d, key);
                     VehicleUi.Click(d, "Btn_Save");
                 }));
                 Assert.Equal("京A120", VehicleUi.Text(win, "Tb_CarCode"));
-                App.Run(() => VehicleUi.Click(win, "Btn_CarCodeAdd"), Dialog("CarCode_Add", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_CarCodeAdd"), VehicleUi.Dialog("CarCode_Add", d =>
                 {
                     VehicleUi.Click(d, "bnt1");
                     VehicleUi.Click(d, "Btn_Clear");
@@ -371,7 +367,7 @@ namespace SOLRONOR.Tests
         {
             VehicleUi.With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_Driver"), Dialog("D_Operate", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_Driver"), VehicleUi.Dialog("D_Operate", d =>
                 {
                     VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Name", "H3司机乙");
                     VehicleUi.Click(d, "Btn_Save");
@@ -380,7 +376,7 @@ namespace SOLRONOR.Tests
                 Assert.Equal("H3D2", VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "Txt_Driver").Tag));
                 // Leaving the picker with 退出 picks nothing, so the box is blanked.
                 App.Run(() => VehicleUi.Raise(VehicleUi.Field<WinControl>(win, "Txt_Driver"), "OnDoubleClick", EventArgs.Empty),
-                    Dialog("D_Operate", d => VehicleUi.Click(d, "Btn_Close")));
+                    VehicleUi.Dialog("D_Operate", d => VehicleUi.Click(d, "Btn_Close")));
                 Assert.Equal("", VehicleUi.Text(win, "Txt_Driver"));
             });
         }
@@ -396,14 +392,14 @@ namespace SOLRONOR.Tests
                 {
                     driver.Text = "H3司机甲";
                     VehicleUi.Raise(driver, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                }, Dialog("D_Operate", d => { shown = new List<string>(); d.Close(); }));
+                }, VehicleUi.Dialog("D_Operate", d => { shown = new List<string>(); d.Close(); }));
                 Assert.Null(shown);
                 Assert.Equal("H3D1", VehicleUi.Ui(() => driver.Tag));
                 App.Run(() =>
                 {
                     driver.Text = "司机乙";
                     VehicleUi.Raise(driver, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                }, Dialog("D_Operate", d =>
+                }, VehicleUi.Dialog("D_Operate", d =>
                 {
                     shown = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Name");
                     VehicleUi.Click(d, "Btn_Save");

@@ -4,7 +4,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SOLRONOR.DAL;
@@ -30,55 +29,28 @@ namespace SOLRONOR.Tests
         }
 
         /// <summary>
-        /// Opens 称重 from the menu with the scale reading 0 (steady), so no reading of an earlier test is left.
-        /// </summary>
-        public static Form Open()
-        {
-            Scale.Start();
-            Form win = null;
-            App.Run(() =>
-            {
-                Scale.Weight("0");
-                App.Main.MainMenuStrip.Items["Menu_Weight"].PerformClick();
-                win = MainFrm.FrmMain.MdiChildren.First(f => f.Name == "V_C_Weight");
-                MyComm.MyComm comm = Comm(win);
-                Pump(() => comm.Value == "0" && comm.Steady);
-            });
-            return win;
-        }
-
-        /// <summary>
-        /// Runs body on the opened window, then closes it (also when opening failed).
+        /// Opens 称重 from the menu with the scale reading 0 (steady), so no reading of an earlier test is left,
+        /// runs body on it, then closes it (also when opening failed).
         /// </summary>
         public static void With(Action<Form> body)
         {
             Clean();
-            try { body(Open()); }
-            finally
+            Scale.Weight("0");
+            try
             {
-                App.Run(() => MainFrm.FrmMain.MdiChildren.Where(f => f.Name == "V_C_Weight").ToList().ForEach(f => f.Close()));
-                Clean();
+                VehicleUi.With("Menu_Weight", "V_C_Weight", win =>
+                {
+                    MyComm.MyComm comm = Comm(win);
+                    App.Run(() => App.Wait(() => comm.Value == "0" && comm.Steady));
+                    body(win);
+                });
             }
+            finally { Clean(); }
         }
 
         public static MyComm.MyComm Comm(Form win)
         {
             return VehicleUi.Field<MyComm.MyComm>(win, "mycomm");
-        }
-
-        /// <summary>
-        /// On the UI thread: lets the window run (timers, device events) until done.
-        /// </summary>
-        public static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done())
-            {
-                if (DateTime.Now > end)
-                    throw new TimeoutException();
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
 
         /// <summary>
@@ -90,43 +62,38 @@ namespace SOLRONOR.Tests
             return App.Run(() =>
             {
                 Scale.Weight(w);
-                Pump(() => comm.Value == w && comm.Steady);
+                App.Wait(() => comm.Value == w && comm.Steady);
             });
-        }
-
-        public static T F<T>(Form win, string name)
-        {
-            return (T)win.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(win);
         }
 
         public static string Text(Form win, string name)
         {
-            return VehicleUi.Ui(() => F<WinControl>(win, name).Text);
+            return VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, name).Text);
         }
 
         public static void Set(Form win, string name, string text)
         {
-            F<WinControl>(win, name).Text = text;
+            VehicleUi.Field<WinControl>(win, name).Text = text;
         }
 
         public static void DoubleClick(Form win, string name)
         {
-            VehicleUi.Raise(F<WinControl>(win, name), "OnDoubleClick", EventArgs.Empty);
+            VehicleUi.Raise(VehicleUi.Field<WinControl>(win, name), "OnDoubleClick", EventArgs.Empty);
         }
 
         public static void Leave(Form win, string name)
         {
-            VehicleUi.Raise(F<WinControl>(win, name), "OnLeave", EventArgs.Empty);
+            VehicleUi.Raise(VehicleUi.Field<WinControl>(win, name), "OnLeave", EventArgs.Empty);
         }
 
         public static void Key(Form win, string name, Keys key)
         {
-            VehicleUi.Raise(F<WinControl>(win, name), "OnKeyDown", new KeyEventArgs(key));
+            VehicleUi.Raise(VehicleUi.Field<WinControl>(win, name), "OnKeyDown", new KeyEventArgs(key));
         }
 
         public static void Tab(Form win, int index)
         {
-            F<TabControl>(win, "TC_Weight").SelectedIndex = index;
+            VehicleUi.Field<TabControl>(win, "TC_Weight").SelectedIndex = index;
         }
 
         /// <summary>
@@ -150,7 +117,7 @@ namespace SOLRONOR.Tests
 
         public static List<string> Grid(Form win)
         {
-            return VehicleUi.Column(F<DataGridView>(win, "Gv_Weight"), "Col_CarCode");
+            return VehicleUi.Column(VehicleUi.Field<DataGridView>(win, "Gv_Weight"), "Col_CarCode");
         }
     }
 
@@ -167,7 +134,7 @@ namespace SOLRONOR.Tests
                 Assert.Equal("进厂", WeighUi.Text(win, "Table_Type2"));
                 Assert.Equal("车号", WeighUi.Text(win, "Lab_CarCode1"));
                 Assert.Equal("实际净重", WeighUi.Text(win, "Lab_EndNet"));
-                Assert.Equal("毛重司磅员", VehicleUi.Ui(() => WeighUi.F<DataGridView>(win, "Gv_Weight").Columns["Col_G_Oper"].HeaderText));
+                Assert.Equal("毛重司磅员", VehicleUi.Ui(() => VehicleUi.Field<DataGridView>(win, "Gv_Weight").Columns["Col_G_Oper"].HeaderText));
                 Assert.Matches("^" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", WeighUi.Text(win, "Lab_Code"));
                 Assert.Equal(WeighUi.Text(win, "Lab_Code"), WeighUi.Text(win, "Lab_Code1"));
                 comm = WeighUi.Comm(win);
@@ -211,7 +178,7 @@ namespace SOLRONOR.Tests
                 Func<string, string, List<string>> unsteady = (w, box) => App.Run(() =>
                 {
                     Scale.Weight(w);
-                    WeighUi.Pump(() => comm.Value == w);
+                    App.Wait(() => comm.Value == w);
                     WeighUi.DoubleClick(win, box);
                 });
                 Assert.Equal(new[] { "数据不稳定！" }, unsteady("12500", "FloatTxt_Tare"));
@@ -264,7 +231,7 @@ namespace SOLRONOR.Tests
                 });
                 Assert.Equal(code, WeighUi.Text(win, "Lab_Code"));
                 Assert.Equal("30000", WeighUi.Text(win, "FloatTxt_Gross"));
-                Assert.False(VehicleUi.Ui(() => WeighUi.F<WinControl>(win, "FloatTxt_Gross").Enabled));
+                Assert.False(VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "FloatTxt_Gross").Enabled));
                 Assert.Empty(App.Run(() =>
                 {
                     WeighUi.DoubleClick(win, "FloatTxt_Tare");
@@ -340,15 +307,15 @@ namespace SOLRONOR.Tests
                 App.Run(() =>
                 {
                     WeighUi.Tab(win, 0);
-                    DataGridView grid = WeighUi.F<DataGridView>(win, "Gv_Weight");
+                    DataGridView grid = VehicleUi.Field<DataGridView>(win, "Gv_Weight");
                     int i = VehicleUi.Select(grid, "Col_CarCode", "苏H6004");
                     VehicleUi.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, i));
                 });
-                Assert.Equal(1, VehicleUi.Ui(() => WeighUi.F<TabControl>(win, "TC_Weight").SelectedIndex));
+                Assert.Equal(1, VehicleUi.Ui(() => VehicleUi.Field<TabControl>(win, "TC_Weight").SelectedIndex));
                 Assert.Equal(row["Code"], WeighUi.Text(win, "Lab_Code1"));
                 Assert.Equal("H6地点甲", WeighUi.Text(win, "Txt_Place1"));
                 Assert.Equal("20000", WeighUi.Text(win, "FloatTxt_Gross1"));
-                Assert.Equal("H6P1", VehicleUi.Ui(() => WeighUi.F<WinControl>(win, "Txt_Place1").Tag));
+                Assert.Equal("H6P1", VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "Txt_Place1").Tag));
             });
         }
 
@@ -357,12 +324,12 @@ namespace SOLRONOR.Tests
         {
             WeighUi.With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_CarCode"), new Dictionary<string, Action<Form>> { { "CarCode_Add", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_CarCode"), VehicleUi.Dialog("CarCode_Add", d =>
                 {
                     foreach (string key in new[] { "bnt51", "bnt1", "bnt51", "bnt92", "bnt93", "bnt91" })
                         VehicleUi.Click(d, key);
                     VehicleUi.Click(d, "Btn_Save");
-                } } });
+                }));
                 Assert.Equal("京A120", WeighUi.Text(win, "Txt_CarCode"));
             });
         }
@@ -386,7 +353,7 @@ namespace SOLRONOR.Tests
                             WeighUi.Leave(win, "Txt_" + field);
                         else
                             WeighUi.Key(win, "Txt_" + field, Keys.Enter);
-                        tags[field] = WeighUi.F<WinControl>(win, "Txt_" + field).Tag + " " + WeighUi.F<WinControl>(win, "Txt_" + field).Text;
+                        tags[field] = VehicleUi.Field<WinControl>(win, "Txt_" + field).Tag + " " + VehicleUi.Field<WinControl>(win, "Txt_" + field).Text;
                     }
                 });
                 for (int i = 0; i < fields.Length; i++)
@@ -412,12 +379,12 @@ namespace SOLRONOR.Tests
                     WeighUi.Set(win, "FloatTxt_Impurity1", "100");
                     WeighUi.Set(win, "FloatTxt_Price1", "3");
                     WeighUi.Set(win, "FloatTxt_InhereWei1", "9500");
-                    VehicleUi.Raise(WeighUi.F<WinControl>(win, "FloatTxt_InhereWei1"), "OnKeyUp", new KeyEventArgs(Keys.D0));
+                    VehicleUi.Raise(VehicleUi.Field<WinControl>(win, "FloatTxt_InhereWei1"), "OnKeyUp", new KeyEventArgs(Keys.D0));
                 });
                 Func<string, decimal> n = box => decimal.Parse(WeighUi.Text(win, box));
                 Assert.Equal(new[] { 10000m, 5m, 1m, 9400m, 28200m, 100m }, new[] { n("FloatTxt_Net1"), n("FloatTxt_DeductRate1"),
                     n("FloatTxt_ImpurityRate1"), n("FloatTxt_EndNet1"), n("FloatTxt_Money1"), n("FloatTxt_DifferWei1") });
-                Assert.False(VehicleUi.Ui(() => WeighUi.F<WinControl>(win, "FloatTxt_Money1").Enabled));
+                Assert.False(VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "FloatTxt_Money1").Enabled));
             });
         }
 
@@ -446,8 +413,8 @@ namespace SOLRONOR.Tests
                     win.WindowState = FormWindowState.Normal;
                     win.Location = new System.Drawing.Point(win.Left + 7, win.Top + 5);
                 });
-                Assert.Equal(VehicleUi.Ui(() => WeighUi.F<WinControl>(win, "axOsd1").Size),
-                    VehicleUi.Ui(() => WeighUi.F<WinControl>(win, "pB_Video1").Size));
+                Assert.Equal(VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "axOsd1").Size),
+                    VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "pB_Video1").Size));
             });
         }
 
@@ -475,7 +442,7 @@ namespace SOLRONOR.Tests
             {
                 MyComm.MyComm comm = WeighUi.Comm(win);
                 Func<string, bool> gate = name => VehicleUi.Ui(() => (bool)typeof(MyComm.MyComm).GetProperty(name).GetValue(comm));
-                Action<string> click = name => App.Run(() => VehicleUi.Raise(WeighUi.F<WinControl>(win, name), "OnClick", EventArgs.Empty));
+                Action<string> click = name => App.Run(() => VehicleUi.Raise(VehicleUi.Field<WinControl>(win, name), "OnClick", EventArgs.Empty));
 
                 click("PB_RoadSluice1");
                 Assert.True(gate("RoadSluice1"));
@@ -504,7 +471,7 @@ namespace SOLRONOR.Tests
                 Thread speech = null;
                 Assert.Empty(App.Run(() =>
                 {
-                    VehicleUi.Raise(WeighUi.F<WinControl>(win, "label3"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+                    VehicleUi.Raise(VehicleUi.Field<WinControl>(win, "label3"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
                     SOLRONOR.BaseClass.Function.playSound(Directory.GetCurrentDirectory() + "\\voice\\无此文件.wav");
                     WeighUi.DoubleClick(win, "FloatTxt_Gross");
                     speech = VehicleUi.Field<Thread>(win, "thread");
@@ -544,11 +511,11 @@ namespace SOLRONOR.Tests
         /// </summary>
         private static void ChoosePlan(Form win, string code)
         {
-            App.Run(() => VehicleUi.Click(win, "Btn_Plan_Name"), new Dictionary<string, Action<Form>> { { "Plan", d =>
+            App.Run(() => VehicleUi.Click(win, "Btn_Plan_Name"), VehicleUi.Dialog("Plan", d =>
             {
                 VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Dgv_Plan"), "Col_PlanCode", code);
                 VehicleUi.Click(d, "Btn_Save");
-            } } });
+            }));
         }
 
         private static decimal SpareNum(string code)
@@ -563,7 +530,7 @@ namespace SOLRONOR.Tests
             {
                 SeedPlans();
                 ChoosePlan(win, "H6-P1");
-                Func<string, string> both = box => VehicleUi.Ui(() => WeighUi.F<WinControl>(win, box).Text + "/" + WeighUi.F<WinControl>(win, box).Tag);
+                Func<string, string> both = box => VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, box).Text + "/" + VehicleUi.Field<WinControl>(win, box).Tag);
                 Assert.Equal(new[] { "H6工程甲/H6-P1", "H6收货甲/H6K1", "H6C30/H6G1" }, new[] { both("Txt_Plan_Name"), both("Txt_Accept"), both("Txt_Strength") });
                 Assert.Equal("120", WeighUi.Text(win, "FloatTxt_InhereWei"));
                 Assert.Equal(2.4m, decimal.Parse(WeighUi.Text(win, "Txt_Scube")));
@@ -640,7 +607,7 @@ namespace SOLRONOR.Tests
                 {
                     comm.CardValue = "";
                     Scale.Card(card);
-                    WeighUi.Pump(() => comm.CardValue != "");
+                    App.Wait(() => comm.CardValue != "");
                 });
                 WeighUi.Weigh(win, "35000");
 

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using SOLRONOR.DAL;
+using static SOLRONOR.BLL.PublicFun.PublicFun;
+using static SOLRONOR.BLL.Weight.WeightBLL;
 using SOLRONOR.Model.MyLog;
 using SOLRONOR.Model.Weight;
 
@@ -42,21 +44,6 @@ namespace SOLRONOR.BLL.MyLog
             for (int i = 0; i < count; i++)
                 p[i] = "@p" + (from + i);
             return string.Join(", ", p);
-        }
-
-        /// <summary>
-        /// 时间文本转为时间，空串为空值
-        /// </summary>
-        private static object Time(string text)
-        {
-            if (string.IsNullOrEmpty(text))
-                return DBNull.Value;
-            return Convert.ToDateTime(text);
-        }
-
-        private static string Result(int rows)
-        {
-            return rows > 0 ? "0101" : "0102";
         }
 
         /// <summary>
@@ -144,12 +131,6 @@ namespace SOLRONOR.BLL.MyLog
                 return;
             Fill(dt.Rows[0], w, "");
         }
-
-        /// <summary>
-        /// 以基础信息编号保存的列
-        /// </summary>
-        private static readonly string[] BaseFields = { "Item", "Specs", "Strength", "Impervious", "Slump", "ConcreteWay", "ConcretePlace",
-            "Place", "Send", "Accept", "Carry", "Model", "Driver", "Spare" };
 
         /// <summary>
         /// 把磅单的一行填入实体；suffix 为"Name"时类型、工程和基础信息取名称列

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using SOLRONOR.DAL;
+using static SOLRONOR.BLL.PublicFun.PublicFun;
 using SOLRONOR.Model.Plan;
 using SOLRONOR.Model.User;
 
@@ -12,11 +13,6 @@ namespace SOLRONOR.BLL.Plan
     /// </summary>
     public static class Plan
     {
-        private static string Result(int rows)
-        {
-            return rows > 0 ? "0101" : "0102";
-        }
-
         /// <summary>
         /// 全部计划（含作废的），基础信息和计算方式为名称
         /// </summary>
@@ -130,14 +126,6 @@ namespace SOLRONOR.BLL.Plan
         {
             return Result(DbHelper.Execute("insert into DL_PlanAdd (Plan_Code, Plan_Name, Number, Oper, Add_Time) values (@p0, @p1, @p2, @p3, @p4)",
                 Plan_Code, Plan_Name, Number, LUser.Code, DateTime.Now));
-        }
-
-        /// <summary>
-        /// 计划的追加记录
-        /// </summary>
-        public static DataSet SelectAdd(string Plan_Code)
-        {
-            return DbHelper.Query("select Plan_Code, Plan_Name, Number, Oper, Add_Time from DL_PlanAdd where Plan_Code = @p0 order by ID", Plan_Code);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using SOLRONOR.DAL;
+using static SOLRONOR.BLL.PublicFun.PublicFun;
 
 namespace SOLRONOR.BLL.Record
 {
@@ -12,8 +13,7 @@ namespace SOLRONOR.BLL.Record
         /// </summary>
         public static string Insert(string type, string code, string name, decimal rank)
         {
-            int rows = DbHelper.Execute("insert into D_Base (code, Name, Type, Rank) values (@p0, @p1, @p2, @p3)", code, name, type, rank);
-            return rows > 0 ? "0101" : "0102";
+            return Result(DbHelper.Execute("insert into D_Base (code, Name, Type, Rank) values (@p0, @p1, @p2, @p3)", code, name, type, rank));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Data;
 using SOLRONOR.DAL;
+using static SOLRONOR.BLL.PublicFun.PublicFun;
 using SOLRONOR.Model.Record;
 
 namespace SOLRONOR.BLL.Record
@@ -9,11 +10,6 @@ namespace SOLRONOR.BLL.Record
     /// </summary>
     public static class D_CarCode
     {
-        private static string Result(int rows)
-        {
-            return rows > 0 ? "0101" : "0102";
-        }
-
         /// <summary>
         /// 按启用状态列出车辆：ID, Code, CarCode, Tare, CDriver（司机名称）, Driver（司机编号）
         /// </summary>

@@ -70,11 +70,20 @@ namespace SOLRONOR.BLL.Weight
         /// </summary>
         public void element(string key, DataGridViewColumn column)
         {
-            DataTable dt = DbHelper.Query("select Name, Visible from D_Element where Code = @p0", key).Tables[0];
-            if (dt.Rows.Count == 0)
+            DataRow r = ElementRow(key);
+            if (r == null)
                 return;
-            column.HeaderText = dt.Rows[0]["Name"].ToString();
-            column.Visible = Convert.ToBoolean(dt.Rows[0]["Visible"]);
+            column.HeaderText = r["Name"].ToString();
+            column.Visible = Convert.ToBoolean(r["Visible"]);
+        }
+
+        /// <summary>
+        /// 字段设置（D_Element）中该字段的标题（Name）和是否显示（Visible），没有设置时为 null
+        /// </summary>
+        private static DataRow ElementRow(string key)
+        {
+            DataTable dt = DbHelper.Query("select Name, Visible from D_Element where Code = @p0", key).Tables[0];
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
         }
 
         /// <summary>

@@ -23,11 +23,11 @@ namespace SOLRONOR.BLL.Weight
         /// </summary>
         public void element(string key, System.Windows.Forms.Control caption, System.Windows.Forms.Control input = null, System.Windows.Forms.Control extra = null)
         {
-            DataTable dt = DbHelper.Query("select Name, Visible from D_Element where Code = @p0", key).Tables[0];
-            if (dt.Rows.Count == 0)
+            DataRow r = ElementRow(key);
+            if (r == null)
                 return;
-            bool visible = Convert.ToBoolean(dt.Rows[0]["Visible"]);
-            caption.Text = dt.Rows[0]["Name"].ToString();
+            bool visible = Convert.ToBoolean(r["Visible"]);
+            caption.Text = r["Name"].ToString();
             caption.Visible = visible;
             if (input != null)
                 input.Visible = visible;

@@ -17,7 +17,7 @@ namespace SOLRONOR.BLL.Weight
         /// <summary>
         /// 存放基础信息编号的字段（显示时换成名称）
         /// </summary>
-        private static readonly string[] BaseFields = { "Item", "Specs", "Strength", "Impervious", "Slump", "ConcreteWay",
+        internal static readonly string[] BaseFields = { "Item", "Specs", "Strength", "Impervious", "Slump", "ConcreteWay",
             "ConcretePlace", "Place", "Send", "Accept", "Carry", "Model", "Driver", "Spare" };
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace SOLRONOR.BLL.Weight
         /// <summary>
         /// 时间文本换成时间（空为NULL）
         /// </summary>
-        private static object Time(string time)
+        internal static object Time(string time)
         {
             return time == "" ? (object)DBNull.Value : Convert.ToDateTime(time);
         }

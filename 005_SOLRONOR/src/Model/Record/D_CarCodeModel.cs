@@ -3,7 +3,7 @@ namespace SOLRONOR.Model.Record
     /// <summary>
     /// 车辆信息实体
     /// </summary>
-    public partial class D_CarCodeModel
+    public class D_CarCodeModel
     {
         /// <summary>
         /// 记录ID
@@ -25,5 +25,9 @@ namespace SOLRONOR.Model.Record
         /// 司机编号
         /// </summary>
         public string Driver { get; set; } = "";
+        /// <summary>
+        /// 司机名称
+        /// </summary>
+        public string CDriver { get; set; } = "";
     }
 }
