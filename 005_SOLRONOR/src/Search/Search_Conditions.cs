@@ -24,14 +24,8 @@ namespace SOLRONOR.Search
             frm.Sql = SOLRONOR.BLL.MyLog.OperData.GetSql(Dtp_Begin.Value.Date, Dtp_End.Value.Date, Txt_CarCode.Text.Trim(), out values);
             frm.Values = values;
             frm.Type = Dtp_Begin.Value.ToString("yyyy-MM-dd") + "至" + Dtp_End.Value.ToString("yyyy-MM-dd") + "磅单";
-            if (SOLRONOR.StaticMain.MainFrm.HaveOpened(frm.Name))
-            {
-                frm.MinimizeBox = false;
-                frm.MdiParent = SOLRONOR.StaticMain.MainFrm.FrmMain;
-                frm.WindowState = FormWindowState.Maximized;
-                frm.Activated += new EventHandler(SOLRONOR.StaticMain.MainFrm.Child_Activated);
-                frm.Show();
-            }
+            frm.MinimizeBox = false;
+            SOLRONOR.StaticMain.MainFrm.OpenChild(frm);
             Close();
         }
 

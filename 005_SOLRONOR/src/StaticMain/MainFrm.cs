@@ -69,7 +69,7 @@ namespace SOLRONOR.StaticMain
         /// <summary>
         /// 以子窗体打开（同名窗体只开一个）
         /// </summary>
-        private void OpenChild(Form frm)
+        public static void OpenChild(Form frm)
         {
             if (HaveOpened(frm.Name))
             {

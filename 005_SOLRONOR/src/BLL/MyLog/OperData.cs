@@ -141,20 +141,8 @@ namespace SOLRONOR.BLL.MyLog
             w.Txt.Plan_Code = r["Plan_CodeName"].ToString();
             w.Txt.CarCode = r["CarCode"].ToString();
             w.Txt.Card = r["Card"].ToString();
-            w.Txt.Item = r["Item" + suffix].ToString();
-            w.Txt.Specs = r["Specs" + suffix].ToString();
-            w.Txt.Strength = r["Strength" + suffix].ToString();
-            w.Txt.Impervious = r["Impervious" + suffix].ToString();
-            w.Txt.Slump = r["Slump" + suffix].ToString();
-            w.Txt.ConcreteWay = r["ConcreteWay" + suffix].ToString();
-            w.Txt.ConcretePlace = r["ConcretePlace" + suffix].ToString();
-            w.Txt.Place = r["Place" + suffix].ToString();
-            w.Txt.Send = r["Send" + suffix].ToString();
-            w.Txt.Accept = r["Accept" + suffix].ToString();
-            w.Txt.Carry = r["Carry" + suffix].ToString();
-            w.Txt.Model = r["Model" + suffix].ToString();
-            w.Txt.Driver = r["Driver" + suffix].ToString();
-            w.Txt.Spare = r["Spare" + suffix].ToString();
+            foreach (string f in BaseFields)
+                typeof(WeightModel.TxtInfo).GetProperty(f).SetValue(w.Txt, r[f + suffix].ToString(), null);
             w.Float.Gross = Dec(r["Gross"]);
             w.Float.Tare = Dec(r["Tare"]);
             w.Float.Net = Dec(r["Net"]);
