@@ -130,6 +130,9 @@ namespace SOLRONOR.Tests
                 Assert.Equal("", VehicleUi.Text(win, "Txt_Item"));
                 Assert.Equal("0", VehicleUi.Text(win, "FloatTxt_Tare"));
                 Assert.Equal("H5-0", VehicleUi.Text(win, "Txt_Card"));
+                // A tare begun with "." or "-" is no number yet: nothing reads it until it is one.
+                App.Run(() => Box(win, "FloatTxt_Tare").Text = ".");
+                App.Run(() => Box(win, "FloatTxt_Tare").Text = "-");
                 App.Run(() => Box(win, "Txt_Card").Text = "H5-02");
                 Assert.False(VehicleUi.Ui(() => ((CheckBox)Box(win, "Cbx_State")).Checked));
             });

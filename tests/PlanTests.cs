@@ -172,6 +172,20 @@ namespace SOLRONOR.Tests
                 }, VehicleUi.Dialog("D_Operate", d => { opened = true; d.Close(); }));
                 Assert.False(opened);
                 Assert.Equal("H4S1", PlanUi.Tag(win, "Txt_Strength"));
+                // Leaving a box with a name that matches none opens the picker filtered by it.
+                List<string> shown = null;
+                App.Run(() =>
+                {
+                    WinControl slump = VehicleUi.Field<WinControl>(win, "Txt_Slump");
+                    slump.Text = "坍180";
+                    VehicleUi.Raise(slump, "OnLeave", EventArgs.Empty);
+                }, VehicleUi.Dialog("D_Operate", d =>
+                {
+                    shown = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Name");
+                    VehicleUi.Click(d, "Btn_Save");
+                }));
+                Assert.Equal(new[] { "H4坍180" }, shown);
+                Assert.Equal("H4L1", PlanUi.Tag(win, "Txt_Slump"));
             });
         }
 

@@ -411,8 +411,9 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
-        public void DriverLeaveTakesAKnownNameAndWipesAnUnknownOne()
+        public void DriverLeaveTakesAKnownNameAndOpensThePickerFilteredOtherwise()
         {
+            List<string> shown = null;
             VehicleUi.With(win =>
             {
                 WinControl driver = VehicleUi.Field<WinControl>(win, "Txt_Driver");
@@ -424,11 +425,16 @@ namespace SOLRONOR.Tests
                 Assert.Equal("H3D2", VehicleUi.Ui(() => driver.Tag));
                 App.Run(() =>
                 {
-                    driver.Text = "H3无此人";
+                    driver.Text = "司机甲";
                     VehicleUi.Raise(driver, "OnLeave", EventArgs.Empty);
-                });
-                Assert.Equal("", VehicleUi.Text(win, "Txt_Driver"));
-                Assert.Equal("", VehicleUi.Ui(() => driver.Tag));
+                }, VehicleUi.Dialog("D_Operate", d =>
+                {
+                    shown = VehicleUi.Column(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Name");
+                    VehicleUi.Click(d, "Btn_Save");
+                }));
+                Assert.Equal(new[] { "H3司机甲" }, shown);
+                Assert.Equal("H3司机甲", VehicleUi.Text(win, "Txt_Driver"));
+                Assert.Equal("H3D1", VehicleUi.Ui(() => driver.Tag));
             });
         }
     }

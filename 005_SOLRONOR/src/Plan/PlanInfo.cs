@@ -419,6 +419,7 @@ namespace SOLRONOR.Plan
                     SOLRONOR.Weight.D_Operate frm = new SOLRONOR.Weight.D_Operate();
                     frm.flag = "Strength";
                     frm.Sflag = Txt_Strength.Text;
+                    frm.ShowDialog();
                     Txt_Strength.Text = frm.Sname;
                     Txt_Strength.Tag = frm.SCode;
                 }
@@ -480,6 +481,7 @@ namespace SOLRONOR.Plan
                     SOLRONOR.Weight.D_Operate frm = new SOLRONOR.Weight.D_Operate();
                     frm.flag = "ConcreteWay";
                     frm.Sflag = Txt_ConcreteWay.Text;
+                    frm.ShowDialog();
                     Txt_ConcreteWay.Text = frm.Sname;
                     Txt_ConcreteWay.Tag = frm.SCode;
                 }
@@ -549,6 +551,7 @@ namespace SOLRONOR.Plan
                     SOLRONOR.Weight.D_Operate frm = new SOLRONOR.Weight.D_Operate();
                     frm.flag = "Accept";
                     frm.Sflag = Txt_Accept.Text;
+                    frm.ShowDialog();
                     Txt_Accept.Text = frm.Sname;
                     Txt_Accept.Tag = frm.SCode;
                 }
@@ -611,6 +614,7 @@ namespace SOLRONOR.Plan
                     SOLRONOR.Weight.D_Operate frm = new SOLRONOR.Weight.D_Operate();
                     frm.flag = "ConcretePlace";
                     frm.Sflag = Txt_ConcretePlace.Text;
+                    frm.ShowDialog();
                     Txt_ConcretePlace.Text = frm.Sname;
                     Txt_ConcretePlace.Tag = frm.SCode;
                 }
@@ -672,6 +676,7 @@ namespace SOLRONOR.Plan
                     SOLRONOR.Weight.D_Operate frm = new SOLRONOR.Weight.D_Operate();
                     frm.flag = "Slump";
                     frm.Sflag = Txt_Slump.Text;
+                    frm.ShowDialog();
                     Txt_Slump.Text = frm.Sname;
                     Txt_Slump.Tag = frm.SCode;
                 }
@@ -734,6 +739,7 @@ namespace SOLRONOR.Plan
                     SOLRONOR.Weight.D_Operate frm = new SOLRONOR.Weight.D_Operate();
                     frm.flag = "Impervious";
                     frm.Sflag = Txt_Impervious.Text;
+                    frm.ShowDialog();
                     Txt_Impervious.Text = frm.Sname;
                     Txt_Impervious.Tag = frm.SCode;
                 }
@@ -964,10 +970,15 @@ namespace SOLRONOR.Plan
                 return;
             }
 
-            // Each value must parse as a decimal; blank text throws.
+            // Each value must parse as a decimal; a top-up that does not is refused.
             decimal Nummber_Old = Convert.ToDecimal(Txt_Plan1.Text.Trim());
             decimal SpareNumber_Old = Convert.ToDecimal(Txt_Plan2.Text.Trim());
-            decimal Number = Convert.ToDecimal(Txt_SuperAdd.Text.Trim());
+            decimal Number;
+            if (!decimal.TryParse(Txt_SuperAdd.Text.Trim(), out Number))
+            {
+                BaseClass.Function.MessageWarning("追加数量必须是数字！");
+                return;
+            }
             // The same top-up goes to both the total and the remainder. For example, total 100
             // with 40 left plus 25 gives total 125 with 65 left.
             decimal Nummber_New = Nummber_Old + Number;

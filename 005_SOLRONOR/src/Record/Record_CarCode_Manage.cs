@@ -739,6 +739,7 @@ namespace SOLRONOR.Record
             d_Operate.ShowDialog();
             Txt_Driver.Text = d_Operate.Sname;
             Txt_Driver.Tag = d_Operate.SCode;
+            d_Operate.Dispose();
         }
         //在输入框中按回车键查找
         private void Txt_Driver_KeyDown(object sender, KeyEventArgs e)
@@ -768,8 +769,8 @@ namespace SOLRONOR.Record
         //失去焦点
         private void Txt_Driver_Leave(object sender, EventArgs e)
         {
-            // Leaving the box with text that matches no driver replaces both name and code. Empty
-            // text with no match is left as it is.
+            // Leaving the box with text that matches no driver opens the picker, prefilled with
+            // the typed text, as Enter does. Empty text with no match is left as it is.
             Boolean exist = WeightBLL.SelectName("Driver", Txt_Driver.Text, D_BaseItem);
             if (exist)
             {
@@ -781,6 +782,7 @@ namespace SOLRONOR.Record
                 D_Operate driver = new D_Operate();
                 driver.flag = "Driver";
                 driver.Sflag = Txt_Driver.Text;
+                driver.ShowDialog();
                 Txt_Driver.Text = driver.Sname;
                 Txt_Driver.Tag = driver.SCode;
             }

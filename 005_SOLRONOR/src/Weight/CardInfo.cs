@@ -799,18 +799,17 @@ namespace SOLRONOR.Weight
         {
             int i = e.RowIndex;
 
-            // A header double-click gives RowIndex -1. The button state still changes in that
-            // case.
+            // A header double-click gives RowIndex -1 and changes nothing.
             if (i >= 0)
             {
                 DataGridViewCellCollection dv = Gv_IDInfo.Rows[i].Cells;
                 // Uses the column name Col_Card, not its header, because AddField rewrites header
                 // text.
                 Txt_Card.Text = dv["Col_Card"].Value.ToString();
-            }
 
-            Btn_Save.Enabled = false;
-            Txt_Card.Enabled = false;
+                Btn_Save.Enabled = false;
+                Txt_Card.Enabled = false;
+            }
         }
         #endregion
               

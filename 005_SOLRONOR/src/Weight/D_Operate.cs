@@ -166,6 +166,7 @@ namespace SOLRONOR.Weight
             SOLRONOR.Record.Record_BaseInfo Item = new SOLRONOR.Record.Record_BaseInfo();
             Item.Scode = SOLRONOR.BLL.Weight.WeightBLL.Data_Add(flag);
             Item.ShowDialog();
+            Item.Dispose();
             // Reload after the add dialog closes so the new entry appears. This shows the full
             // list even if search text remains.
             Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
@@ -177,7 +178,7 @@ namespace SOLRONOR.Weight
          * */
         private void Gv_Operate_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (Gv_Operate.Rows.Count == 0)
+            if (Gv_Operate.Rows.Count == 0 || e.RowIndex < 0)
                 return;
             Sname = Gv_Operate.Rows[Gv_Operate.CurrentCellAddress.Y].Cells["Col_Name"].Value.ToString();
             SCode = Gv_Operate.Rows[Gv_Operate.CurrentCellAddress.Y].Cells["Col_Code"].Value.ToString();

@@ -194,6 +194,7 @@ namespace SOLRONOR.Weight
             // ShowDialog blocks until the add form closes, and the list is then reloaded so a
             // newly added plan appears.
             plan.ShowDialog();
+            plan.Dispose();
 
             Dgv_Plan.DataSource = PlanBLL.SelectALL().Tables[0];           
         }

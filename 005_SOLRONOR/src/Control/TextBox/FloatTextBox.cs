@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace SOLRONOR.Control.TextBox
 {
     /// <summary>
-    /// 数值文本框：只接受数字、小数点和负号；内容为空时置为"0"，读出的总是一个数
+    /// 数值文本框：只接受数字、小数点和负号；内容为空时置为"0"，只在内容是一个数时引发TextChanged
     /// </summary>
     public class FloatTextBox : TextBox
     {
@@ -34,6 +34,10 @@ namespace SOLRONOR.Control.TextBox
                 SelectAll();
                 return;
             }
+            // 输入中的"-"、"."还不是数，不通知处理程序
+            decimal value;
+            if (!decimal.TryParse(Text, out value))
+                return;
             base.OnTextChanged(e);
         }
     }

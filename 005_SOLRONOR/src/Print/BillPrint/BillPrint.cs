@@ -85,7 +85,7 @@ namespace SOLRONOR.Print.BillPrint
                 iPreview = 0;//图片是否预览
                 // iPreview becomes 1 only when Preview parses as true. bool.Parse accepts only
                 // true/false text.
-                if (setR["Preview"] != null)
+                if (setR["Preview"] != DBNull.Value)
                 {
                     if (bool.Parse(setR["Preview"].ToString().Trim())) iPreview = 1;
                 }
