@@ -103,8 +103,8 @@ namespace SOLRONOR.Weight
         /// <param name="e"></param>
         private void Dgv_Plan_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // With no rows there is nothing to select, so the dialog stays open.
-            if (Dgv_Plan.Rows.Count == 0)
+            // With no rows, or on a header (row -1), there is nothing to select, so the dialog stays open.
+            if (Dgv_Plan.Rows.Count == 0 || e.RowIndex < 0)
                 return;
             // Cells are looked up by the designer column names, so renaming Col_Name or
             // Col_PlanCode breaks this. The caller reads Sname and SCode after the form closes.
