@@ -361,5 +361,29 @@ namespace SOLRONOR.Tests
             });
             Assert.Equal(new object[] { "OD司机", "OD-D1", "京A120" }, seen);
         }
+
+        [Fact]
+        public void LeavingABoxWithUnmatchedTextOpensThePickerOnThatTextAndThePickFillsIt()
+        {
+            Seed();
+            List<object> seen = new List<object>();
+            Open("0", f =>
+            {
+                foreach (string[] typed in new[] { new[] { "Txt_Strength", "OD-C30" }, new[] { "Txt_Driver", "OD-D1" }, new[] { "Txt_Place1", "OD-P1" } })
+                {
+                    Type(f, typed[0], typed[1]);
+                    VehicleUi.Field<WinControl>(f, "Txt_Card").Focus();
+                    seen.Add(VehicleUi.Field<WinControl>(f, typed[0]).Text);
+                    seen.Add(VehicleUi.Field<WinControl>(f, typed[0]).Tag);
+                }
+                seen.Add(VehicleUi.Field<WinControl>(f, "Txt_Scube").Text);
+                f.Close();
+            }, VehicleUi.Dialog("D_Operate", d =>
+            {
+                VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Code", ((SOLRONOR.Weight.D_Operate)d).Sflag);
+                VehicleUi.Raise(d, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            }));
+            Assert.Equal(new object[] { "ODC30", "OD-C30", "OD司机", "OD-D1", "OD地点", "OD-P1", "2.5" }, seen);
+        }
     }
 }

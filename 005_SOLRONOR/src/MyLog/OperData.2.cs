@@ -527,6 +527,7 @@ namespace SOLRONOR.MyLog
 				D_Operate fm = new D_Operate();
 				fm.flag="Item";
 				fm.Sflag = this.Txt_Item.Text ;
+				fm.ShowDialog();
 				this.Txt_Item.Text = fm.Sname;
                 this.Txt_Item.Tag = fm.SCode; 
 			}
@@ -598,6 +599,7 @@ namespace SOLRONOR.MyLog
 				D_Operate fm = new D_Operate();
 				fm.flag="Strength";
 				fm.Sflag = this.Txt_Strength.Text;
+				fm.ShowDialog();
                 this.Txt_Strength.Text = fm.Sname;
                 this.Txt_Strength.Tag = fm.SCode; 
 				this.Txt_Scube.Text = fm.Scube.ToString();
@@ -668,6 +670,7 @@ namespace SOLRONOR.MyLog
 				D_Operate fm = new D_Operate();
 				fm.flag="Impervious";
 				fm.Sflag = this.Txt_Impervious.Text;
+				fm.ShowDialog();
 				this.Txt_Impervious.Text = fm.Sname;
                 this.Txt_Impervious.Tag = fm.SCode; 
 			}
@@ -727,6 +730,7 @@ namespace SOLRONOR.MyLog
 				D_Operate fm = new D_Operate();
 				fm.flag="ConcreteWay";
 				fm.Sflag = this.Txt_ConcreteWay.Text;
+				fm.ShowDialog();
 				this.Txt_ConcreteWay.Text = fm.Sname;
                 this.Txt_ConcreteWay.Tag = fm.SCode; 
 			}
@@ -786,6 +790,7 @@ namespace SOLRONOR.MyLog
 				D_Operate fm = new D_Operate();
 				fm.flag="ConcretePlace";
 				fm.Sflag = this.Txt_ConcretePlace.Text;
+				fm.ShowDialog();
                 this.Txt_ConcretePlace.Text = fm.Sname;
                 this.Txt_ConcretePlace.Tag = fm.SCode; 
 			}
@@ -845,6 +850,7 @@ namespace SOLRONOR.MyLog
 				D_Operate fm = new D_Operate();
 				fm.flag="Slump";
 				fm.Sflag = this.Txt_Slump.Text;
+				fm.ShowDialog();
 				this.Txt_Slump.Text = fm.Sname;
                 this.Txt_Slump.Tag = fm.SCode; 
 			}

@@ -82,6 +82,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Specs";
                 weightValue.Sflag = this.Txt_Specs.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Specs.Text = weightValue.Sname;
                 this.Txt_Specs.Tag = weightValue.SCode;
@@ -225,6 +226,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Place";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
+                weightValue.ShowDialog();
                 if (TC_Weight.SelectedIndex == 1)
                 {
                     this.Txt_Place.Text = weightValue.Sname;
@@ -315,6 +317,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Send";
                 weightValue.Sflag = this.Txt_Send.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Send.Text = weightValue.Sname;
                 this.Txt_Send.Tag = weightValue.SCode;
@@ -397,6 +400,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Accept";
                 weightValue.Sflag = this.Txt_Accept.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Accept.Text = weightValue.Sname;
                 this.Txt_Accept.Tag = weightValue.SCode;
@@ -520,6 +524,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Carry";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
+                weightValue.ShowDialog();
                 if (TC_Weight.SelectedIndex == 1)
                 {
                     this.Txt_Carry.Text = weightValue.Sname;
@@ -612,6 +617,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Model";
                 weightValue.Sflag = this.Txt_Model.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Model.Text = weightValue.Sname;
                 this.Txt_Model.Tag = weightValue.SCode;
@@ -696,6 +702,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Driver";
                 weightValue.Sflag = this.Txt_Driver.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Driver.Text = weightValue.Sname;
                 this.Txt_Driver.Tag = weightValue.SCode;
@@ -820,6 +827,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Spare";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
+                weightValue.ShowDialog();
                 if (TC_Weight.SelectedIndex == 1)
                 {
                     this.Txt_Spare.Text = weightValue.Sname;
