@@ -123,6 +123,37 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
+        public void StationModeShowsOnlyTheSandPageAndComputesAndSavesItsTicket()
+        {
+            Seed();
+            string config = Path.Combine(Path.GetDirectoryName(typeof(MainFrm).Assembly.Location), "Config.dll");
+            string ini = File.ReadAllText(config);
+            string number = null, net = null;
+            List<string> texts;
+            File.WriteAllText(config, ini.Replace("\nType=0", "\nType=1"));
+            try
+            {
+                texts = Open("0", f =>
+                {
+                    number = VehicleUi.Field<WinControl>(f, "label2").Text;
+                    Type(f, "Txt_CarCode1", "苏AOD08");
+                    Type(f, "FloatTxt_Gross1", "30");
+                    Type(f, "FloatTxt_Tare1", "10");
+                    net = VehicleUi.Field<WinControl>(f, "FloatTxt_Net1").Text;
+                    VehicleUi.Click(f, "button2");
+                    f.Close();
+                });
+            }
+            finally
+            {
+                File.WriteAllText(config, ini);
+            }
+            Assert.Equal("20", net);
+            Assert.Equal(new[] { "添加成功！" }, texts);
+            Assert.Equal(new object[] { "01", "苏AOD08", 20m }, new[] { "Type", "CarCode", "EndNet" }.Select(c => Ticket(number)[c]));
+        }
+
+        [Fact]
         public void LookupLoadsNamesCodesStatusAndRatioAndRefusesAnUnknownNumber()
         {
             Seed("OD0101", verify: true);

@@ -76,9 +76,8 @@ namespace SOLRONOR.MyLog
             this.Table_Type2.Text = PublicFun.GetKey("Name","D_Type","Code","01");
             this.TC_Weight.SelectedIndex = 0;
             // When the config type is 1, the first weighing page is removed, so the page that was
-            // second becomes index 0. Every handler that checks TC_Weight.SelectedIndex then reads
-            // the other set of boxes. int.Parse throws if the "Type" value is missing or not
-            // numeric.
+            // second becomes index 0. The handlers therefore check TC_Weight.SelectedTab, not the
+            // index. int.Parse throws if the "Type" value is missing or not numeric.
             if (int.Parse(ini.IniReadValue("systemload", "Type")) == 1)  //站级
             {
                 this.TC_Weight.TabPages.RemoveAt(0);
@@ -275,10 +274,11 @@ namespace SOLRONOR.MyLog
             decimal dMoney;
             decimal dPrice;
             decimal dWei;
-            // The tab index chooses the set of boxes: no suffix on page 0, "1" suffix on page 1.
+            // The selected tab chooses the set of boxes: no suffix on Table_Type1, "1" suffix on
+            // Table_Type2.
             // Convert.ToDecimal throws on empty or non-numeric text, so the net and weight boxes
             // must hold a number.
-            if (TC_Weight.SelectedIndex == 0)
+            if (TC_Weight.SelectedTab == Table_Type1)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_DeductWei.Text);
@@ -288,7 +288,7 @@ namespace SOLRONOR.MyLog
                 dPrice = PublicFun.NumDig(dPrice, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
                 FloatTxt_DeductRate.Text = dPrice.ToString();
             }
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_DeductWei1.Text);
@@ -310,7 +310,7 @@ namespace SOLRONOR.MyLog
             decimal dMoney;
             decimal dPrice;
             decimal dWei;
-            if (TC_Weight.SelectedIndex == 0)
+            if (TC_Weight.SelectedTab == Table_Type1)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
                 dPrice = System.Convert.ToDecimal(FloatTxt_DeductRate.Text);
@@ -323,7 +323,7 @@ namespace SOLRONOR.MyLog
                     FloatTxt_DeductWei.Text = dWei.ToString();
                 }
             }
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
                 dPrice = System.Convert.ToDecimal(FloatTxt_DeductRate1.Text);
@@ -347,7 +347,7 @@ namespace SOLRONOR.MyLog
             decimal dMoney;
             decimal dPrice;
             decimal dWei;
-            if (TC_Weight.SelectedIndex == 0)
+            if (TC_Weight.SelectedTab == Table_Type1)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_Impurity.Text);
@@ -357,7 +357,7 @@ namespace SOLRONOR.MyLog
                 dPrice = PublicFun.NumDig(dPrice, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
                 FloatTxt_ImpurityRate.Text = dPrice.ToString();
             }
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_Impurity1.Text);
@@ -378,7 +378,7 @@ namespace SOLRONOR.MyLog
             decimal dMoney;
             decimal dPrice;
             decimal dWei;
-            if (TC_Weight.SelectedIndex == 0)
+            if (TC_Weight.SelectedTab == Table_Type1)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
                 dPrice = System.Convert.ToDecimal(FloatTxt_ImpurityRate.Text);
@@ -389,7 +389,7 @@ namespace SOLRONOR.MyLog
                     FloatTxt_Impurity.Text = dWei.ToString();
                 }
             }
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
                 dPrice = System.Convert.ToDecimal(FloatTxt_ImpurityRate1.Text);
@@ -439,11 +439,11 @@ namespace SOLRONOR.MyLog
 			// The dialog's CarCode is written back however the dialog was closed, so cancelling
 			// can overwrite the car code with whatever the dialog holds.
 			carcode.ShowDialog();
-            if (TC_Weight.SelectedIndex == 0)
+            if (TC_Weight.SelectedTab == Table_Type1)
             {
                 Txt_CarCode.Text = carcode.CarCode;
             }
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 Txt_CarCode1.Text = carcode.CarCode;
             }
@@ -454,11 +454,11 @@ namespace SOLRONOR.MyLog
 		{
 			CarCode_Add carcode = new CarCode_Add();
 			carcode.ShowDialog();
-            if (TC_Weight.SelectedIndex == 0)
+            if (TC_Weight.SelectedTab == Table_Type1)
             {
                 Txt_CarCode.Text = carcode.CarCode;
             }
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 Txt_CarCode1.Text = carcode.CarCode;
             }

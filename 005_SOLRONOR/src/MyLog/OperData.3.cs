@@ -110,7 +110,7 @@ namespace SOLRONOR.MyLog
         #region 存放地点
 
         /// <summary>
-        /// The storage place has two boxes, one per weighing tab. Tab index 1 writes Txt_Place, and
+        /// The storage place has two boxes, one per weighing tab. The sand tab writes Txt_Place, and
         /// every other tab writes Txt_Place1. The same rule applies to freight company and remark.
         /// </summary>
         private void Btn_Place_Click(object sender, System.EventArgs e)
@@ -120,7 +120,7 @@ namespace SOLRONOR.MyLog
             weightValue.ShowDialog();
             // The tab is read after the dialog closes, so the result goes to whichever tab is
             // active at that moment.
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Place.Text = weightValue.Sname;
                 this.Txt_Place.Tag = weightValue.SCode;
@@ -138,7 +138,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Place";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Place.Text = weightValue.Sname;
                 this.Txt_Place.Tag = weightValue.SCode;
@@ -166,7 +166,7 @@ namespace SOLRONOR.MyLog
                 selectname = WeightBLL.SelectName("Place", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Place.Text = D_BaseItem.Name;
                         this.Txt_Place.Tag = D_BaseItem.Code;
@@ -184,7 +184,7 @@ namespace SOLRONOR.MyLog
                     weightValue.flag = "Place";
                     weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Place.Text = weightValue.Sname;
                         this.Txt_Place.Tag = weightValue.SCode;
@@ -208,7 +208,7 @@ namespace SOLRONOR.MyLog
             selectname = WeightBLL.SelectName("Place", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Place.Text = D_BaseItem.Name;
                     this.Txt_Place.Tag = D_BaseItem.Code;
@@ -227,7 +227,7 @@ namespace SOLRONOR.MyLog
                 weightValue.flag = "Place";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
                 weightValue.ShowDialog();
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Place.Text = weightValue.Sname;
                     this.Txt_Place.Tag = weightValue.SCode;
@@ -411,7 +411,7 @@ namespace SOLRONOR.MyLog
         #region 运费单位
 
         /// <summary>
-        /// The freight company picks are routed by tab like the storage place: tab index 1 writes
+        /// The freight company picks are routed by tab like the storage place: the sand tab writes
         /// Txt_Carry, and every other tab writes Txt_Carry1.
         /// </summary>
         private void Btn_Carry_Click(object sender, System.EventArgs e)
@@ -419,7 +419,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Carry";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Carry.Text = weightValue.Sname;
                 this.Txt_Carry.Tag = weightValue.SCode;
@@ -438,7 +438,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Carry";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Carry.Text = weightValue.Sname;
                 this.Txt_Carry.Tag = weightValue.SCode;
@@ -463,7 +463,7 @@ namespace SOLRONOR.MyLog
                 selectname = WeightBLL.SelectName("Carry", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Carry.Text = D_BaseItem.Name;
                         this.Txt_Carry.Tag = D_BaseItem.Code;
@@ -482,7 +482,7 @@ namespace SOLRONOR.MyLog
                     weightValue.flag = "Carry";
                     weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Carry.Text = weightValue.Sname;
                         this.Txt_Carry.Tag = weightValue.SCode;
@@ -506,7 +506,7 @@ namespace SOLRONOR.MyLog
             selectname = WeightBLL.SelectName("Carry", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Carry.Text = D_BaseItem.Name;
                     this.Txt_Carry.Tag = D_BaseItem.Code;
@@ -525,7 +525,7 @@ namespace SOLRONOR.MyLog
                 weightValue.flag = "Carry";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
                 weightValue.ShowDialog();
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Carry.Text = weightValue.Sname;
                     this.Txt_Carry.Tag = weightValue.SCode;
@@ -717,7 +717,7 @@ namespace SOLRONOR.MyLog
         #region 备注
 
         /// <summary>
-        /// The remark picks are routed by tab: tab index 1 writes Txt_Spare, and every other tab
+        /// The remark picks are routed by tab: the sand tab writes Txt_Spare, and every other tab
         /// writes Txt_Spare1.
         /// </summary>
         private void Btn_Spare_Click(object sender, System.EventArgs e)
@@ -725,7 +725,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Spare";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Spare.Text = weightValue.Sname;
                 this.Txt_Spare.Tag = weightValue.SCode;
@@ -741,7 +741,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Spare";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Spare.Text = weightValue.Sname;
                 this.Txt_Spare.Tag = weightValue.SCode;
@@ -768,7 +768,7 @@ namespace SOLRONOR.MyLog
                 selectname = WeightBLL.SelectName("Spare", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Spare.Text = D_BaseItem.Name;
                         this.Txt_Spare.Tag = D_BaseItem.Code;
@@ -786,7 +786,7 @@ namespace SOLRONOR.MyLog
                     weightValue.flag = "Spare";
                     weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
 
                         this.Txt_Spare.Text = weightValue.Sname;
@@ -810,7 +810,7 @@ namespace SOLRONOR.MyLog
             selectname = WeightBLL.SelectName("Spare", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Spare.Text = D_BaseItem.Name;
                     this.Txt_Spare.Tag = D_BaseItem.Code;
@@ -828,7 +828,7 @@ namespace SOLRONOR.MyLog
                 weightValue.flag = "Spare";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
                 weightValue.ShowDialog();
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Spare.Text = weightValue.Sname;
                     this.Txt_Spare.Tag = weightValue.SCode;

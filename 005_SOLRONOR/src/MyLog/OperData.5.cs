@@ -28,7 +28,7 @@ namespace SOLRONOR.MyLog {
             if (Type == "02") //预拌混凝土
             {
                 // Tab 0 holds the concrete fields; the tab is selected before filling so the later
-                // recompute methods, which branch on SelectedIndex, read this tab.
+                // recompute methods, which branch on the selected tab, read this tab.
                 this.TC_Weight.SelectedIndex = 0;
                 this.Txt_CarCode.Text = Weight.Txt.CarCode;
                 this.Txt_Plan_Name.Text = Weight.Txt.Plan_Code;
@@ -64,7 +64,7 @@ namespace SOLRONOR.MyLog {
                 // Tab 1 holds the brick fields, which use the controls with the "1" suffix; only
                 // the plate number is kept per tab, the shared Txt_Place, Txt_Carry and Txt_Spare
                 // here are the brick ones.
-                this.TC_Weight.SelectedIndex = 1;
+                this.TC_Weight.SelectedTab = Table_Type2;
                 this.Txt_CarCode1.Text = Weight.Txt.CarCode;
                 this.Txt_Item.Text = Weight.Txt.Item;
                 this.Txt_Specs.Text = Weight.Txt.Specs;
@@ -120,7 +120,7 @@ namespace SOLRONOR.MyLog {
             // Only the tab switch depends on this test; the brick tags below are set for every
             // record, including concrete ones.
             if (Weight.Txt.Type == "01")
-                this.TC_Weight.SelectedIndex = 1;
+                this.TC_Weight.SelectedTab = Table_Type2;
             this.Txt_Item.Tag = Weight.Txt.Item;
             this.Txt_Specs.Tag = Weight.Txt.Specs;
             this.Txt_Place.Tag = Weight.Txt.Place;
@@ -157,7 +157,7 @@ namespace SOLRONOR.MyLog {
         ////</summary>
         private void GrossTare() {
             decimal Net;
-            if (this.TC_Weight.SelectedIndex == 0) {
+            if (this.TC_Weight.SelectedTab == Table_Type1) {
                 // Net is recomputed only when both gross and tare are nonzero, so a one-sided
                 // weighing keeps the Net shown. Convert.ToDecimal throws on a blank or non-numeric
                 // box, and ClearBind sets gross and tare to "0" for that reason.
@@ -169,7 +169,7 @@ namespace SOLRONOR.MyLog {
                     this.FloatTxt_Net.Text = Net.ToString();
                 }
             }
-            if (this.TC_Weight.SelectedIndex == 1) {
+            if (this.TC_Weight.SelectedTab == Table_Type2) {
                 if (Convert.ToDecimal(this.FloatTxt_Gross1.Text) != 0 && Convert.ToDecimal(this.FloatTxt_Tare1.Text) != 0) {
                     Net = PublicFun.NetFun(Convert.ToDecimal(this.FloatTxt_Gross1.Text.Trim()), Convert.ToDecimal(this.FloatTxt_Tare1.Text.Trim()));
                     Net = PublicFun.NumDig(Net, this.C_NumItem.NetDigit, this.C_NumItem.NetRound);
@@ -184,7 +184,7 @@ namespace SOLRONOR.MyLog {
             // Actual net is derived from net, deduction weight and impurity according to
             // Item.EndNetMode, then rounded with the EndNet settings.
             decimal deductWei, Impurity, EndNet;
-            if (this.TC_Weight.SelectedIndex == 0) {
+            if (this.TC_Weight.SelectedTab == Table_Type1) {
                 // These boxes must hold numbers; ClearBind seeds them with "0", but FloatTxt_Net
                 // is cleared to "" there, so Convert.ToDecimal throws on the net box until a net
                 // is computed.
@@ -194,7 +194,7 @@ namespace SOLRONOR.MyLog {
                 EndNet = PublicFun.NumDig(EndNet, this.C_NumItem.EndNetDigit, this.C_NumItem.EndNetRound);
                 this.FloatTxt_EndNet.Text = EndNet.ToString();
             }
-            if (this.TC_Weight.SelectedIndex == 1) {
+            if (this.TC_Weight.SelectedTab == Table_Type2) {
                 deductWei = Convert.ToDecimal(this.FloatTxt_DeductWei1.Text);
                 Impurity = Convert.ToDecimal(this.FloatTxt_Impurity1.Text);
                 EndNet = PublicFun.EndNetFun(Item.EndNetMode, Convert.ToDecimal(this.FloatTxt_Net1.Text), deductWei, Impurity);
@@ -215,7 +215,7 @@ namespace SOLRONOR.MyLog {
         ////</summary>
         private void GetMoney() {
             decimal price, net, endNet, cube, money;
-            if (this.TC_Weight.SelectedIndex == 0) {
+            if (this.TC_Weight.SelectedTab == Table_Type1) {
                 price = Convert.ToDecimal(this.FloatTxt_Price.Text);
                 net = Convert.ToDecimal(this.FloatTxt_Net.Text);
                 endNet = Convert.ToDecimal(this.FloatTxt_EndNet.Text);
@@ -227,7 +227,7 @@ namespace SOLRONOR.MyLog {
                 money = PublicFun.NumDig(money, this.C_NumItem.MoneyDigit, this.C_NumItem.MoneyRound);
                 this.FloatTxt_Money.Text = money.ToString();
             }
-            if (this.TC_Weight.SelectedIndex == 1) {
+            if (this.TC_Weight.SelectedTab == Table_Type2) {
                 price = Convert.ToDecimal(this.FloatTxt_Price1.Text);
                 net = Convert.ToDecimal(this.FloatTxt_Net1.Text);
                 endNet = Convert.ToDecimal(this.FloatTxt_EndNet1.Text);
@@ -242,7 +242,7 @@ namespace SOLRONOR.MyLog {
         ////</summary>
         private void GetScube() {
             decimal cube;
-            if (this.TC_Weight.SelectedIndex == 0) {
+            if (this.TC_Weight.SelectedTab == Table_Type1) {
                 // A zero density yields volume "0" instead of dividing by zero; a blank density
                 // box still throws in Convert.ToDecimal.
                 if (Convert.ToDecimal(this.Txt_Scube.Text.Trim()) != 0) {
@@ -262,7 +262,7 @@ namespace SOLRONOR.MyLog {
                     }
                 } else this.FloatTxt_Cube.Text = "0";
             }
-            if (this.TC_Weight.SelectedIndex == 1) {
+            if (this.TC_Weight.SelectedTab == Table_Type2) {
                 if (Convert.ToDecimal(this.Txt_Scube1.Text.Trim()) != 0) {
                     if (Item.CubeWay == 0)////实际净量
                     {
@@ -431,13 +431,13 @@ namespace SOLRONOR.MyLog {
         ////计算余方量(还方量-实际进量)
         ////</summary>
         private void FloatTxt_InhereWei_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
-            if (this.TC_Weight.SelectedIndex == 0) {
+            if (this.TC_Weight.SelectedTab == Table_Type1) {
                 // On the concrete tab no difference is computed here, so FloatTxt_DifferWei keeps
                 // its loaded value.
                 if (Convert.ToDecimal(this.FloatTxt_EndNet.Text.Trim()) > 0) {
                 }
             }
-            if (this.TC_Weight.SelectedIndex == 1) {
+            if (this.TC_Weight.SelectedTab == Table_Type2) {
                 // The difference is only updated once an actual net exists; a blank inherent
                 // weight throws in Convert.ToDecimal.
                 if (Convert.ToDecimal(this.FloatTxt_EndNet1.Text.Trim()) > 0) {
@@ -452,9 +452,9 @@ namespace SOLRONOR.MyLog {
         private void TC_Weight_SelectedIndexChanged(object sender, System.EventArgs e) {
             // Only the plate number of the tab left behind is cleared, so one record never carries
             // two plates; the other fields stay.
-            if (this.TC_Weight.SelectedIndex == 0)////混凝土
+            if (this.TC_Weight.SelectedTab == Table_Type1)////混凝土
                 this.Txt_CarCode1.Text = "";
-            if (this.TC_Weight.SelectedIndex == 1)////砖瓦
+            if (this.TC_Weight.SelectedTab == Table_Type2)////砖瓦
                 this.Txt_CarCode.Text = "";
         }
     }

@@ -54,7 +54,7 @@ namespace SOLRONOR.MyLog
 
             #region 类型，发货单位，车号，混凝土方量，入空重量，差异重量，司机，卡号，强度等级，验收单位，工点
             // Only the concrete tab requires a valid project balance or period.
-            if (TC_Weight.SelectedIndex == 0)//砼
+            if (TC_Weight.SelectedTab == Table_Type1)//砼
             {
                 #region 车号
                 if (State && string.IsNullOrEmpty(Txt_CarCode.Text.Trim()))
@@ -74,7 +74,7 @@ namespace SOLRONOR.MyLog
             #endregion
 
             #region 类型，发货单位，车号，砂石
-            if (TC_Weight.SelectedIndex == 1)//砂石
+            if (TC_Weight.SelectedTab == Table_Type2)//砂石
             {
                 #region 车号
                 if (State && string.IsNullOrEmpty(Txt_CarCode1.Text.Trim()))
@@ -90,7 +90,7 @@ namespace SOLRONOR.MyLog
             if (State)
             {
                 // Tag.ToString() assumes every bound box has a Tag set; a null Tag throws here.
-                if (TC_Weight.SelectedIndex == 0)
+                if (TC_Weight.SelectedTab == Table_Type1)
                 {
                     #region 商混
                     // "02" marks a concrete ticket and "01" a sand ticket.
@@ -141,7 +141,7 @@ namespace SOLRONOR.MyLog
                     Weight.StateFun.T_Table = Model.User.LUser.TableNum;
                     #endregion
                 }
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     #region 砂石
                     Weight.Txt.Type = "01";//类型（商砼/砂石）
