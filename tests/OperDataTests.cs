@@ -123,6 +123,27 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
+        public void APriceThatIsNotANumberCountsAsNoPriceInTheMoneyAndTheSavedTicket()
+        {
+            Seed();
+            string number = null, money = null;
+            List<string> texts = Open("0", f =>
+            {
+                number = VehicleUi.Field<WinControl>(f, "label2").Text;
+                Type(f, "Txt_CarCode", "苏AOD09");
+                Type(f, "FloatTxt_Gross", "30");
+                Type(f, "FloatTxt_Tare", "10");
+                Type(f, "FloatTxt_Price", ".");
+                money = VehicleUi.Field<WinControl>(f, "FloatTxt_Money").Text;
+                VehicleUi.Click(f, "button2");
+                f.Close();
+            });
+            Assert.Equal("0", money);
+            Assert.Equal(new[] { "添加成功！" }, texts);
+            Assert.Equal(new object[] { 0m, 0m }, new[] { "Price", "Money" }.Select(c => Ticket(number)[c]));
+        }
+
+        [Fact]
         public void StationModeShowsOnlyTheSandPageAndComputesAndSavesItsTicket()
         {
             Seed();

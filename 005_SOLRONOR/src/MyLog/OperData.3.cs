@@ -55,6 +55,7 @@ namespace SOLRONOR.MyLog
                     // Only the dialog path writes Txt_Scube1 here. The match path gets Txt_Scube1
                     // through TextChanged and GetScube.
                     this.Txt_Scube1.Text = weightValue.Scube.ToString();
+                    weightValue.Dispose();
 
                 }
                 GetScube();

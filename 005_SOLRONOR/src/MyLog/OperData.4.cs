@@ -410,7 +410,10 @@ namespace SOLRONOR.MyLog
                         BLL.MyLog.OperData.Modify(Weight, ID, 1);
                         // Writes back the balance CheckSpare computed. For example, a remaining
                         // 100 and a ticket of 30 gives 130 after voiding.
-                        BLL.Weight.PlanBLL.upSpare(Pway, Txt_Plan_Name.Tag.ToString().Trim(), spare);
+                        if (!string.IsNullOrEmpty(Txt_Plan_Name.Text.Trim()))
+                        {
+                            BLL.Weight.PlanBLL.upSpare(Pway, Txt_Plan_Name.Tag.ToString().Trim(), spare);
+                        }
 
                         BaseClass.Function.Message("作废成功！");
                         Close();
@@ -453,7 +456,10 @@ namespace SOLRONOR.MyLog
 
                         BLL.MyLog.OperData.AddMaintenance(DL_MainItem);
                         BLL.MyLog.OperData.Modify(Weight, ID, 1);
-                        BLL.Weight.PlanBLL.upSpare(Pway, Txt_Plan_Name.Tag.ToString().Trim(), spare);
+                        if (!string.IsNullOrEmpty(Txt_Plan_Name.Text.Trim()))
+                        {
+                            BLL.Weight.PlanBLL.upSpare(Pway, Txt_Plan_Name.Tag.ToString().Trim(), spare);
+                        }
                         BaseClass.Function.Message("反作废成功！");
                         Close();
                     }

@@ -185,9 +185,8 @@ namespace SOLRONOR.MyLog {
             // Item.EndNetMode, then rounded with the EndNet settings.
             decimal deductWei, Impurity, EndNet;
             if (this.TC_Weight.SelectedTab == Table_Type1) {
-                // These boxes must hold numbers; ClearBind seeds them with "0", but FloatTxt_Net
-                // is cleared to "" there, so Convert.ToDecimal throws on the net box until a net
-                // is computed.
+                // These boxes must hold numbers; ClearBind seeds them with "0", and the "" it puts
+                // in FloatTxt_Net becomes "0" in the FloatTextBox.
                 deductWei = Convert.ToDecimal(this.FloatTxt_DeductWei.Text);
                 Impurity = Convert.ToDecimal(this.FloatTxt_Impurity.Text);
                 EndNet = PublicFun.EndNetFun(Item.EndNetMode, Convert.ToDecimal(this.FloatTxt_Net.Text), deductWei, Impurity);
@@ -216,19 +215,19 @@ namespace SOLRONOR.MyLog {
         private void GetMoney() {
             decimal price, net, endNet, cube, money;
             if (this.TC_Weight.SelectedTab == Table_Type1) {
-                price = Convert.ToDecimal(this.FloatTxt_Price.Text);
+                price = this.CheckFloat(this.FloatTxt_Price.Text);
                 net = Convert.ToDecimal(this.FloatTxt_Net.Text);
                 endNet = Convert.ToDecimal(this.FloatTxt_EndNet.Text);
                 cube = Convert.ToDecimal(this.FloatTxt_Cube.Text.Trim());
                 // Item.MoneyMode decides whether net, actual net or volume is priced; all four are
-                // passed so any mode works. Price is cleared to "" in ClearBind, so it must be
-                // filled before this runs.
+                // passed so any mode works. A price that is not (yet) a number, such as ".", counts
+                // as 0.
                 money = PublicFun.MoneyFun(Item.MoneyMode, net, endNet, price, cube);
                 money = PublicFun.NumDig(money, this.C_NumItem.MoneyDigit, this.C_NumItem.MoneyRound);
                 this.FloatTxt_Money.Text = money.ToString();
             }
             if (this.TC_Weight.SelectedTab == Table_Type2) {
-                price = Convert.ToDecimal(this.FloatTxt_Price1.Text);
+                price = this.CheckFloat(this.FloatTxt_Price1.Text);
                 net = Convert.ToDecimal(this.FloatTxt_Net1.Text);
                 endNet = Convert.ToDecimal(this.FloatTxt_EndNet1.Text);
                 cube = Convert.ToDecimal(this.FloatTxt_Cube1.Text.Trim());

@@ -128,10 +128,10 @@ namespace SOLRONOR.MyLog
                     Weight.Float.DeductWei = CheckFloat(FloatTxt_DeductWei.Text.Trim());//扣除重量
                     Weight.Float.DeductRate = CheckFloat(FloatTxt_DeductRate.Text.Trim());//扣除率
 
-                    // Price and money go through Convert.ToDecimal, not CheckFloat, so empty or
-                    // non-numeric text throws FormatException instead of becoming a value.
-                    Weight.Float.Price = Convert.ToDecimal(FloatTxt_Price.Text.Trim());//单价
-                    Weight.Float.Money = Convert.ToDecimal(FloatTxt_Money.Text.Trim());//金额
+                    // Price and money go through CheckFloat like the other numbers, so text that is
+                    // not a number counts as 0.
+                    Weight.Float.Price = CheckFloat(FloatTxt_Price.Text.Trim());//单价
+                    Weight.Float.Money = CheckFloat(FloatTxt_Money.Text.Trim());//金额
 
                     // Gross and tare operator and station are both set to the current user, as
                     // this ticket is entered by hand, not weighed.
@@ -170,8 +170,8 @@ namespace SOLRONOR.MyLog
                     Weight.Float.DeductWei = CheckFloat(FloatTxt_DeductWei1.Text.Trim());//扣除重量
                     Weight.Float.DeductRate = CheckFloat(FloatTxt_DeductRate1.Text.Trim());//扣除率
 
-                    Weight.Float.Price = Convert.ToDecimal(FloatTxt_Price1.Text.Trim());//单价
-                    Weight.Float.Money = Convert.ToDecimal(FloatTxt_Money1.Text.Trim());//金额
+                    Weight.Float.Price = CheckFloat(FloatTxt_Price1.Text.Trim());//单价
+                    Weight.Float.Money = CheckFloat(FloatTxt_Money1.Text.Trim());//金额
 
                     Weight.StateFun.G_Oper = Model.User.LUser.Code;
                     Weight.StateFun.T_Oper = Model.User.LUser.Code;
