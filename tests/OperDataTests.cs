@@ -296,6 +296,23 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
+        public void VoidingASandTicketLookedUpAfterAPlannedOneLeavesThePlanBalance()
+        {
+            Seed("OD0402", plan: "OD-PL");
+            Seed("OD0403");
+            DbHelper.Execute("update D_Saver set Type = '01' where Code = 'OD0403'");
+            List<string> texts = Open("4", f =>
+            {
+                Lookup(f, "OD0402");
+                Lookup(f, "OD0403");
+                VehicleUi.Click(f, "button2");
+            });
+            Assert.Equal(new[] { "作废成功！" }, texts);
+            Assert.True((bool)Ticket("OD0403")["Used"]);
+            Assert.Equal(100m, Spare());
+        }
+
+        [Fact]
         public void SearchWithoutANumberOpensTheConditionsThatListTheTickets()
         {
             Seed("OD0701");

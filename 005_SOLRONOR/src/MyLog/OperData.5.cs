@@ -66,6 +66,7 @@ namespace SOLRONOR.MyLog {
                 // here are the brick ones.
                 this.TC_Weight.SelectedTab = Table_Type2;
                 this.Txt_CarCode1.Text = Weight.Txt.CarCode;
+                this.Txt_Plan_Name.Text = Weight.Txt.Plan_Code;
                 this.Txt_Item.Text = Weight.Txt.Item;
                 this.Txt_Specs.Text = Weight.Txt.Specs;
                 this.Txt_Place.Text = Weight.Txt.Place;
