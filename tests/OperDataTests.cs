@@ -123,6 +123,58 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
+        public void APriceThatIsNotANumberCountsAsNoPriceInTheMoneyAndTheSavedTicket()
+        {
+            Seed();
+            string number = null, money = null;
+            List<string> texts = Open("0", f =>
+            {
+                number = VehicleUi.Field<WinControl>(f, "label2").Text;
+                Type(f, "Txt_CarCode", "苏AOD09");
+                Type(f, "FloatTxt_Gross", "30");
+                Type(f, "FloatTxt_Tare", "10");
+                Type(f, "FloatTxt_Price", ".");
+                money = VehicleUi.Field<WinControl>(f, "FloatTxt_Money").Text;
+                VehicleUi.Click(f, "button2");
+                f.Close();
+            });
+            Assert.Equal("0", money);
+            Assert.Equal(new[] { "添加成功！" }, texts);
+            Assert.Equal(new object[] { 0m, 0m }, new[] { "Price", "Money" }.Select(c => Ticket(number)[c]));
+        }
+
+        [Fact]
+        public void StationModeShowsOnlyTheSandPageAndComputesAndSavesItsTicket()
+        {
+            Seed();
+            string config = Path.Combine(Path.GetDirectoryName(typeof(MainFrm).Assembly.Location), "Config.dll");
+            string ini = File.ReadAllText(config);
+            string number = null, net = null;
+            List<string> texts;
+            File.WriteAllText(config, ini.Replace("\nType=0", "\nType=1"));
+            try
+            {
+                texts = Open("0", f =>
+                {
+                    number = VehicleUi.Field<WinControl>(f, "label2").Text;
+                    Type(f, "Txt_CarCode1", "苏AOD08");
+                    Type(f, "FloatTxt_Gross1", "30");
+                    Type(f, "FloatTxt_Tare1", "10");
+                    net = VehicleUi.Field<WinControl>(f, "FloatTxt_Net1").Text;
+                    VehicleUi.Click(f, "button2");
+                    f.Close();
+                });
+            }
+            finally
+            {
+                File.WriteAllText(config, ini);
+            }
+            Assert.Equal("20", net);
+            Assert.Equal(new[] { "添加成功！" }, texts);
+            Assert.Equal(new object[] { "01", "苏AOD08", 20m }, new[] { "Type", "CarCode", "EndNet" }.Select(c => Ticket(number)[c]));
+        }
+
+        [Fact]
         public void LookupLoadsNamesCodesStatusAndRatioAndRefusesAnUnknownNumber()
         {
             Seed("OD0101", verify: true);
@@ -244,6 +296,23 @@ namespace SOLRONOR.Tests
         }
 
         [Fact]
+        public void VoidingASandTicketLookedUpAfterAPlannedOneLeavesThePlanBalance()
+        {
+            Seed("OD0402", plan: "OD-PL");
+            Seed("OD0403");
+            DbHelper.Execute("update D_Saver set Type = '01' where Code = 'OD0403'");
+            List<string> texts = Open("4", f =>
+            {
+                Lookup(f, "OD0402");
+                Lookup(f, "OD0403");
+                VehicleUi.Click(f, "button2");
+            });
+            Assert.Equal(new[] { "作废成功！" }, texts);
+            Assert.True((bool)Ticket("OD0403")["Used"]);
+            Assert.Equal(100m, Spare());
+        }
+
+        [Fact]
         public void SearchWithoutANumberOpensTheConditionsThatListTheTickets()
         {
             Seed("OD0701");
@@ -360,6 +429,30 @@ namespace SOLRONOR.Tests
                 }
             });
             Assert.Equal(new object[] { "OD司机", "OD-D1", "京A120" }, seen);
+        }
+
+        [Fact]
+        public void LeavingABoxWithUnmatchedTextOpensThePickerOnThatTextAndThePickFillsIt()
+        {
+            Seed();
+            List<object> seen = new List<object>();
+            Open("0", f =>
+            {
+                foreach (string[] typed in new[] { new[] { "Txt_Strength", "OD-C30" }, new[] { "Txt_Driver", "OD-D1" }, new[] { "Txt_Place1", "OD-P1" } })
+                {
+                    Type(f, typed[0], typed[1]);
+                    VehicleUi.Field<WinControl>(f, "Txt_Card").Focus();
+                    seen.Add(VehicleUi.Field<WinControl>(f, typed[0]).Text);
+                    seen.Add(VehicleUi.Field<WinControl>(f, typed[0]).Tag);
+                }
+                seen.Add(VehicleUi.Field<WinControl>(f, "Txt_Scube").Text);
+                f.Close();
+            }, VehicleUi.Dialog("D_Operate", d =>
+            {
+                VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Gv_Operate"), "Col_Code", ((SOLRONOR.Weight.D_Operate)d).Sflag);
+                VehicleUi.Raise(d, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            }));
+            Assert.Equal(new object[] { "ODC30", "OD-C30", "OD司机", "OD-D1", "OD地点", "OD-P1", "2.5" }, seen);
         }
     }
 }

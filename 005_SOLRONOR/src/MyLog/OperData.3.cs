@@ -55,6 +55,7 @@ namespace SOLRONOR.MyLog
                     // Only the dialog path writes Txt_Scube1 here. The match path gets Txt_Scube1
                     // through TextChanged and GetScube.
                     this.Txt_Scube1.Text = weightValue.Scube.ToString();
+                    weightValue.Dispose();
 
                 }
                 GetScube();
@@ -82,6 +83,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Specs";
                 weightValue.Sflag = this.Txt_Specs.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Specs.Text = weightValue.Sname;
                 this.Txt_Specs.Tag = weightValue.SCode;
@@ -109,7 +111,7 @@ namespace SOLRONOR.MyLog
         #region 存放地点
 
         /// <summary>
-        /// The storage place has two boxes, one per weighing tab. Tab index 1 writes Txt_Place, and
+        /// The storage place has two boxes, one per weighing tab. The sand tab writes Txt_Place, and
         /// every other tab writes Txt_Place1. The same rule applies to freight company and remark.
         /// </summary>
         private void Btn_Place_Click(object sender, System.EventArgs e)
@@ -119,7 +121,7 @@ namespace SOLRONOR.MyLog
             weightValue.ShowDialog();
             // The tab is read after the dialog closes, so the result goes to whichever tab is
             // active at that moment.
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Place.Text = weightValue.Sname;
                 this.Txt_Place.Tag = weightValue.SCode;
@@ -137,7 +139,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Place";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Place.Text = weightValue.Sname;
                 this.Txt_Place.Tag = weightValue.SCode;
@@ -165,7 +167,7 @@ namespace SOLRONOR.MyLog
                 selectname = WeightBLL.SelectName("Place", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Place.Text = D_BaseItem.Name;
                         this.Txt_Place.Tag = D_BaseItem.Code;
@@ -183,7 +185,7 @@ namespace SOLRONOR.MyLog
                     weightValue.flag = "Place";
                     weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Place.Text = weightValue.Sname;
                         this.Txt_Place.Tag = weightValue.SCode;
@@ -207,7 +209,7 @@ namespace SOLRONOR.MyLog
             selectname = WeightBLL.SelectName("Place", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Place.Text = D_BaseItem.Name;
                     this.Txt_Place.Tag = D_BaseItem.Code;
@@ -225,7 +227,8 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Place";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
-                if (TC_Weight.SelectedIndex == 1)
+                weightValue.ShowDialog();
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Place.Text = weightValue.Sname;
                     this.Txt_Place.Tag = weightValue.SCode;
@@ -315,6 +318,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Send";
                 weightValue.Sflag = this.Txt_Send.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Send.Text = weightValue.Sname;
                 this.Txt_Send.Tag = weightValue.SCode;
@@ -397,6 +401,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Accept";
                 weightValue.Sflag = this.Txt_Accept.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Accept.Text = weightValue.Sname;
                 this.Txt_Accept.Tag = weightValue.SCode;
@@ -407,7 +412,7 @@ namespace SOLRONOR.MyLog
         #region 运费单位
 
         /// <summary>
-        /// The freight company picks are routed by tab like the storage place: tab index 1 writes
+        /// The freight company picks are routed by tab like the storage place: the sand tab writes
         /// Txt_Carry, and every other tab writes Txt_Carry1.
         /// </summary>
         private void Btn_Carry_Click(object sender, System.EventArgs e)
@@ -415,7 +420,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Carry";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Carry.Text = weightValue.Sname;
                 this.Txt_Carry.Tag = weightValue.SCode;
@@ -434,7 +439,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Carry";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Carry.Text = weightValue.Sname;
                 this.Txt_Carry.Tag = weightValue.SCode;
@@ -459,7 +464,7 @@ namespace SOLRONOR.MyLog
                 selectname = WeightBLL.SelectName("Carry", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Carry.Text = D_BaseItem.Name;
                         this.Txt_Carry.Tag = D_BaseItem.Code;
@@ -478,7 +483,7 @@ namespace SOLRONOR.MyLog
                     weightValue.flag = "Carry";
                     weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Carry.Text = weightValue.Sname;
                         this.Txt_Carry.Tag = weightValue.SCode;
@@ -502,7 +507,7 @@ namespace SOLRONOR.MyLog
             selectname = WeightBLL.SelectName("Carry", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Carry.Text = D_BaseItem.Name;
                     this.Txt_Carry.Tag = D_BaseItem.Code;
@@ -520,7 +525,8 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Carry";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
-                if (TC_Weight.SelectedIndex == 1)
+                weightValue.ShowDialog();
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Carry.Text = weightValue.Sname;
                     this.Txt_Carry.Tag = weightValue.SCode;
@@ -612,6 +618,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Model";
                 weightValue.Sflag = this.Txt_Model.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Model.Text = weightValue.Sname;
                 this.Txt_Model.Tag = weightValue.SCode;
@@ -696,6 +703,7 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Driver";
                 weightValue.Sflag = this.Txt_Driver.Text;
+                weightValue.ShowDialog();
 
                 this.Txt_Driver.Text = weightValue.Sname;
                 this.Txt_Driver.Tag = weightValue.SCode;
@@ -710,7 +718,7 @@ namespace SOLRONOR.MyLog
         #region 备注
 
         /// <summary>
-        /// The remark picks are routed by tab: tab index 1 writes Txt_Spare, and every other tab
+        /// The remark picks are routed by tab: the sand tab writes Txt_Spare, and every other tab
         /// writes Txt_Spare1.
         /// </summary>
         private void Btn_Spare_Click(object sender, System.EventArgs e)
@@ -718,7 +726,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Spare";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Spare.Text = weightValue.Sname;
                 this.Txt_Spare.Tag = weightValue.SCode;
@@ -734,7 +742,7 @@ namespace SOLRONOR.MyLog
             SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
             weightValue.flag = "Spare";
             weightValue.ShowDialog();
-            if (TC_Weight.SelectedIndex == 1)
+            if (TC_Weight.SelectedTab == Table_Type2)
             {
                 this.Txt_Spare.Text = weightValue.Sname;
                 this.Txt_Spare.Tag = weightValue.SCode;
@@ -761,7 +769,7 @@ namespace SOLRONOR.MyLog
                 selectname = WeightBLL.SelectName("Spare", ((System.Windows.Forms.Control)sender).Text.Trim(), this.D_BaseItem);
                 if (selectname == true)
                 {
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
                         this.Txt_Spare.Text = D_BaseItem.Name;
                         this.Txt_Spare.Tag = D_BaseItem.Code;
@@ -779,7 +787,7 @@ namespace SOLRONOR.MyLog
                     weightValue.flag = "Spare";
                     weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
                     weightValue.ShowDialog();
-                    if (TC_Weight.SelectedIndex == 1)
+                    if (TC_Weight.SelectedTab == Table_Type2)
                     {
 
                         this.Txt_Spare.Text = weightValue.Sname;
@@ -803,7 +811,7 @@ namespace SOLRONOR.MyLog
             selectname = WeightBLL.SelectName("Spare", ((System.Windows.Forms.Control)sender).Text, this.D_BaseItem);
             if (selectname == true)
             {
-                if (TC_Weight.SelectedIndex == 1)
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Spare.Text = D_BaseItem.Name;
                     this.Txt_Spare.Tag = D_BaseItem.Code;
@@ -820,7 +828,8 @@ namespace SOLRONOR.MyLog
                 SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
                 weightValue.flag = "Spare";
                 weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
-                if (TC_Weight.SelectedIndex == 1)
+                weightValue.ShowDialog();
+                if (TC_Weight.SelectedTab == Table_Type2)
                 {
                     this.Txt_Spare.Text = weightValue.Sname;
                     this.Txt_Spare.Tag = weightValue.SCode;
