@@ -4,6 +4,7 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SOLRONOR.DAL;
@@ -360,6 +361,28 @@ namespace SOLRONOR.Tests
                     Assert.Equal("H6B" + i + " H6" + fields[i], tags[fields[i]]);
                 // The 折方比 follows the code just found (Strength by Enter, Specs by Leave).
                 Assert.Equal(new[] { 2m, 7m }, new[] { decimal.Parse(WeighUi.Text(win, "Txt_Scube")), decimal.Parse(WeighUi.Text(win, "Txt_Scube1")) });
+
+                // Leaving a box whose text names no entry opens the picker filtered on that text; the pick lands in the box.
+                List<int> shown = new List<int>();
+                App.Run(() =>
+                {
+                    foreach (string field in fields)
+                    {
+                        WeighUi.Set(win, "Txt_" + field, field);
+                        WeighUi.Leave(win, "Txt_" + field);
+                        tags[field] = VehicleUi.Field<WinControl>(win, "Txt_" + field).Tag + " " + VehicleUi.Field<WinControl>(win, "Txt_" + field).Text;
+                    }
+                }, VehicleUi.Dialog("D_Operate", d =>
+                {
+                    DataGridView grid = VehicleUi.Field<DataGridView>(d, "Gv_Operate");
+                    shown.Add(grid.Rows.Count);
+                    VehicleUi.Select(grid, "Col_Name", "H6" + ((Weight.D_Operate)d).flag);
+                    VehicleUi.Click(d, "Btn_Save");
+                }));
+                Assert.Equal(Enumerable.Repeat(1, fields.Length), shown);
+                for (int i = 0; i < fields.Length; i++)
+                    Assert.Equal("H6B" + i + " H6" + fields[i], tags[fields[i]]);
+                Assert.Equal(new[] { 2m, 7m }, new[] { decimal.Parse(WeighUi.Text(win, "Txt_Scube")), decimal.Parse(WeighUi.Text(win, "Txt_Scube1")) });
             });
         }
 
@@ -459,6 +482,35 @@ namespace SOLRONOR.Tests
                 Assert.True(gate("RoadSluice2"));
                 WeighUi.Weigh(win, "0");
                 Assert.False(gate("RoadSluice2"));
+
+                // The truck has left: the gate lowers after its wait, on the window's thread.
+                click("PB_RoadSluice2");
+                PictureBox picture = VehicleUi.Field<PictureBox>(win, "PB_RoadSluice2");
+                bool offThread = false;
+                App.Run(() => picture.BackgroundImageChanged += (s, e) => offThread |= picture.InvokeRequired);
+                Thread down = new Thread(((Weight.V_C_Weight)win).RoadSluice2_Down);
+                down.Start();
+                down.Join();
+                App.Wait(() => !gate("RoadSluice2"));
+                Assert.False(offThread);
+            });
+        }
+
+        [Fact]
+        public void CurveAndPlateTimersTakeAReadingWithADecimalPoint()
+        {
+            WeighUi.With(win =>
+            {
+                MyComm.MyComm comm = WeighUi.Comm(win);
+                // An indicator set to two decimals (Meter/Digit=2), as a reading in tonnes has.
+                App.Run(() =>
+                {
+                    comm.Point = 2;
+                    Scale.Weight("12.34");
+                    App.Wait(() => comm.Value == "12.34");
+                    foreach (string tick in new[] { "timer2_Tick", "Timer_Car_Tick" })
+                        win.GetType().GetMethod(tick, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(win, new object[] { null, EventArgs.Empty });
+                });
             });
         }
 
@@ -509,9 +561,9 @@ namespace SOLRONOR.Tests
         /// <summary>
         /// Picks the plan in the plan picker that 工程名称's button opens.
         /// </summary>
-        private static void ChoosePlan(Form win, string code)
+        private static List<string> ChoosePlan(Form win, string code)
         {
-            App.Run(() => VehicleUi.Click(win, "Btn_Plan_Name"), VehicleUi.Dialog("Plan", d =>
+            return App.Run(() => VehicleUi.Click(win, "Btn_Plan_Name"), VehicleUi.Dialog("Plan", d =>
             {
                 VehicleUi.Select(VehicleUi.Field<DataGridView>(d, "Dgv_Plan"), "Col_PlanCode", code);
                 VehicleUi.Click(d, "Btn_Save");
@@ -529,6 +581,11 @@ namespace SOLRONOR.Tests
             WeighUi.With(win =>
             {
                 SeedPlans();
+                // A plan past its date limit is refused and fills none of its fields.
+                DbHelper.Execute("insert into D_Plan (Plan_Code, Plan_Name, Plan_Accept, Plan_CountWay, Begin_Time, End_Time, Remark, Plan_Used)"
+                    + " values ('H6-P4', 'H6工程丁', 'H6K1', '03', '2000-01-01', '2000-12-31', '0', 0)");
+                Assert.Equal(new[] { "该工程已过期！" }, ChoosePlan(win, "H6-P4"));
+                Assert.Equal("", WeighUi.Text(win, "Txt_Accept"));
                 ChoosePlan(win, "H6-P1");
                 Func<string, string> both = box => VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, box).Text + "/" + VehicleUi.Field<WinControl>(win, box).Tag);
                 Assert.Equal(new[] { "H6工程甲/H6-P1", "H6收货甲/H6K1", "H6C30/H6G1" }, new[] { both("Txt_Plan_Name"), both("Txt_Accept"), both("Txt_Strength") });
@@ -618,8 +675,11 @@ namespace SOLRONOR.Tests
                 Assert.Equal("", WeighUi.Text(win, "Txt_Card"));
 
                 Assert.Equal(new[] { "无此卡号！0000H6C999" }, swipe("H6C999"));
+                // A disabled card is refused also while the box still holds the card before it.
+                App.Run(() => WeighUi.Set(win, "Txt_Card", "0000H6C001"));
                 Assert.Equal(new[] { "无此卡号！0000H6C002" }, swipe("H6C002"));
                 Assert.Null(WeighUi.Saver("苏H6021"));
+                Assert.Equal(1L, DbHelper.Query("select count(*) from D_Saver where CarCode = '苏H6020'").Tables[0].Rows[0][0]);
             });
         }
 

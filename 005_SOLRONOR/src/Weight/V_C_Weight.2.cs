@@ -25,9 +25,9 @@ namespace SOLRONOR.Weight
             decimal count = 0;
             if (SOLRONOR.BLL.Weight.WeightBLL.SelectT_Cube(Txt_Plan_Name.Tag.ToString(), Txt_Strength.Tag.ToString(), Txt_Slump.Tag.ToString(), Txt_ConcretePlace.Tag.ToString(), Txt_Item.Text, Txt_Specs.Text, Txt_Send.Text, TC_Weight.SelectedIndex, Values))
             {
-                // The stored running cube total is shown on screen, and lines 65 and 99 read it
-                // back from there.
-                FloatTxt_T_Cube.Text = Values.Float.T_Cube.ToString();
+                // The stored running cube total is shown on the tab's screen box, and each tab's
+                // branch below reads it back from there.
+                (TC_Weight.SelectedIndex == 0 ? FloatTxt_T_Cube : FloatTxt_T_Cube1).Text = Values.Float.T_Cube.ToString();
                 count = Values.Float.T_Count;
             }
 

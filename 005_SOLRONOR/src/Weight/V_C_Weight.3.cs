@@ -21,6 +21,7 @@ namespace SOLRONOR.Weight
             // two are always assigned together.
             this.Txt_Item.Text = dop.Sname;
             this.Txt_Item.Tag = dop.SCode;
+            dop.Dispose();
         }
 
         private void Txt_Item_KeyDown(object sender, KeyEventArgs e)
@@ -70,6 +71,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Item";
                     dop.Sflag = this.Txt_Item.Text;
+                    dop.ShowDialog();
                     this.Txt_Item.Text = dop.Sname;
                     this.Txt_Item.Tag = dop.SCode;
                 }
@@ -160,6 +162,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Strength";
                     dop.Sflag = this.Txt_Strength.Text;
+                    dop.ShowDialog();
                     this.Txt_Strength.Text = dop.Sname;
                     this.Txt_Strength.Tag = dop.SCode;
                     this.Txt_Scube.Text = dop.Scube.ToString();
@@ -246,6 +249,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Impervious";
                     dop.Sflag = this.Txt_Impervious.Text;
+                    dop.ShowDialog();
                     this.Txt_Impervious.Text = dop.Sname;
                     this.Txt_Impervious.Tag = dop.SCode;
                 }
@@ -318,6 +322,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "ConcreteWay";
                     dop.Sflag = this.Txt_ConcreteWay.Text;
+                    dop.ShowDialog();
                     this.Txt_ConcreteWay.Text = dop.Sname;
                     this.Txt_ConcreteWay.Tag = dop.SCode;
                 }
@@ -390,6 +395,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "ConcretePlace";
                     dop.Sflag = this.Txt_ConcretePlace.Text;
+                    dop.ShowDialog();
                     this.Txt_ConcretePlace.Text = dop.Sname;
                     this.Txt_ConcretePlace.Tag = dop.SCode;
                 }
@@ -464,6 +470,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Slump";
                     dop.Sflag = this.Txt_Slump.Text;
+                    dop.ShowDialog();
                     this.Txt_Slump.Text = dop.Sname;
                     this.Txt_Slump.Tag = dop.SCode;
                 }
@@ -547,6 +554,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Specs";
                     dop.Sflag = this.Txt_Specs.Text;
+                    dop.ShowDialog();
                     this.Txt_Specs.Text = dop.Sname;
                     this.Txt_Specs.Tag = dop.SCode;
                     this.Txt_Scube1.Text = dop.Scube.ToString();
@@ -673,6 +681,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Place";
                     dop.Sflag = (this.TC_Weight.SelectedIndex == 0 ? this.Txt_Place : this.Txt_Place1).Text;
+                    dop.ShowDialog();
                     if (this.TC_Weight.SelectedIndex == 0)
                     {
                         this.Txt_Place.Text = dop.Sname;
@@ -755,6 +764,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Send";
                     dop.Sflag = this.Txt_Send.Text;
+                    dop.ShowDialog();
                     this.Txt_Send.Text = dop.Sname;
                     this.Txt_Send.Tag = dop.SCode;
                 }
@@ -829,6 +839,7 @@ namespace SOLRONOR.Weight
                     D_Operate dop = new D_Operate();
                     dop.flag = "Accept";
                     dop.Sflag = this.Txt_Accept.Text;
+                    dop.ShowDialog();
                     this.Txt_Accept.Text = dop.Sname;
                     this.Txt_Accept.Tag = dop.SCode;
                 }

@@ -48,6 +48,7 @@ namespace SOLRONOR.Weight
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Carry";
                     D_Operate.Sflag = (TC_Weight.SelectedIndex == 0 ? Txt_Carry : Txt_Carry1).Text;
+                    D_Operate.ShowDialog();
                     if (TC_Weight.SelectedIndex == 0)
                     {
                         Txt_Carry.Text = D_Operate.Sname;
@@ -125,6 +126,7 @@ namespace SOLRONOR.Weight
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Model";
                     D_Operate.Sflag = Txt_Model.Text;
+                    D_Operate.ShowDialog();
                     Txt_Model.Text = D_Operate.Sname;
                     Txt_Model.Tag = D_Operate.SCode;
                 }
@@ -186,6 +188,7 @@ namespace SOLRONOR.Weight
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Driver";
                     D_Operate.Sflag = Txt_Driver.Text;
+                    D_Operate.ShowDialog();
                     Txt_Driver.Text = D_Operate.Sname;
                     Txt_Driver.Tag = D_Operate.SCode;
                 }
@@ -294,6 +297,7 @@ namespace SOLRONOR.Weight
                     D_Operate D_Operate = new D_Operate();
                     D_Operate.flag = "Spare";
                     D_Operate.Sflag = (TC_Weight.SelectedIndex == 0 ? Txt_Spare : Txt_Spare1).Text;
+                    D_Operate.ShowDialog();
                     if (TC_Weight.SelectedIndex == 0)
                     {
                         Txt_Spare.Text = D_Operate.Sname;

@@ -30,11 +30,15 @@ namespace SOLRONOR.Weight
             if (CardEnable)
             {
 
-                // Txt_Card is only overwritten when SelectState accepts the card. Otherwise the
-                // lookup below runs with whatever number the box already holds.
+                // Txt_Card takes the card when SelectState accepts it. Otherwise it is cleared, so
+                // the lookup below finds no card instead of one the box held before.
                 if (WeightBLL.SelectState(card))
                 {
                     Txt_Card.Text = card;
+                }
+                else
+                {
+                    Txt_Card.Text = "";
                 }
                 WeightModel model_C = new WeightModel();
 
@@ -504,7 +508,9 @@ namespace SOLRONOR.Weight
             if (bytedata != null)
             {
                 MemoryStream ms = new MemoryStream(bytedata);
-                Img = System.Drawing.Image.FromStream(ms);
+                // The image is copied, so it stays usable once the stream is closed.
+                using (System.Drawing.Image read = System.Drawing.Image.FromStream(ms))
+                    Img = new System.Drawing.Bitmap(read);
                 ms.Close();
                 ms.Dispose();
             }
@@ -660,6 +666,7 @@ namespace SOLRONOR.Weight
                     g.DrawRectangle(Pens.Green, new Rectangle(0, 0, i, j));
                 }
             }
+            g.Dispose();
             return currentImage;
         }
         /// <summary>
@@ -691,17 +698,17 @@ namespace SOLRONOR.Weight
             if (mycomm.Value == null) return;
             if (mycomm.Value != null)
             {
-                Graphics mg = Graphics.FromImage(image);
-                Graphics graphics = pB_Curve.CreateGraphics();
+                using (Graphics mg = Graphics.FromImage(image))
+                using (Graphics graphics = pB_Curve.CreateGraphics())
                 if (!mycomm.Steady)
                 {
                     pointList1 = new Point[Num];
-                    if (long.Parse(mycomm.Value) < long.Parse(DetectStart))
+                    if (decimal.Parse(mycomm.Value) < decimal.Parse(DetectStart))
                     {
                         tempPoint.Y = pB_Curve.Height;
                     }
 
-                    if (long.Parse(mycomm.Value) > long.Parse(DetectStart))
+                    if (decimal.Parse(mycomm.Value) > decimal.Parse(DetectStart))
                     {
                         // A point is added only when the weight has moved more than one pixel's
                         // worth since the last point. With 200 kg per pixel, a change of 150 kg
@@ -799,10 +806,10 @@ namespace SOLRONOR.Weight
                 }
                 else
                 {
-                    // The limit check runs before the fields are filled. Its result is not used,
-                    // so the fields are filled even when a limit is exceeded.
-                    TxgGetData();
-                    TxtGetData();
+                    // The limit check runs before the fields are filled, and a plan past its
+                    // limit fills none.
+                    if (TxgGetData())
+                        TxtGetData();
                 }
             }
         }

@@ -93,8 +93,8 @@ namespace SOLRONOR.Weight
                 else if (WeightBLL.SelectCarCode1(model.Txt.CarCode, dmodel))
                 {
                     // When no plan matches, the lookup falls back to the vehicle's own record.
-                    // Here only the stored tare is used. CarCode is set only when that tare is
-                    // non-zero.
+                    // Here only the stored tare is used, and its box is locked, with CarCode set,
+                    // only when that tare is non-zero.
                     try
                     {
 
@@ -102,7 +102,7 @@ namespace SOLRONOR.Weight
                         Txt_Driver.Tag = dmodel.Driver;
                         Txt_Driver.Text = dmodel.CDriver;//司机
                         FloatTxt_Tare.Text = dmodel.Tare.ToString();
-                        FloatTxt_Tare.Enabled = false;
+                        FloatTxt_Tare.Enabled = dmodel.Tare == 0;
                         StateFun.T_Time = DateTime.Now.ToString();
                         if (dmodel.Tare != 0) CarCode = true;
                     }
@@ -194,7 +194,7 @@ namespace SOLRONOR.Weight
 
                         Txt_CarCode1.Text = dmodel.CarCode;
                         FloatTxt_Tare1.Text = dmodel.Tare.ToString();
-                        FloatTxt_Tare1.Enabled = false;
+                        FloatTxt_Tare1.Enabled = dmodel.Tare == 0;
                         StateFun.T_Time = DateTime.Now.ToString();
                         if (dmodel.Tare != 0) CarCode = true;
 
@@ -248,6 +248,14 @@ namespace SOLRONOR.Weight
             for (int i = 0; i < wplace; i++)
             {
                 string witem = weight.Substring(i, 1);
+                // A zero ten-thousands digit under higher digits is spoken as 万 alone, so
+                // "100000" plays 1 拾 万.
+                if (witem == "0" && wplace - i == 5)
+                {
+                    Function.playSound(Directory.GetCurrentDirectory() + "\\voice\\万.wav");
+                    Thread.Sleep(400);
+                    continue;
+                }
                 //判断是否可以省略该0
                 if (i >= 1)
                 {
@@ -309,8 +317,9 @@ namespace SOLRONOR.Weight
                 // ten-thousands digit.
                 if (witem != "0")
                 {
-                    // Positions 7 and 3 both play 百.wav, and positions 6 and 2 both play 拾.wav.
-                    // Position 1 adds nothing. Digits beyond position 7 get no place word at all.
+                    // Positions 7 and 3 both play 百.wav, and positions 6 and 2 both play 拾.wav;
+                    // 万 follows at position 5 (above for a zero digit). Position 1 adds nothing.
+                    // Digits beyond position 7 get no place word at all.
                     switch (wplace - i)
                     {
                         case 7://百万
@@ -593,10 +602,14 @@ namespace SOLRONOR.Weight
         public void RoadSluice1_Down()
         {            
             // The gate is held up for 7000 ms after the lowering is triggered, and only then
-            // reported as down. This wait runs on a worker thread so the UI timer keeps ticking.
+            // reported as down. This wait runs on a worker thread so the UI timer keeps ticking;
+            // the gate and its picture then change on the UI thread, unless the window is closed.
             Thread.Sleep(7000);
-            mycomm.RoadSluice1 = false;//落下
-            PB_RoadSluice1.BackgroundImage = Properties.Resources.T_M_DaoZha1;
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate
+            {
+                mycomm.RoadSluice1 = false;//落下
+                PB_RoadSluice1.BackgroundImage = Properties.Resources.T_M_DaoZha1;
+            });
         }
 
         /// <summary>
@@ -605,8 +618,11 @@ namespace SOLRONOR.Weight
         public void RoadSluice2_Down()
         {            
             Thread.Sleep(7000);
-            mycomm.RoadSluice2 = false;//落下
-            PB_RoadSluice2.BackgroundImage = Properties.Resources.T_M_DaoZha1;            
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate
+            {
+                mycomm.RoadSluice2 = false;//落下
+                PB_RoadSluice2.BackgroundImage = Properties.Resources.T_M_DaoZha1;            
+            });
         }
 
         /// <summary>
@@ -760,7 +776,7 @@ namespace SOLRONOR.Weight
             if (mycomm.Value != null)
             {
                 //车辆进入检测区域自动保存车辆图片     
-                if (long.Parse(mycomm.Value) > long.Parse(DetectStart))
+                if (decimal.Parse(mycomm.Value) > decimal.Parse(DetectStart))
                     if (string.IsNullOrEmpty(Txt_CarCode.Text.Trim()))
                         GetCar();
             }
@@ -796,6 +812,8 @@ namespace SOLRONOR.Weight
             }
             savepic = new Bitmap((Image)newpic, TheWidth, TheHeight);
             savepic.Save(path);
+            newpic.Dispose();
+            savepic.Dispose();
         }
 
         /// <summary>

@@ -635,10 +635,8 @@ namespace SOLRONOR.Weight
             // it.
             if (Convert.ToDecimal(FloatTxt_Gross.Text.Trim()) != 0 && Convert.ToDecimal(FloatTxt_Tare.Text.Trim()) != 0)
             {
-                // Equal gross and tare passes this check but yields zero, which the ret > 0 test
-                // below then drops without any message. Only a tare heavier than the gross reaches
-                // the error branch.
-                if (Convert.ToDecimal(FloatTxt_Gross.Text) >= Convert.ToDecimal(FloatTxt_Tare.Text))
+                // A tare equal to or heavier than the gross reaches the error branch.
+                if (Convert.ToDecimal(FloatTxt_Gross.Text) > Convert.ToDecimal(FloatTxt_Tare.Text))
                 {
                     decimal ret = PublicFun.NetFun(Convert.ToDecimal(FloatTxt_Gross.Text), Convert.ToDecimal(FloatTxt_Tare.Text));
                     // Rounding happens before the sign test. A small positive difference can
