@@ -288,12 +288,13 @@ namespace SOLRONOR.Tests
             {
                 DbHelper.Execute("insert into D_Base (code, Name, Type) values ('H6P1', 'H6地点甲', '08'), ('H6C1', 'H6运输甲', '11'),"
                     + " ('H6S1', 'H6备注甲', '14')");
+                DbHelper.Execute("insert into D_Base (code, Name, Type, Rank) values ('H6G2', 'H6规格甲', '07', 2.5)");
                 WeighUi.Weigh(win, "20000");
                 App.Run(() =>
                 {
                     WeighUi.Tab(win, 1);
                     WeighUi.Plate(win, "苏H6004", 1);
-                    foreach (string box in new[] { "Txt_Place1:H6地点甲", "Txt_Carry1:H6运输甲", "Txt_Spare1:H6备注甲" })
+                    foreach (string box in new[] { "Txt_Place1:H6地点甲", "Txt_Carry1:H6运输甲", "Txt_Spare1:H6备注甲", "Txt_Specs:H6规格甲" })
                     {
                         WeighUi.Set(win, box.Split(':')[0], box.Split(':')[1]);
                         WeighUi.Key(win, box.Split(':')[0], Keys.Enter);
@@ -317,6 +318,8 @@ namespace SOLRONOR.Tests
                 Assert.Equal("H6地点甲", WeighUi.Text(win, "Txt_Place1"));
                 Assert.Equal("20000", WeighUi.Text(win, "FloatTxt_Gross1"));
                 Assert.Equal("H6P1", VehicleUi.Ui(() => VehicleUi.Field<WinControl>(win, "Txt_Place1").Tag));
+                // The reopened mix code brings its own 折方比.
+                Assert.Equal(2.5m, decimal.Parse(WeighUi.Text(win, "Txt_Scube1")));
             });
         }
 

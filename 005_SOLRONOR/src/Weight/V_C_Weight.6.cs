@@ -141,7 +141,7 @@ namespace SOLRONOR.Weight
                     {
                         // On the second tab, Text is filled from SelectCarCode before the Tags are
                         // filled from the second lookup, which is the reverse order of the first
-                        // tab.
+                        // tab; the mix code's 折方比 is therefore looked up again once its Tag is set.
                         Lab_Code1.Text = model.Code;
                         Txt_Item.Text = model.Txt.Item;
                         Txt_Place1.Text = model.Txt.Place;
@@ -181,6 +181,7 @@ namespace SOLRONOR.Weight
                         Txt_Carry1.Tag = modelT.Txt.Carry;
                         Txt_Send.Tag = modelT.Txt.Send;
                         Txt_Specs.Tag = modelT.Txt.Specs;
+                        Txt_Specs_TextChanged(sender, e);
                         Txt_Spare1.Tag = modelT.Txt.Spare;
                         Txt_Driver.Tag = modelT.Txt.Driver;
                     }
