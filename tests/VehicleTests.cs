@@ -425,7 +425,7 @@ namespace SOLRONOR.Tests
                 Assert.Equal("H3D2", VehicleUi.Ui(() => driver.Tag));
                 App.Run(() =>
                 {
-                    driver.Text = "司机甲";
+                    driver.Text = "3司机甲";
                     VehicleUi.Raise(driver, "OnLeave", EventArgs.Empty);
                 }, VehicleUi.Dialog("D_Operate", d =>
                 {
