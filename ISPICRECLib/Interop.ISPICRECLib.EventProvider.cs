@@ -16,29 +16,11 @@ namespace ISPICRECLib
         private void Init()
         {
             IConnectionPoint ppcp = null;
-            Guid riid = new Guid(new byte[]
-	            {
-		            175,
-		            228,
-		            139,
-		            145,
-		            25,
-		            231,
-		            10,
-		            76,
-		            178,
-		            158,
-		            21,
-		            182,
-		            225,
-		            68,
-		            179,
-		            211
-	            });
+            Guid riid = new Guid("918BE4AF-E719-4C0A-B29E-15B6E144B3D3");
             // The interop wrapper turns a failed lookup for this interface id into a COMException,
             // so Init fails before any listener list exists.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            m_ConnectionPoint = (IConnectionPoint)ppcp;
+            m_ConnectionPoint = ppcp;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -27,7 +27,7 @@ namespace ISPICRECLib
     /// ComSourceInterfaces names the event interface in a double-NUL-terminated list; removing a
     /// terminator breaks how the runtime parses the list and event hookup fails.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("13B049BB-F462-4525-A4A4-D37FF048C201"), System.Runtime.InteropServices.ComSourceInterfaces("ISPICRECLib._DISPICRECEvents\0\0"), System.Runtime.InteropServices.ClassInterface((short)0), System.Runtime.InteropServices.TypeLibType((short)34)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("13B049BB-F462-4525-A4A4-D37FF048C201"), System.Runtime.InteropServices.ComSourceInterfaces("ISPICRECLib._DISPICRECEvents\0\0"), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     public class ISPICRECClass : _DISPICREC, ISPICREC, _DISPICRECEvents_Event
     {
         /// <summary>
@@ -113,10 +113,10 @@ namespace ISPICRECLib
     }
 
     /// <summary>
-    /// InterfaceType 2 marks this as a pure dispatch interface, so member order does not matter but
+    /// InterfaceIsIDispatch marks this as a pure dispatch interface, so member order does not matter but
     /// every DispId must equal the matching one on the class.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("59B89522-ABAC-4D46-847F-A6598DA19F83"), System.Runtime.InteropServices.InterfaceType((short)2), System.Runtime.InteropServices.TypeLibType((short)4112)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("59B89522-ABAC-4D46-847F-A6598DA19F83"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DISPICREC
     {
         /// <summary>

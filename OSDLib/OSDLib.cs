@@ -30,25 +30,7 @@ namespace OSDLib
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[]
-            {
-                89,
-                145,
-                153,
-                155,
-                155,
-                148,
-                184,
-                79,
-                182,
-                34,
-                250,
-                130,
-                111,
-                250,
-                100,
-                193
-            });
+            Guid riid = new Guid("9B999159-949B-4FB8-B622-FA826FFA64C1");
             // Throws if the component exposes no connection point for this interface ID.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             m_ConnectionPoint = ppCP;
