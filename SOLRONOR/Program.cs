@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRONOR.BLL.PublicFun;
+using SOLRONOR.BaseClass;
 using SOLRONOR.DAL;
 using SOLRONOR.Model.User;
 
@@ -17,7 +18,7 @@ namespace SOLRONOR
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            IniFile ini = new IniFile(Application.StartupPath + "\\Config.dll");
+            IniFile ini = new IniFile(FilePath.Config);
             DataSet ds = DbHelper.Query("select Code from D_User where Code=@p0", ini.IniReadValue("systemload", "User"));
             if (ds.Tables[0].Rows.Count == 0)
             {

@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using SOLRONOR.BLL.PublicFun;
+using SOLRONOR.BaseClass;
 
 namespace SOLRONOR.DAL
 {
@@ -16,7 +17,7 @@ namespace SOLRONOR.DAL
         {
             get
             {
-                string file = new IniFile(Application.StartupPath + "\\Config.dll").IniReadValue("DataBase", "Path");
+                string file = new IniFile(FilePath.Config).IniReadValue("DataBase", "Path");
                 return Path.Combine(Application.StartupPath, file);
             }
         }

@@ -30,7 +30,7 @@ namespace SOLRONOR.MyLog
 		/// 必需的设计器变量。
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
-		private IniFile ini = new IniFile(Application.StartupPath + @"\Config.dll"); 
+		private IniFile ini = new IniFile(FilePath.Config); 
 		private C_DataFormat Item = new C_DataFormat();
 		private C_NumDigit C_NumItem = new C_NumDigit();
 		private D_BaseModel D_BaseItem = new D_BaseModel();
@@ -97,7 +97,7 @@ namespace SOLRONOR.MyLog
 				textBox1.ReadOnly = true;
 			}
 			
-			InializeLoad();
+			InitializeLoad();
 			DataFormatBLL.DataShow(Item);
 			NumDigitBLL.DataShow(C_NumItem);
 			// judgedata picks the mode as "0"–"6": add, alter, audit, unaudit, void, unvoid,
@@ -142,13 +142,13 @@ namespace SOLRONOR.MyLog
 					break;
 			}
 
-			// The record is loaded only after the mode setup has run, so CodeChange and GetDate
+			// The record is loaded only after the mode setup has run, so CodeChange and GetData
 			// fill the boxes the mode has prepared. An empty number skips loading entirely.
 			if (textBox1.Text != "")
 			{
 
 				CodeChange(textBox1.Text.Trim());
-                GetDate(textBox1.Text.Trim());
+                GetData(textBox1.Text.Trim());
                 GetTag(this.Weight);
 			}
 		}
@@ -216,7 +216,7 @@ namespace SOLRONOR.MyLog
                             if (PublicFun.CheckKey("D_Saver", "Code", textBox1.Text.Trim(), 0))
                             {
                                 CodeChange(textBox1.Text.Trim());
-                                GetDate(textBox1.Text.Trim());
+                                GetData(textBox1.Text.Trim());
                                 GetTag(this.Weight);
                             }
                             else
@@ -425,7 +425,7 @@ namespace SOLRONOR.MyLog
 				// Enter loads the record without the D_Saver existence check that the search
 				// button makes.
 				CodeChange(textBox1.Text.Trim());
-				GetDate(textBox1.Text.Trim());
+				GetData(textBox1.Text.Trim());
 				if (this.Weight != null) GetTag(this.Weight);
 			}
 		}

@@ -231,14 +231,14 @@ namespace SOLRONOR.MyLog
         /// 修改审核，打印页时序号改变获取数据
         /// </summary>
         /// <param name="Code">序号</param>
-        private void GetDate(string Code)
+        private void GetData(string Code)
         {
             // An empty code leaves Weight null instead of an empty model.
             if (Code != string.Empty)
             {
                 Weight = new Model.Weight.WeightModel();
                 Weight.Code = Code;
-                BLL.MyLog.OperData.GetDate(ref Weight);
+                BLL.MyLog.OperData.GetData(ref Weight);
                 button2.Enabled = true;
             }
             else
@@ -322,7 +322,7 @@ namespace SOLRONOR.MyLog
             else
             {
                 // The ticket is reloaded by code before its status strings are compared.
-                GetDate(textBox1.Text.Trim());//获取审核状态信息
+                GetData(textBox1.Text.Trim());//获取审核状态信息
 
                 string Code = textBox1.Text.Trim();
                 GetMaintenance();
@@ -356,7 +356,7 @@ namespace SOLRONOR.MyLog
             else
             {
 
-                GetDate(textBox1.Text.Trim());//获取审核状态信息
+                GetData(textBox1.Text.Trim());//获取审核状态信息
 
                 string Code = textBox1.Text.Trim();
                 GetMaintenance();
@@ -397,7 +397,7 @@ namespace SOLRONOR.MyLog
                    
                     if (!CheckSpare()) return;
                 }
-                GetDate(textBox1.Text.Trim());//获取审核状态信息
+                GetData(textBox1.Text.Trim());//获取审核状态信息
 
                 string Code = textBox1.Text.Trim();
                 GetMaintenance();
@@ -444,7 +444,7 @@ namespace SOLRONOR.MyLog
                     // restore is refused.
                     if (!CheckSpare()) return;
                 }
-                GetDate(textBox1.Text.Trim());//获取审核状态信息
+                GetData(textBox1.Text.Trim());//获取审核状态信息
 
                 string Code = textBox1.Text.Trim();
                 GetMaintenance();
@@ -481,7 +481,7 @@ namespace SOLRONOR.MyLog
             }
             else
             {
-                GetDate(textBox1.Text.Trim());
+                GetData(textBox1.Text.Trim());
                 // Printing is keyed only by the code text; it does no status check.
                 Print.BillPrint.BillPrint Bll = new Print.BillPrint.BillPrint();
                 Bll.billflag = true;//补打

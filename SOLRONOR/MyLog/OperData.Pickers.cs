@@ -902,7 +902,7 @@ namespace SOLRONOR.MyLog
         /// <summary>
         /// The elements are added before SelMax runs, in that order.
         /// </summary>
-        private void InializeLoad()
+        private void InitializeLoad()
         {
             AddElement();
             SelMax();

@@ -971,7 +971,7 @@ namespace SOLRONOR.Plan
             }
 
             // Each value must parse as a decimal; a top-up that does not is refused.
-            decimal Nummber_Old = Convert.ToDecimal(Txt_Plan1.Text.Trim());
+            decimal Number_Old = Convert.ToDecimal(Txt_Plan1.Text.Trim());
             decimal SpareNumber_Old = Convert.ToDecimal(Txt_Plan2.Text.Trim());
             decimal Number;
             if (!decimal.TryParse(Txt_SuperAdd.Text.Trim(), out Number))
@@ -981,12 +981,12 @@ namespace SOLRONOR.Plan
             }
             // The same top-up goes to both the total and the remainder. For example, total 100
             // with 40 left plus 25 gives total 125 with 65 left.
-            decimal Nummber_New = Nummber_Old + Number;
+            decimal Number_New = Number_Old + Number;
             decimal SpareNumber_New = SpareNumber_Old + Number;
 
             // The new values are written back into the boxes before GetPlanData, because that is
             // where the saved amounts are read from.
-            Txt_Plan1.Text = Nummber_New.ToString();
+            Txt_Plan1.Text = Number_New.ToString();
             Txt_Plan2.Text = SpareNumber_New.ToString();
 
             planItem = new SOLRONOR.Model.Plan.D_Plan();
@@ -995,7 +995,7 @@ namespace SOLRONOR.Plan
             {
                 // The top-up is logged only after the plan update succeeds, so the log and the
                 // totals change together.
-                SOLRONOR.BLL.Plan.Plan.Add_Paln(Txt_Code.Text.Trim(), Txt_Name.Text.Trim(), Number);
+                SOLRONOR.BLL.Plan.Plan.Add_Plan(Txt_Code.Text.Trim(), Txt_Name.Text.Trim(), Number);
                 BaseClass.Function.Message("追加成功！");
                 DgvBind();
             }
@@ -1012,7 +1012,7 @@ namespace SOLRONOR.Plan
                 return;
             }
 
-            // Lists the top-ups recorded by Add_Paln for this plan code.
+            // Lists the top-ups recorded by Add_Plan for this plan code.
             SOLRONOR.Plan.Plan_Add frm = new Plan_Add();
             frm.plancode = Txt_Code.Text.Trim();
             frm.ShowDialog();

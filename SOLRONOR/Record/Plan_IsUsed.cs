@@ -199,7 +199,7 @@ namespace SOLRONOR.Record
         /// </summary>
         private void BindDGV()
         {
-            Dgv_CarCode.DataSource = D_CarCode.SelectByPCode(false).Tables[0];
+            Dgv_CarCode.DataSource = D_CarCode.SelectByUsed(false).Tables[0];
         }
 
         #region 启用

@@ -657,7 +657,7 @@ namespace SOLRONOR.Record
         /// </summary>
         private void BindDGV(Boolean used)
         {
-            Dgv_CarCode.DataSource = D_CarCode.SelectByPCode(used).Tables[0];
+            Dgv_CarCode.DataSource = D_CarCode.SelectByUsed(used).Tables[0];
         }
 
         #endregion

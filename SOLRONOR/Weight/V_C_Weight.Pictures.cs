@@ -434,7 +434,7 @@ namespace SOLRONOR.Weight
         {
             // Captures camera 0 to a file, then loads it as bytes. imagetobyte deletes the file. A
             // failed capture stores null, so no earlier frame is reused.
-            bool b = VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + "\\data\\M1.jpg", Values.StateFun.imagesuality1);
+            bool b = VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + "\\data\\M1.jpg", Values.StateFun.imagequality);
             if (b)
             {
                 Values.StateFun.G_Image1 = imagetobyte(Directory.GetCurrentDirectory() + "\\data\\M1.jpg");
@@ -462,7 +462,7 @@ namespace SOLRONOR.Weight
         private void savepicP()
         {
             // Tare counterpart of savepicM, writing the T_Image slots.
-            bool b = VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + "\\data\\P1.jpg", Values.StateFun.imagesuality1);
+            bool b = VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + "\\data\\P1.jpg", Values.StateFun.imagequality);
             if (b)
             {
                 Values.StateFun.T_Image1 = imagetobyte(Directory.GetCurrentDirectory() + "\\data\\P1.jpg");
@@ -488,7 +488,7 @@ namespace SOLRONOR.Weight
         private void savepicW()
         {
             // Snapshot taken when the gate is opened without a weighing. It fills Image1 only.
-            bool b = VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + "\\data\\W1.jpg", Values.StateFun.imagesuality1);
+            bool b = VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + "\\data\\W1.jpg", Values.StateFun.imagequality);
             if (b)
             {
                 Values.StateFun.Image1 = imagetobyte(Directory.GetCurrentDirectory() + "\\data\\W1.jpg");

@@ -128,7 +128,7 @@ namespace SOLRONOR.Weight
             if ((!mycomm.Infrared1) && (!mycomm.Infrared2))
             {
                 SOLRONOR.BLL.Weight.CardBLL CardInfo = new SOLRONOR.BLL.Weight.CardBLL();
-                BLL.PublicFun.IniFile WeightInfo = new SOLRONOR.BLL.PublicFun.IniFile(Application.StartupPath+"\\Config.dll");
+                BLL.PublicFun.IniFile WeightInfo = new SOLRONOR.BLL.PublicFun.IniFile(BaseClass.FilePath.Config);
                 
                 // Plan checks run only when a project is chosen. Materials loads with no plan skip
                 // them.

@@ -727,7 +727,7 @@ namespace SOLRONOR.Weight
                 //获取车牌
                 SOLRONOR.BLL.Weight.VideoInfo.VCStream_VCAUpdateOverlayWnd(this.Handle);
                 SOLRONOR.BLL.Weight.VideoInfo.VCStream_VCAUpdateVideoPreview(0, axOsd1.Handle);
-                bool bret = SOLRONOR.BLL.Weight.VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + @"\data\Car.jpg", StateFun.imagesuality1);
+                bool bret = SOLRONOR.BLL.Weight.VideoInfo.VCStream_VCASaveAsJpegFile(0, Directory.GetCurrentDirectory() + @"\data\Car.jpg", StateFun.imagequality);
                 if (bret)
                 {
                     //不加这句会有错误信息：位图的像素格式为Format1bppIndexed而该方法不支持该格式

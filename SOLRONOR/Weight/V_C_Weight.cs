@@ -26,7 +26,7 @@ namespace SOLRONOR.Weight
     {
         #region 定义全局变量
 
-        IniFile inout = new IniFile(Application.StartupPath + "\\Config.dll");
+        IniFile inout = new IniFile(FilePath.Config);
         /// <summary>
         /// 装车，收货；
         /// </summary>

@@ -123,7 +123,7 @@ namespace SOLRONOR.BLL.MyLog
         /// <summary>
         /// 按单号取磅单，各项为编号
         /// </summary>
-        public static void GetDate(ref WeightModel w)
+        public static void GetData(ref WeightModel w)
         {
             DataTable dt = DbHelper.Query("select s.*, s.Type as TypeName, s.Plan_Code as Plan_CodeName"
                 + " from D_Saver s where s.Code=@p0", w.Code).Tables[0];

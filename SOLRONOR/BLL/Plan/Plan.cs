@@ -122,7 +122,7 @@ namespace SOLRONOR.BLL.Plan
         /// <summary>
         /// 记录一次追加（计划编号、工程名称、追加量、操作员、时间）
         /// </summary>
-        public static string Add_Paln(string Plan_Code, string Plan_Name, decimal Number)
+        public static string Add_Plan(string Plan_Code, string Plan_Name, decimal Number)
         {
             return Result(DbHelper.Execute("insert into DL_PlanAdd (Plan_Code, Plan_Name, Number, Oper, Add_Time) values (@p0, @p1, @p2, @p3, @p4)",
                 Plan_Code, Plan_Name, Number, LUser.Code, DateTime.Now));

@@ -13,7 +13,7 @@ namespace SOLRONOR.BLL.Record
         /// <summary>
         /// 按启用状态列出车辆：ID, Code, CarCode, Tare, CDriver（司机名称）, Driver（司机编号）
         /// </summary>
-        public static DataSet SelectByPCode(bool used)
+        public static DataSet SelectByUsed(bool used)
         {
             return DbHelper.Query("select c.ID, c.Code, c.CarCode, c.Tare, ifnull(b.Name, '') as CDriver, c.Driver from D_CarCode c"
                 + " left join D_Base b on b.code = c.Driver where c.Used = @p0 order by c.Code", used);

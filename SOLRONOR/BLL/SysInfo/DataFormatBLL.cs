@@ -1,4 +1,4 @@
-using System.Windows.Forms;
+using SOLRONOR.BaseClass;
 using SOLRONOR.BLL.PublicFun;
 using SOLRONOR.Model.SysInfo;
 
@@ -14,7 +14,7 @@ namespace SOLRONOR.BLL.SysInfo
         /// </summary>
         public static void DataShow(C_DataFormat model)
         {
-            IniFile ini = new IniFile(Application.StartupPath + "\\Config.dll");
+            IniFile ini = new IniFile(FilePath.Config);
             model.MoneyMode = int.Parse(ini.IniReadValue("DataFormat", "MoneyMode"));
             model.EndNetMode = int.Parse(ini.IniReadValue("DataFormat", "EndNetMode"));
             model.CubeWay = int.Parse(ini.IniReadValue("DataFormat", "CubeWay"));

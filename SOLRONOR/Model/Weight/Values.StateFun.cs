@@ -12,6 +12,6 @@ namespace Values
         /// <summary>
         /// 抓拍图片质量
         /// </summary>
-        public static int imagesuality1;
+        public static int imagequality;
     }
 }

@@ -259,7 +259,7 @@ namespace SOLRONOR.Model.Weight
             /// <summary>
             /// 抓拍图片质量
             /// </summary>
-            public int imagesuality1 { get; set; }
+            public int imagequality { get; set; }
             /// <summary>
             /// 毛重图片1
             /// </summary>
