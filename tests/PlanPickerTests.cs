@@ -114,7 +114,7 @@ namespace SOLRONOR.Tests
             Assert.Equal("H4工程W", picker.Sname);
             Assert.Equal("H4-W", picker.SCode);
             // The callers' next check, on the code they put in the box's Tag.
-            Assert.True(PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", picker.SCode, 0));
+            Assert.True(PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", picker.SCode));
         }
 
         [Fact]

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-////获取硬件信息
+//获取硬件信息
 using System.Management;
 using SOLRONOR.BLL.PublicFun;
 using SOLRONOR.Model.User;
@@ -11,18 +11,17 @@ using SOLRONOR.Model.MyLog;
 using SOLRONOR.Model.Plan;
 using SOLRONOR.BaseClass;
 namespace SOLRONOR.MyLog {
-    ////<summary>
-    ////操作员记录详细界面
-    ////</summary>
+    /// <summary>
+    /// 操作员记录详细界面
+    /// </summary>
     public partial class OperData : System.Windows.Forms.Form {
-        ////<summary>
-        ////按车号
-        ////</summary>
+        /// <summary>
+        /// 把磅单各项填入各框
+        /// </summary>
         private void BasicData(WeightModel Weight) {
-            // The type name is mapped to its code through D_Type; BasicData branches on that code,
-            // while GetTag compares Weight.Txt.Type directly to the codes, so the two only agree
-            // when Type already holds a code.
-            string Type = PublicFun.GetKey("Code", "D_Type", "Name", Weight.Txt.Type, 0);
+            // Here Txt.Type holds the type name (CodeChange fills names), so it is mapped to its
+            // code through D_Type; GetTag gets the record from GetData, which holds codes.
+            string Type = PublicFun.GetKey("Code", "D_Type", "Name", Weight.Txt.Type);
             // A code other than "02" or "01" leaves both tabs unfilled, but the status label below
             // is still set.
             if (Type == "02") //预拌混凝土
@@ -61,9 +60,9 @@ namespace SOLRONOR.MyLog {
             }
             if (Type == "01") //砖瓦类
             {
-                // Tab 1 holds the brick fields, which use the controls with the "1" suffix; only
-                // the plate number is kept per tab, the shared Txt_Place, Txt_Carry and Txt_Spare
-                // here are the brick ones.
+                // Table_Type2 holds the brick fields: the "1"-suffixed plate and number boxes, and
+                // the unsuffixed Txt_Place, Txt_Carry and Txt_Spare (their "1" twins are on the
+                // concrete tab).
                 this.TC_Weight.SelectedTab = Table_Type2;
                 this.Txt_CarCode1.Text = Weight.Txt.CarCode;
                 this.Txt_Plan_Name.Text = Weight.Txt.Plan_Code;
@@ -153,9 +152,9 @@ namespace SOLRONOR.MyLog {
             this.DL_MainItem.TableNum = LUser.TableNum;
             this.DL_MainItem.WorkCode = Workcode;
         }
-        ////<summary>
-        ////重车-空车=净车
-        ////</summary>
+        /// <summary>
+        /// 重车-空车=净车
+        /// </summary>
         private void GrossTare() {
             decimal Net;
             if (this.TC_Weight.SelectedTab == Table_Type1) {
@@ -178,26 +177,26 @@ namespace SOLRONOR.MyLog {
                 }
             }
         }
-        ////<summary>
-        ////净还-扣杂量=实际净量
-        ////</summary>
+        /// <summary>
+        /// 净重-扣杂量=实际净量
+        /// </summary>
         private void GetEndNet() {
             // Actual net is derived from net, deduction weight and impurity according to
-            // Item.EndNetMode, then rounded with the EndNet settings.
+            // DataFormat.EndNetMode, then rounded with the EndNet settings.
             decimal deductWei, Impurity, EndNet;
             if (this.TC_Weight.SelectedTab == Table_Type1) {
                 // These boxes must hold numbers; ClearBind seeds them with "0", and the "" it puts
                 // in FloatTxt_Net becomes "0" in the FloatTextBox.
                 deductWei = Convert.ToDecimal(this.FloatTxt_DeductWei.Text);
                 Impurity = Convert.ToDecimal(this.FloatTxt_Impurity.Text);
-                EndNet = PublicFun.EndNetFun(Item.EndNetMode, Convert.ToDecimal(this.FloatTxt_Net.Text), deductWei, Impurity);
+                EndNet = PublicFun.EndNetFun(DataFormat.EndNetMode, Convert.ToDecimal(this.FloatTxt_Net.Text), deductWei, Impurity);
                 EndNet = PublicFun.NumDig(EndNet, this.C_NumItem.EndNetDigit, this.C_NumItem.EndNetRound);
                 this.FloatTxt_EndNet.Text = EndNet.ToString();
             }
             if (this.TC_Weight.SelectedTab == Table_Type2) {
                 deductWei = Convert.ToDecimal(this.FloatTxt_DeductWei1.Text);
                 Impurity = Convert.ToDecimal(this.FloatTxt_Impurity1.Text);
-                EndNet = PublicFun.EndNetFun(Item.EndNetMode, Convert.ToDecimal(this.FloatTxt_Net1.Text), deductWei, Impurity);
+                EndNet = PublicFun.EndNetFun(DataFormat.EndNetMode, Convert.ToDecimal(this.FloatTxt_Net1.Text), deductWei, Impurity);
                 EndNet = PublicFun.NumDig(EndNet, this.C_NumItem.EndNetDigit, this.C_NumItem.EndNetRound);
                 this.FloatTxt_EndNet1.Text = EndNet.ToString();
                 // Difference = inherent weight minus actual net, e.g. 30 - 28.5 = 1.5; it is only
@@ -208,11 +207,11 @@ namespace SOLRONOR.MyLog {
                 }
             }
             // Volume depends on the new actual net, so it is recomputed after EndNet is written.
-            this.GetScube();////获取体积
+            this.GetScube();//获取体积
         }
-        ////<summary>
-        ////<筑>按照实际净量
-        ////</summary>
+        /// <summary>
+        /// 按金额计算方式计算金额
+        /// </summary>
         private void GetMoney() {
             decimal price, net, endNet, cube, money;
             if (this.TC_Weight.SelectedTab == Table_Type1) {
@@ -220,10 +219,10 @@ namespace SOLRONOR.MyLog {
                 net = Convert.ToDecimal(this.FloatTxt_Net.Text);
                 endNet = Convert.ToDecimal(this.FloatTxt_EndNet.Text);
                 cube = Convert.ToDecimal(this.FloatTxt_Cube.Text.Trim());
-                // Item.MoneyMode decides whether net, actual net or volume is priced; all four are
+                // DataFormat.MoneyMode decides whether net, actual net or volume is priced; all four are
                 // passed so any mode works. A price that is not (yet) a number, such as ".", counts
                 // as 0.
-                money = PublicFun.MoneyFun(Item.MoneyMode, net, endNet, price, cube);
+                money = PublicFun.MoneyFun(DataFormat.MoneyMode, net, endNet, price, cube);
                 money = PublicFun.NumDig(money, this.C_NumItem.MoneyDigit, this.C_NumItem.MoneyRound);
                 this.FloatTxt_Money.Text = money.ToString();
             }
@@ -232,14 +231,14 @@ namespace SOLRONOR.MyLog {
                 net = Convert.ToDecimal(this.FloatTxt_Net1.Text);
                 endNet = Convert.ToDecimal(this.FloatTxt_EndNet1.Text);
                 cube = Convert.ToDecimal(this.FloatTxt_Cube1.Text.Trim());
-                money = PublicFun.MoneyFun(Item.MoneyMode, net, endNet, price, cube);
+                money = PublicFun.MoneyFun(DataFormat.MoneyMode, net, endNet, price, cube);
                 money = PublicFun.NumDig(money, this.C_NumItem.MoneyDigit, this.C_NumItem.MoneyRound);
                 this.FloatTxt_Money1.Text = money.ToString();
             }
         }
-        ////<summary>
-        ////方量:（0：实际净量/密度；其他：净量/密度）
-        ////</summary>
+        /// <summary>
+        /// 方量:（0：实际净量/密度；其他：净量/密度）
+        /// </summary>
         private void GetScube() {
             decimal cube;
             if (this.TC_Weight.SelectedTab == Table_Type1) {
@@ -248,13 +247,13 @@ namespace SOLRONOR.MyLog {
                 if (Convert.ToDecimal(this.Txt_Scube.Text.Trim()) != 0) {
                     // CubeWay 0 divides actual net by density, any other value divides net: 24 /
                     // 2.4 = 10 before rounding with the cube settings.
-                    if (Item.CubeWay == 0)////实际净量
+                    if (DataFormat.CubeWay == 0)//实际净量
                     {
                         cube = Convert.ToDecimal(this.FloatTxt_EndNet.Text.Trim()) / Convert.ToDecimal(this.Txt_Scube.Text.Trim());
                         cube = PublicFun.NumDig(cube, this.C_NumItem.CubeDigit, this.C_NumItem.CubeRound);
                         this.FloatTxt_Cube.Text = cube.ToString();
                     }
-                    else////净量
+                    else//净量
                     {
                         cube = Convert.ToDecimal(this.FloatTxt_Net.Text.Trim()) / Convert.ToDecimal(this.Txt_Scube.Text.Trim());
                         cube = PublicFun.NumDig(cube, this.C_NumItem.CubeDigit, this.C_NumItem.CubeRound);
@@ -264,13 +263,13 @@ namespace SOLRONOR.MyLog {
             }
             if (this.TC_Weight.SelectedTab == Table_Type2) {
                 if (Convert.ToDecimal(this.Txt_Scube1.Text.Trim()) != 0) {
-                    if (Item.CubeWay == 0)////实际净量
+                    if (DataFormat.CubeWay == 0)//实际净量
                     {
                         cube = Convert.ToDecimal(this.FloatTxt_EndNet1.Text.Trim()) / Convert.ToDecimal(this.Txt_Scube1.Text.Trim());
                         cube = PublicFun.NumDig(cube, this.C_NumItem.CubeDigit, this.C_NumItem.CubeRound);
                         this.FloatTxt_Cube1.Text = cube.ToString();
                     }
-                    else////净量
+                    else//净量
                     {
                         cube = Convert.ToDecimal(this.FloatTxt_Net1.Text.Trim()) / Convert.ToDecimal(this.Txt_Scube1.Text.Trim());
                         cube = PublicFun.NumDig(cube, this.C_NumItem.CubeDigit, this.C_NumItem.CubeRound);
@@ -326,7 +325,7 @@ namespace SOLRONOR.MyLog {
             this.Txt_Strength_TextChanged(null, null);
             this.Txt_Specs_TextChanged(null, null);
             this.Txt_Plan_Name.Text = "";
-            ////初始值
+            //初始值
             this.FloatTxt_DeductRate.Text = "0";
             this.FloatTxt_DeductWei.Text = "0";
             this.FloatTxt_Gross.Text = "0";
@@ -371,28 +370,28 @@ namespace SOLRONOR.MyLog {
             }
             return Float;
         }
-        ////<summary>
-        ////获取工程编码
-        ////</summary>
+        /// <summary>
+        /// 获取工程编码
+        /// </summary>
         private void GetPlanCode() {
             if (!string.IsNullOrEmpty(this.Txt_Plan_Name.Text.Trim())) {
                 // The Tag, not the Text, holds the plan code being checked; only plans with
                 // Plan_Used=0 pass, and a null Tag would throw on ToString.
-                if (!PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", this.Txt_Plan_Name.Tag.ToString().Trim(), 0)) {
+                if (!PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", this.Txt_Plan_Name.Tag.ToString().Trim())) {
                     Function.MessageWarning("该工程不存在或已经作废！");
                     return;
                 }
                 // The Tag is rewritten with the code as stored in D_Plan, and both lookups below
                 // use it.
-                this.Txt_Plan_Name.Tag = PublicFun.GetKey("Plan_Code", "D_Plan", "1=1 and Plan_Used=0 and Plan_Code", this.Txt_Plan_Name.Tag.ToString().Trim(), 0);
-                ////工程方量
+                this.Txt_Plan_Name.Tag = PublicFun.GetKey("Plan_Code", "D_Plan", "1=1 and Plan_Used=0 and Plan_Code", this.Txt_Plan_Name.Tag.ToString().Trim());
+                //工程方量
                 D_Plan Plan_Item = new D_Plan();
                 Plan_Item.Plan_Code = this.Txt_Plan_Name.Tag.ToString().Trim();
-                ////按工程代码编号获取工程表
+                //按工程代码编号获取工程表
                 SOLRONOR.BLL.Plan.Plan.GetPlan(ref Plan_Item);
-                ////验牌点标识
+                //验牌点标识
                 this.Txt_Accept.Tag = Plan_Item.Plan_Accept;
-                ////混凝土属性
+                //混凝土属性
                 this.Txt_Strength.Tag = Plan_Item.Plan_Strength;
                 this.Txt_Impervious.Tag = Plan_Item.Plan_Impervious;
                 this.Txt_Slump.Tag = Plan_Item.Plan_Slump;
@@ -401,35 +400,35 @@ namespace SOLRONOR.MyLog {
                 //工程名字
                 D_Plan V_PlanItem = new D_Plan();
                 V_PlanItem.Plan_Code = this.Txt_Plan_Name.Tag.ToString().Trim();
-                ////按工程代码编号获取工程方量表
+                //按工程代码编号获取工程方量表
                 SOLRONOR.BLL.Plan.Plan.GetV_Plan(ref V_PlanItem);
-                ////验牌点标识
+                //验牌点标识
                 this.Txt_Accept.Text = V_PlanItem.Plan_Accept;
-                ////混凝土属性
+                //混凝土属性
                 this.Txt_Strength.Text = V_PlanItem.Plan_Strength;
                 this.Txt_Impervious.Text = V_PlanItem.Plan_Impervious;
                 this.Txt_Slump.Text = V_PlanItem.Plan_Slump;
                 this.Txt_ConcreteWay.Text = V_PlanItem.Plan_ConcreteWay;
                 this.Txt_ConcretePlace.Text = V_PlanItem.Plan_ConcretePlace;
-                ////应收方量
+                //应收方量
                 this.FloatTxt_InhereWei.Text = V_PlanItem.Remark;
                 // Plan data is concrete data, so the concrete tab is selected before CheckSpare
                 // runs.
                 this.TC_Weight.SelectedIndex = 0;
-                this.CheckSpare();////扣杂量
+                this.CheckSpare();//验证工程余量
             }
         }
-        ////<summary>
-        ////核对工程信息:Txt_Plan_Name.Text
-        ////</summary>
+        /// <summary>
+        /// 核对工程信息:Txt_Plan_Name.Text
+        /// </summary>
         private void ValiDate_PlanCode() {
             D_Plan Plan_Item = new D_Plan();
             Plan_Item.Plan_Code = this.Txt_Plan_Name.Text.Trim();
             SOLRONOR.BLL.Plan.Plan.GetV_Plan(ref Plan_Item);
         }
-        ////<summary>
-        ////计算余方量(还方量-实际进量)
-        ////</summary>
+        /// <summary>
+        /// 计算余方量(还方量-实际进量)
+        /// </summary>
         private void FloatTxt_InhereWei_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
             if (this.TC_Weight.SelectedTab == Table_Type1) {
                 // On the concrete tab no difference is computed here, so FloatTxt_DifferWei keeps
@@ -446,15 +445,15 @@ namespace SOLRONOR.MyLog {
                 }
             }
         }
-        ////<summary>
-        ////清除另一页的车号
-        ////</summary>
+        /// <summary>
+        /// 清除另一页的车号
+        /// </summary>
         private void TC_Weight_SelectedIndexChanged(object sender, System.EventArgs e) {
             // Only the plate number of the tab left behind is cleared, so one record never carries
             // two plates; the other fields stay.
-            if (this.TC_Weight.SelectedTab == Table_Type1)////混凝土
+            if (this.TC_Weight.SelectedTab == Table_Type1)//混凝土
                 this.Txt_CarCode1.Text = "";
-            if (this.TC_Weight.SelectedTab == Table_Type2)////砖瓦
+            if (this.TC_Weight.SelectedTab == Table_Type2)//砖瓦
                 this.Txt_CarCode.Text = "";
         }
     }

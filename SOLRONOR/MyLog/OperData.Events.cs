@@ -31,7 +31,7 @@ namespace SOLRONOR.MyLog
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		private IniFile ini = new IniFile(FilePath.Config); 
-		private C_DataFormat Item = new C_DataFormat();
+		private C_DataFormat DataFormat = new C_DataFormat();
 		private C_NumDigit C_NumItem = new C_NumDigit();
 		private D_BaseModel D_BaseItem = new D_BaseModel();
 		private string Pway = "";
@@ -41,20 +41,20 @@ namespace SOLRONOR.MyLog
 		private bool _selectname = false;     //判断是否是查询相关名称    true：是   false：否
 		private string check = "";
 		private string used = "";
-		private string info = "";
+		private string _judgedata = "";
 		private string My_RunCode = "";
-		private string info1 = "";
+		private string _receivedata = "";
 
 		public string judgedata
 		{
-			get { return info; }
-			set { info=value; }
+			get { return _judgedata; }
+			set { _judgedata=value; }
 		}
 
 		public string receivedata
 		{
-			get { return info1; }
-			set { info1=value; }
+			get { return _receivedata; }
+			set { _receivedata=value; }
 		}
 
 		public bool selectname
@@ -98,7 +98,7 @@ namespace SOLRONOR.MyLog
 			}
 			
 			InitializeLoad();
-			DataFormatBLL.DataShow(Item);
+			DataFormatBLL.DataShow(DataFormat);
 			NumDigitBLL.DataShow(C_NumItem);
 			// judgedata picks the mode as "0"–"6": add, alter, audit, unaudit, void, unvoid,
 			// reprint. Each mode sets its own Workcode. Any other value leaves the default title
@@ -213,7 +213,7 @@ namespace SOLRONOR.MyLog
                         {
                             // A number is loaded only if it exists in D_Saver. Otherwise the text
                             // is selected so the operator can retype it.
-                            if (PublicFun.CheckKey("D_Saver", "Code", textBox1.Text.Trim(), 0))
+                            if (PublicFun.CheckKey("D_Saver", "Code", textBox1.Text.Trim()))
                             {
                                 CodeChange(textBox1.Text.Trim());
                                 GetData(textBox1.Text.Trim());
@@ -271,8 +271,8 @@ namespace SOLRONOR.MyLog
 
         private void FloatTxt_DeductWei_TextChanged(object sender, EventArgs e)
         {
-            decimal dMoney;
-            decimal dPrice;
+            decimal dNet;
+            decimal dRate;
             decimal dWei;
             // The selected tab chooses the set of boxes: no suffix on Table_Type1, "1" suffix on
             // Table_Type2.
@@ -280,21 +280,21 @@ namespace SOLRONOR.MyLog
             // must hold a number.
             if (TC_Weight.SelectedTab == Table_Type1)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_DeductWei.Text);
                 // The rate is derived from net and deduction weight, then rounded to the
                 // configured DeductRate digits and mode.
-                dPrice = PublicFun.Rate(dMoney, dWei);
-                dPrice = PublicFun.NumDig(dPrice, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
-                FloatTxt_DeductRate.Text = dPrice.ToString();
+                dRate = PublicFun.Rate(dNet, dWei);
+                dRate = PublicFun.NumDig(dRate, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
+                FloatTxt_DeductRate.Text = dRate.ToString();
             }
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net1.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_DeductWei1.Text);
-                dPrice = PublicFun.Rate(dMoney, dWei);
-                dPrice = PublicFun.NumDig(dPrice, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
-                FloatTxt_DeductRate1.Text = dPrice.ToString();
+                dRate = PublicFun.Rate(dNet, dWei);
+                dRate = PublicFun.NumDig(dRate, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
+                FloatTxt_DeductRate1.Text = dRate.ToString();
             }
             GetEndNet();
             GetMoney();
@@ -307,16 +307,16 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void FloatTxt_DeductRate_TextChanged(object sender, EventArgs e)
         {
-            decimal dMoney;
-            decimal dPrice;
+            decimal dNet;
+            decimal dRate;
             decimal dWei;
             if (TC_Weight.SelectedTab == Table_Type1)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
-                dPrice = System.Convert.ToDecimal(FloatTxt_DeductRate.Text);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net.Text);
+                dRate = System.Convert.ToDecimal(FloatTxt_DeductRate.Text);
                 // The weight is derived from net and rate, then rounded to the configured
                 // DeductWeight digits and mode.
-                dWei = PublicFun.Wei(dMoney, dPrice);
+                dWei = PublicFun.Wei(dNet, dRate);
                 dWei = PublicFun.NumDig(dWei, C_NumItem.DeductWeightDigit, C_NumItem.DeductWeightRound);
                 if (FloatTxt_DeductRate.Focused)
                 {
@@ -325,9 +325,9 @@ namespace SOLRONOR.MyLog
             }
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
-                dPrice = System.Convert.ToDecimal(FloatTxt_DeductRate1.Text);
-                dWei = PublicFun.Wei(dMoney, dPrice);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net1.Text);
+                dRate = System.Convert.ToDecimal(FloatTxt_DeductRate1.Text);
+                dWei = PublicFun.Wei(dNet, dRate);
                 dWei = PublicFun.NumDig(dWei, C_NumItem.DeductWeightDigit, C_NumItem.DeductWeightRound);
                 if (FloatTxt_DeductRate1.Focused)
                 {
@@ -344,26 +344,26 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void FloatTxt_Impurity_TextChanged(object sender, EventArgs e)
         {
-            decimal dMoney;
-            decimal dPrice;
+            decimal dNet;
+            decimal dRate;
             decimal dWei;
             if (TC_Weight.SelectedTab == Table_Type1)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_Impurity.Text);
-                dPrice = PublicFun.Rate(dMoney, dWei);
+                dRate = PublicFun.Rate(dNet, dWei);
                 // The impurity rate shares C_NumItem.DeductRateDigit and DeductRateRound with the
                 // deduction rate.
-                dPrice = PublicFun.NumDig(dPrice, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
-                FloatTxt_ImpurityRate.Text = dPrice.ToString();
+                dRate = PublicFun.NumDig(dRate, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
+                FloatTxt_ImpurityRate.Text = dRate.ToString();
             }
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net1.Text);
                 dWei = System.Convert.ToDecimal(FloatTxt_Impurity1.Text);
-                dPrice = PublicFun.Rate(dMoney, dWei);
-                dPrice = PublicFun.NumDig(dPrice, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
-                FloatTxt_ImpurityRate1.Text = dPrice.ToString();
+                dRate = PublicFun.Rate(dNet, dWei);
+                dRate = PublicFun.NumDig(dRate, C_NumItem.DeductRateDigit, C_NumItem.DeductRateRound);
+                FloatTxt_ImpurityRate1.Text = dRate.ToString();
             }
             GetEndNet();
             GetMoney();
@@ -375,14 +375,14 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void FloatTxt_ImpurityRate_TextChanged(object sender, EventArgs e)
         {
-            decimal dMoney;
-            decimal dPrice;
+            decimal dNet;
+            decimal dRate;
             decimal dWei;
             if (TC_Weight.SelectedTab == Table_Type1)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net.Text);
-                dPrice = System.Convert.ToDecimal(FloatTxt_ImpurityRate.Text);
-                dWei = PublicFun.Wei(dMoney, dPrice);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net.Text);
+                dRate = System.Convert.ToDecimal(FloatTxt_ImpurityRate.Text);
+                dWei = PublicFun.Wei(dNet, dRate);
                 dWei = PublicFun.NumDig(dWei, C_NumItem.DeductWeightDigit, C_NumItem.DeductWeightRound);
                 if (FloatTxt_ImpurityRate.Focused)
                 {
@@ -391,9 +391,9 @@ namespace SOLRONOR.MyLog
             }
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                dMoney = System.Convert.ToDecimal(FloatTxt_Net1.Text);
-                dPrice = System.Convert.ToDecimal(FloatTxt_ImpurityRate1.Text);
-                dWei = PublicFun.Wei(dMoney, dPrice);
+                dNet = System.Convert.ToDecimal(FloatTxt_Net1.Text);
+                dRate = System.Convert.ToDecimal(FloatTxt_ImpurityRate1.Text);
+                dWei = PublicFun.Wei(dNet, dRate);
                 dWei = PublicFun.NumDig(dWei, C_NumItem.DeductWeightDigit, C_NumItem.DeductWeightRound);
                 if (FloatTxt_ImpurityRate1.Focused)
                 {

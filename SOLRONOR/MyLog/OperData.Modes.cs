@@ -93,8 +93,7 @@ namespace SOLRONOR.MyLog
         {
             // Shows the next sequence number in label2; in add mode BasicBind takes the ticket
             // code from this label.
-            WeightBLL Code = new WeightBLL();
-            label2.Text = Code.CodeFun();
+            label2.Text = new WeightBLL().CodeFun();
         }
         #endregion
 
@@ -155,7 +154,7 @@ namespace SOLRONOR.MyLog
                     // taken from the box's Tag, not its text.
                     if (!string.IsNullOrEmpty(Txt_Plan_Name.Text.Trim()))
                     {
-                        BLL.Weight.PlanBLL.upSpare(Pway, Txt_Plan_Name.Tag.ToString().ToString().Trim(), spare);
+                        BLL.Weight.PlanBLL.upSpare(Pway, Txt_Plan_Name.Tag.ToString().Trim(), spare);
                     }
                     BaseClass.Function.Message("添加成功！");
                     ClearBind();
@@ -483,9 +482,9 @@ namespace SOLRONOR.MyLog
             {
                 GetData(textBox1.Text.Trim());
                 // Printing is keyed only by the code text; it does no status check.
-                Print.BillPrint.BillPrint Bll = new Print.BillPrint.BillPrint();
-                Bll.billflag = true;//补打
-                Bll.Print(textBox1.Text.Trim());
+                Print.BillPrint.BillPrint billPrint = new Print.BillPrint.BillPrint();
+                billPrint.billflag = true;//补打
+                billPrint.Print(textBox1.Text.Trim());
             }
         }
         #endregion

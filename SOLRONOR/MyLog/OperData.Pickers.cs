@@ -44,18 +44,18 @@ namespace SOLRONOR.MyLog
                     // Sflag carries the typed text into the dialog, and flag selects which master
                     // list it shows. ShowDialog blocks until the dialog closes, and its Sname,
                     // SCode and Scube are read afterwards.
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Specs";
-                    weightValue.Sflag = this.Txt_Specs.Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Specs";
+                    fm.Sflag = this.Txt_Specs.Text.Trim();
+                    fm.ShowDialog();
 
-                    this.Txt_Specs.Text = weightValue.Sname;
-                    this.Txt_Specs.Tag = weightValue.SCode;
+                    this.Txt_Specs.Text = fm.Sname;
+                    this.Txt_Specs.Tag = fm.SCode;
 
                     // Only the dialog path writes Txt_Scube1 here. The match path gets Txt_Scube1
                     // through TextChanged and GetScube.
-                    this.Txt_Scube1.Text = weightValue.Scube.ToString();
-                    weightValue.Dispose();
+                    this.Txt_Scube1.Text = fm.Scube.ToString();
+                    fm.Dispose();
 
                 }
                 GetScube();
@@ -80,15 +80,15 @@ namespace SOLRONOR.MyLog
             }
             else if (this.Txt_Specs.Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Specs";
-                weightValue.Sflag = this.Txt_Specs.Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Specs";
+                fm.Sflag = this.Txt_Specs.Text;
+                fm.ShowDialog();
 
-                this.Txt_Specs.Text = weightValue.Sname;
-                this.Txt_Specs.Tag = weightValue.SCode;
+                this.Txt_Specs.Text = fm.Sname;
+                this.Txt_Specs.Tag = fm.SCode;
 
-                this.Txt_Scube1.Text = weightValue.Scube.ToString();
+                this.Txt_Scube1.Text = fm.Scube.ToString();
 
             }
             GetScube();
@@ -100,7 +100,7 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Txt_Specs_TextChanged(object sender, System.EventArgs e)
         {
-            this.Txt_Scube1.Text = PublicFun.GetKey("Rank", "D_Base", "code", this.Txt_Specs.Tag.ToString().Trim(), 0L);
+            this.Txt_Scube1.Text = PublicFun.GetKey("Rank", "D_Base", "code", this.Txt_Specs.Tag.ToString().Trim());
             GetScube();
         }
 
@@ -116,38 +116,38 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Place_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Place";
-            weightValue.ShowDialog();
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Place";
+            fm.ShowDialog();
             // The tab is read after the dialog closes, so the result goes to whichever tab is
             // active at that moment.
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                this.Txt_Place.Text = weightValue.Sname;
-                this.Txt_Place.Tag = weightValue.SCode;
+                this.Txt_Place.Text = fm.Sname;
+                this.Txt_Place.Tag = fm.SCode;
             }
             else
             {
-                this.Txt_Place1.Text = weightValue.Sname;
-                this.Txt_Place1.Tag = weightValue.SCode;
+                this.Txt_Place1.Text = fm.Sname;
+                this.Txt_Place1.Tag = fm.SCode;
 
             }
         }
 
         private void Txt_Place_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Place";
-            weightValue.ShowDialog();
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Place";
+            fm.ShowDialog();
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                this.Txt_Place.Text = weightValue.Sname;
-                this.Txt_Place.Tag = weightValue.SCode;
+                this.Txt_Place.Text = fm.Sname;
+                this.Txt_Place.Tag = fm.SCode;
             }
             else
             {
-                this.Txt_Place1.Text = weightValue.Sname;
-                this.Txt_Place1.Tag = weightValue.SCode;
+                this.Txt_Place1.Text = fm.Sname;
+                this.Txt_Place1.Tag = fm.SCode;
 
             }
 
@@ -181,19 +181,19 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Place";
-                    weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Place";
+                    fm.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
+                    fm.ShowDialog();
                     if (TC_Weight.SelectedTab == Table_Type2)
                     {
-                        this.Txt_Place.Text = weightValue.Sname;
-                        this.Txt_Place.Tag = weightValue.SCode;
+                        this.Txt_Place.Text = fm.Sname;
+                        this.Txt_Place.Tag = fm.SCode;
                     }
                     else
                     {
-                        this.Txt_Place1.Text = weightValue.Sname;
-                        this.Txt_Place1.Tag = weightValue.SCode;
+                        this.Txt_Place1.Text = fm.Sname;
+                        this.Txt_Place1.Tag = fm.SCode;
 
                     }
                 }
@@ -224,19 +224,19 @@ namespace SOLRONOR.MyLog
             }
             else if (((System.Windows.Forms.Control)sender).Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Place";
-                weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Place";
+                fm.Sflag = ((System.Windows.Forms.Control)sender).Text;
+                fm.ShowDialog();
                 if (TC_Weight.SelectedTab == Table_Type2)
                 {
-                    this.Txt_Place.Text = weightValue.Sname;
-                    this.Txt_Place.Tag = weightValue.SCode;
+                    this.Txt_Place.Text = fm.Sname;
+                    this.Txt_Place.Tag = fm.SCode;
                 }
                 else
                 {
-                    this.Txt_Place1.Text = weightValue.Sname;
-                    this.Txt_Place1.Tag = weightValue.SCode;
+                    this.Txt_Place1.Text = fm.Sname;
+                    this.Txt_Place1.Tag = fm.SCode;
 
                 }
 
@@ -251,20 +251,20 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Send_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Send";
-            weightValue.ShowDialog();
-            this.Txt_Send.Text = weightValue.Sname;
-            this.Txt_Send.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Send";
+            fm.ShowDialog();
+            this.Txt_Send.Text = fm.Sname;
+            this.Txt_Send.Tag = fm.SCode;
         }
 
         private void Txt_Send_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Send";
-            weightValue.ShowDialog();
-            this.Txt_Send.Text = weightValue.Sname;
-            this.Txt_Send.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Send";
+            fm.ShowDialog();
+            this.Txt_Send.Text = fm.Sname;
+            this.Txt_Send.Tag = fm.SCode;
 
         }
 
@@ -287,13 +287,13 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Send";
-                    weightValue.Sflag = this.Txt_Send.Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Send";
+                    fm.Sflag = this.Txt_Send.Text.Trim();
+                    fm.ShowDialog();
 
-                    this.Txt_Send.Text = weightValue.Sname;
-                    this.Txt_Send.Tag = weightValue.SCode;
+                    this.Txt_Send.Text = fm.Sname;
+                    this.Txt_Send.Tag = fm.SCode;
                 }
 
             }
@@ -315,13 +315,13 @@ namespace SOLRONOR.MyLog
             }
             else if (this.Txt_Send.Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Send";
-                weightValue.Sflag = this.Txt_Send.Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Send";
+                fm.Sflag = this.Txt_Send.Text;
+                fm.ShowDialog();
 
-                this.Txt_Send.Text = weightValue.Sname;
-                this.Txt_Send.Tag = weightValue.SCode;
+                this.Txt_Send.Text = fm.Sname;
+                this.Txt_Send.Tag = fm.SCode;
             }
         }
         #endregion
@@ -333,21 +333,21 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Accept_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Accept";
-            weightValue.ShowDialog();
-            this.Txt_Accept.Text = weightValue.Sname;
-            this.Txt_Accept.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Accept";
+            fm.ShowDialog();
+            this.Txt_Accept.Text = fm.Sname;
+            this.Txt_Accept.Tag = fm.SCode;
 
         }
 
         private void Txt_Accept_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Accept";
-            weightValue.ShowDialog();
-            this.Txt_Accept.Text = weightValue.Sname;
-            this.Txt_Accept.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Accept";
+            fm.ShowDialog();
+            this.Txt_Accept.Text = fm.Sname;
+            this.Txt_Accept.Tag = fm.SCode;
 
         }
 
@@ -370,13 +370,13 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Accept";
-                    weightValue.Sflag = this.Txt_Accept.Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Accept";
+                    fm.Sflag = this.Txt_Accept.Text.Trim();
+                    fm.ShowDialog();
 
-                    this.Txt_Accept.Text = weightValue.Sname;
-                    this.Txt_Accept.Tag = weightValue.SCode;
+                    this.Txt_Accept.Text = fm.Sname;
+                    this.Txt_Accept.Tag = fm.SCode;
                 }
 
             }
@@ -398,13 +398,13 @@ namespace SOLRONOR.MyLog
             }
             else if (this.Txt_Accept.Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Accept";
-                weightValue.Sflag = this.Txt_Accept.Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Accept";
+                fm.Sflag = this.Txt_Accept.Text;
+                fm.ShowDialog();
 
-                this.Txt_Accept.Text = weightValue.Sname;
-                this.Txt_Accept.Tag = weightValue.SCode;
+                this.Txt_Accept.Text = fm.Sname;
+                this.Txt_Accept.Tag = fm.SCode;
             }
         }
         #endregion
@@ -417,18 +417,18 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Carry_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Carry";
-            weightValue.ShowDialog();
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Carry";
+            fm.ShowDialog();
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                this.Txt_Carry.Text = weightValue.Sname;
-                this.Txt_Carry.Tag = weightValue.SCode;
+                this.Txt_Carry.Text = fm.Sname;
+                this.Txt_Carry.Tag = fm.SCode;
             }
             else
             {
-                this.Txt_Carry1.Text = weightValue.Sname;
-                this.Txt_Carry1.Tag = weightValue.SCode;
+                this.Txt_Carry1.Text = fm.Sname;
+                this.Txt_Carry1.Tag = fm.SCode;
 
             }
         }
@@ -436,18 +436,18 @@ namespace SOLRONOR.MyLog
 
         private void Txt_Carry_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Carry";
-            weightValue.ShowDialog();
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Carry";
+            fm.ShowDialog();
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                this.Txt_Carry.Text = weightValue.Sname;
-                this.Txt_Carry.Tag = weightValue.SCode;
+                this.Txt_Carry.Text = fm.Sname;
+                this.Txt_Carry.Tag = fm.SCode;
             }
             else
             {
-                this.Txt_Carry1.Text = weightValue.Sname;
-                this.Txt_Carry1.Tag = weightValue.SCode;
+                this.Txt_Carry1.Text = fm.Sname;
+                this.Txt_Carry1.Tag = fm.SCode;
 
             }
 
@@ -479,19 +479,19 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Carry";
-                    weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Carry";
+                    fm.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
+                    fm.ShowDialog();
                     if (TC_Weight.SelectedTab == Table_Type2)
                     {
-                        this.Txt_Carry.Text = weightValue.Sname;
-                        this.Txt_Carry.Tag = weightValue.SCode;
+                        this.Txt_Carry.Text = fm.Sname;
+                        this.Txt_Carry.Tag = fm.SCode;
                     }
                     else
                     {
-                        this.Txt_Carry1.Text = weightValue.Sname;
-                        this.Txt_Carry1.Tag = weightValue.SCode;
+                        this.Txt_Carry1.Text = fm.Sname;
+                        this.Txt_Carry1.Tag = fm.SCode;
 
                     }
 
@@ -522,19 +522,19 @@ namespace SOLRONOR.MyLog
             }
             else if (((System.Windows.Forms.Control)sender).Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Carry";
-                weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Carry";
+                fm.Sflag = ((System.Windows.Forms.Control)sender).Text;
+                fm.ShowDialog();
                 if (TC_Weight.SelectedTab == Table_Type2)
                 {
-                    this.Txt_Carry.Text = weightValue.Sname;
-                    this.Txt_Carry.Tag = weightValue.SCode;
+                    this.Txt_Carry.Text = fm.Sname;
+                    this.Txt_Carry.Tag = fm.SCode;
                 }
                 else
                 {
-                    this.Txt_Carry1.Text = weightValue.Sname;
-                    this.Txt_Carry1.Tag = weightValue.SCode;
+                    this.Txt_Carry1.Text = fm.Sname;
+                    this.Txt_Carry1.Tag = fm.SCode;
 
                 }
 
@@ -550,21 +550,21 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Model_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Model";
-            weightValue.ShowDialog();
-            this.Txt_Model.Text = weightValue.Sname;
-            this.Txt_Model.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Model";
+            fm.ShowDialog();
+            this.Txt_Model.Text = fm.Sname;
+            this.Txt_Model.Tag = fm.SCode;
 
         }
 
         private void Txt_Model_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Model";
-            weightValue.ShowDialog();
-            this.Txt_Model.Text = weightValue.Sname;
-            this.Txt_Model.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Model";
+            fm.ShowDialog();
+            this.Txt_Model.Text = fm.Sname;
+            this.Txt_Model.Tag = fm.SCode;
 
         }
 
@@ -587,13 +587,13 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Model";
-                    weightValue.Sflag = this.Txt_Model.Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Model";
+                    fm.Sflag = this.Txt_Model.Text.Trim();
+                    fm.ShowDialog();
 
-                    this.Txt_Model.Text = weightValue.Sname;
-                    this.Txt_Model.Tag = weightValue.SCode;
+                    this.Txt_Model.Text = fm.Sname;
+                    this.Txt_Model.Tag = fm.SCode;
 
                 }
             }
@@ -615,13 +615,13 @@ namespace SOLRONOR.MyLog
             }
             else if (this.Txt_Model.Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Model";
-                weightValue.Sflag = this.Txt_Model.Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Model";
+                fm.Sflag = this.Txt_Model.Text;
+                fm.ShowDialog();
 
-                this.Txt_Model.Text = weightValue.Sname;
-                this.Txt_Model.Tag = weightValue.SCode;
+                this.Txt_Model.Text = fm.Sname;
+                this.Txt_Model.Tag = fm.SCode;
 
 
             }
@@ -635,21 +635,21 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Driver_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Driver";
-            weightValue.ShowDialog();
-            this.Txt_Driver.Text = weightValue.Sname;
-            this.Txt_Driver.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Driver";
+            fm.ShowDialog();
+            this.Txt_Driver.Text = fm.Sname;
+            this.Txt_Driver.Tag = fm.SCode;
 
         }
 
         private void Txt_Driver_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Driver";
-            weightValue.ShowDialog();
-            this.Txt_Driver.Text = weightValue.Sname;
-            this.Txt_Driver.Tag = weightValue.SCode;
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Driver";
+            fm.ShowDialog();
+            this.Txt_Driver.Text = fm.Sname;
+            this.Txt_Driver.Tag = fm.SCode;
 
         }
 
@@ -672,13 +672,13 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Driver";
-                    weightValue.Sflag = this.Txt_Driver.Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Driver";
+                    fm.Sflag = this.Txt_Driver.Text.Trim();
+                    fm.ShowDialog();
 
-                    this.Txt_Driver.Text = weightValue.Sname;
-                    this.Txt_Driver.Tag = weightValue.SCode;
+                    this.Txt_Driver.Text = fm.Sname;
+                    this.Txt_Driver.Tag = fm.SCode;
                 }
 
             }
@@ -700,13 +700,13 @@ namespace SOLRONOR.MyLog
             }
             else if (this.Txt_Driver.Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Driver";
-                weightValue.Sflag = this.Txt_Driver.Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Driver";
+                fm.Sflag = this.Txt_Driver.Text;
+                fm.ShowDialog();
 
-                this.Txt_Driver.Text = weightValue.Sname;
-                this.Txt_Driver.Tag = weightValue.SCode;
+                this.Txt_Driver.Text = fm.Sname;
+                this.Txt_Driver.Tag = fm.SCode;
 
 
             }
@@ -723,34 +723,34 @@ namespace SOLRONOR.MyLog
         /// </summary>
         private void Btn_Spare_Click(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Spare";
-            weightValue.ShowDialog();
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Spare";
+            fm.ShowDialog();
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                this.Txt_Spare.Text = weightValue.Sname;
-                this.Txt_Spare.Tag = weightValue.SCode;
+                this.Txt_Spare.Text = fm.Sname;
+                this.Txt_Spare.Tag = fm.SCode;
             }
             else
             {
-                this.Txt_Spare1.Text = weightValue.Sname;
-                this.Txt_Spare1.Tag = weightValue.SCode;
+                this.Txt_Spare1.Text = fm.Sname;
+                this.Txt_Spare1.Tag = fm.SCode;
             }
         }
         private void Txt_Spare_DoubleClick(object sender, System.EventArgs e)
         {
-            SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-            weightValue.flag = "Spare";
-            weightValue.ShowDialog();
+            SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+            fm.flag = "Spare";
+            fm.ShowDialog();
             if (TC_Weight.SelectedTab == Table_Type2)
             {
-                this.Txt_Spare.Text = weightValue.Sname;
-                this.Txt_Spare.Tag = weightValue.SCode;
+                this.Txt_Spare.Text = fm.Sname;
+                this.Txt_Spare.Tag = fm.SCode;
             }
             else
             {
-                this.Txt_Spare1.Text = weightValue.Sname;
-                this.Txt_Spare1.Tag = weightValue.SCode;
+                this.Txt_Spare1.Text = fm.Sname;
+                this.Txt_Spare1.Tag = fm.SCode;
 
             }
 
@@ -783,20 +783,20 @@ namespace SOLRONOR.MyLog
                 }
                 else
                 {
-                    SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                    weightValue.flag = "Spare";
-                    weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
-                    weightValue.ShowDialog();
+                    SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                    fm.flag = "Spare";
+                    fm.Sflag = ((System.Windows.Forms.Control)sender).Text.Trim();
+                    fm.ShowDialog();
                     if (TC_Weight.SelectedTab == Table_Type2)
                     {
 
-                        this.Txt_Spare.Text = weightValue.Sname;
-                        this.Txt_Spare.Tag = weightValue.SCode;
+                        this.Txt_Spare.Text = fm.Sname;
+                        this.Txt_Spare.Tag = fm.SCode;
                     }
                     else
                     {
-                        this.Txt_Spare1.Text = weightValue.Sname;
-                        this.Txt_Spare1.Tag = weightValue.SCode;
+                        this.Txt_Spare1.Text = fm.Sname;
+                        this.Txt_Spare1.Tag = fm.SCode;
                     }
                 }
             }
@@ -825,19 +825,19 @@ namespace SOLRONOR.MyLog
             }
             else if (((System.Windows.Forms.Control)sender).Text != "")
             {
-                SOLRONOR.Weight.D_Operate weightValue = new Weight.D_Operate();
-                weightValue.flag = "Spare";
-                weightValue.Sflag = ((System.Windows.Forms.Control)sender).Text;
-                weightValue.ShowDialog();
+                SOLRONOR.Weight.D_Operate fm = new Weight.D_Operate();
+                fm.flag = "Spare";
+                fm.Sflag = ((System.Windows.Forms.Control)sender).Text;
+                fm.ShowDialog();
                 if (TC_Weight.SelectedTab == Table_Type2)
                 {
-                    this.Txt_Spare.Text = weightValue.Sname;
-                    this.Txt_Spare.Tag = weightValue.SCode;
+                    this.Txt_Spare.Text = fm.Sname;
+                    this.Txt_Spare.Tag = fm.SCode;
                 }
                 else
                 {
-                    this.Txt_Spare1.Text = weightValue.Sname;
-                    this.Txt_Spare1.Tag = weightValue.SCode;
+                    this.Txt_Spare1.Text = fm.Sname;
+                    this.Txt_Spare1.Tag = fm.SCode;
 
                 }
 

@@ -246,8 +246,8 @@ namespace SOLRONOR.MyLog
                 {
                     // Shows the shortfall. For example, a balance of 50 and an effective weight of
                     // 80 gives 30.
-                    decimal my = Convert.ToDecimal(FloatTxt_EndNet.Text.Trim()) - old;
-                    BaseClass.Function.MessageWarning("已经超出工程重量[" + my + "]，不能" + button2.Text.Trim() + "！");
+                    decimal excess = Convert.ToDecimal(FloatTxt_EndNet.Text.Trim()) - old;
+                    BaseClass.Function.MessageWarning("已经超出工程重量[" + excess + "]，不能" + button2.Text.Trim() + "！");
                     return State = false;
                 }
             }
@@ -259,8 +259,8 @@ namespace SOLRONOR.MyLog
                 if (button2.Text == "作废") spare = old + Convert.ToDecimal(FloatTxt_Money.Text.Trim());
                 if (spare < 0)
                 {
-                    decimal my = Convert.ToDecimal(FloatTxt_Money.Text.Trim()) - old;
-                    BaseClass.Function.MessageWarning("已经超出工程金额[" + my + "]，不能" + button2.Text.Trim() + "！");
+                    decimal excess = Convert.ToDecimal(FloatTxt_Money.Text.Trim()) - old;
+                    BaseClass.Function.MessageWarning("已经超出工程金额[" + excess + "]，不能" + button2.Text.Trim() + "！");
                     return State = false;
                 }
             }

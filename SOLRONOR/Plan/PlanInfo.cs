@@ -791,7 +791,7 @@ namespace SOLRONOR.Plan
 
                 // The last argument of CheckKey is passed as 0 here and in the detail query; a
                 // true result means the code already exists in D_Plan.
-                if (SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "Plan_Code", Txt_Code.Text.Trim(), 0))
+                if (SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "Plan_Code", Txt_Code.Text.Trim()))
                 {
                     BaseClass.Function.MessageWarning("该编号已经存在！");
                     Txt_Code.Focus();
@@ -868,7 +868,7 @@ namespace SOLRONOR.Plan
                 Txt_Code.Focus(); return;
             }
             // Unlike Add, this requires the code to exist already.
-            if (!SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "Plan_Code", Txt_Code.Text.Trim(), 0))
+            if (!SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "Plan_Code", Txt_Code.Text.Trim()))
             {
                 BaseClass.Function.MessageWarning("该编号不存在！");
                 Txt_Code.Focus();

@@ -502,7 +502,7 @@ namespace SOLRONOR.Record
                     Function.MessageWarning("编号已存在！");
                     Tb_Code.Focus();
                 }
-                else if (PublicFun.CheckKey("D_CarCode", "CarCode", Tb_CarCode.Text.Trim(), 0))
+                else if (PublicFun.CheckKey("D_CarCode", "CarCode", Tb_CarCode.Text.Trim()))
                 {
                     Function.MessageWarning("车号已存在！");
                     Tb_CarCode.Focus();
@@ -574,7 +574,7 @@ namespace SOLRONOR.Record
             {
                 Function.MessageWarning("请先选中一行！");
             }
-            else if (PublicFun.CheckKey("D_Saver", "CarCode", Tb_CarCode.Text.Trim(), 0))
+            else if (PublicFun.CheckKey("D_Saver", "CarCode", Tb_CarCode.Text.Trim()))
             {
                 Function.MessageWarning("该数据正被使用，不能删除！");
             }

@@ -799,7 +799,7 @@ namespace SOLRONOR.Weight
         {
             if (!string.IsNullOrEmpty(Txt_Plan_Name.Text.Trim()))
             {
-                if (!PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", Txt_Plan_Name.Tag.ToString().Trim(), 0))
+                if (!PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", Txt_Plan_Name.Tag.ToString().Trim()))
                 {
                     Function.MessageWarning("该工程不存在或已经作废！");
                     Txt_Plan_Name.Focus();

@@ -135,7 +135,7 @@ namespace SOLRONOR.Weight
                 if (Txt_Plan_Name.Text != "")
                 {
                     // The plan must exist and have Plan_Used=0; otherwise nothing is written.
-                    if (!SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", Txt_Plan_Name.Tag.ToString(), 0))
+                    if (!SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", Txt_Plan_Name.Tag.ToString()))
                     {
                         SOLRONOR.BaseClass.Function.MessageWarning("该工程不存在或已经作废！");
                         return retut = false;
