@@ -417,7 +417,7 @@ namespace SOLRONOR.Weight
         }
 
         /// <summary>
-        /// Resets the form for the next weighing. The ch argument is not read by the shown code.
+        /// Resets the form for the next weighing. The ch argument is not read.
         /// </summary>
         public void fresh(int ch)
         {

@@ -8,7 +8,7 @@ namespace SOLRONOR.Weight
         #region 项目
 
         /// <summary>
-        /// Double-clicking opens the project picker with no filter. The box takes the chosen name,
+        /// Double-clicking opens the goods picker with no filter. The box takes the chosen name,
         /// and its Tag takes the chosen code.
         /// </summary>
         private void Txt_Item_DoubleClick(object sender, EventArgs e)
@@ -848,7 +848,7 @@ namespace SOLRONOR.Weight
 
         #endregion
 
-        #region 假设送回者
+        #region 运输单位
 
         private void Btn_Carry_Click(object sender, EventArgs e)
         {

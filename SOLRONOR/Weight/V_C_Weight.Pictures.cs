@@ -18,7 +18,7 @@ namespace SOLRONOR.Weight
 {
     public partial class V_C_Weight : Form
     {
-        #region 视频设置
+        #region 刷卡
 
         /// <summary>
         /// Handles a card read. The card number is read from mycomm.CardValue rather than the Card
@@ -188,7 +188,7 @@ namespace SOLRONOR.Weight
                     // pointList has one slot per pixel column of the curve box. X is its write
                     // index, and Num is how many points the next draw uses.
                     pointList = new Point[this.pB_Curve.Width];
-                    pointList1 = new Point[1];
+                    drawPoints = new Point[1];
                     this.X = 0;
                     Num = 1;
                 }
@@ -199,7 +199,7 @@ namespace SOLRONOR.Weight
                 flagWei = "";
                 WeightLog = false;
                 pointList = new Point[this.pB_Curve.Width];
-                pointList1 = new Point[1];
+                drawPoints = new Point[1];
                 this.X = 0;
                 Num = 1;
             }
@@ -524,12 +524,12 @@ namespace SOLRONOR.Weight
         {
             // The display type comes from the ini file. An unparsable value throws here, before
             // any device is opened.
-            vc4000berr = VideoInfo.VCStream_VCAInitSdk(this.Handle, int.Parse(inout.IniReadValue("systemload", "displaytype")), true);
+            vc4000bReady = VideoInfo.VCStream_VCAInitSdk(this.Handle, int.Parse(inout.IniReadValue("systemload", "displaytype")), true);
 
             // The device is opened even when SDK init failed. Only the setvideo registration
             // depends on success.
             GetVideo();
-            if (!vc4000berr)
+            if (!vc4000bReady)
             {
                 MessageBox.Show("视频初始失败，请检查相关硬件设备！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -552,18 +552,18 @@ namespace SOLRONOR.Weight
         /// Reads the whole file, then deletes it, so the next capture with the same name cannot
         /// pick up an old frame.
         /// </summary>
-        public byte[] imagetobyte(string apppath)
+        public byte[] imagetobyte(string path)
         {
-            FileStream fs = new System.IO.FileStream(apppath, FileMode.Open, FileAccess.Read);
-            Byte[] imghex = new Byte[fs.Length];
-            fs.Read(imghex, 0, imghex.Length);
+            FileStream fs = new System.IO.FileStream(path, FileMode.Open, FileAccess.Read);
+            Byte[] bytes = new Byte[fs.Length];
+            fs.Read(bytes, 0, bytes.Length);
             fs.Close();
             fs.Dispose();
-            while (File.Exists(apppath))
+            while (File.Exists(path))
             {
-                File.Delete(apppath);
+                File.Delete(path);
             }
-            return imghex;
+            return bytes;
         }
 
 
@@ -583,7 +583,7 @@ namespace SOLRONOR.Weight
         private void V_C_Weight_Resize(object sender, EventArgs e)
         {
             // Overlay updates run only after the SDK started.
-            if (vc4000berr)
+            if (vc4000bReady)
             {
                 VideoInfo.VCStream_VCAUpdateOverlayWnd(this.Handle);
                 VideoInfo.VCStream_VCAUpdateVideoPreview(0, axOsd1.Handle);
@@ -591,7 +591,7 @@ namespace SOLRONOR.Weight
         }
         /// <summary>
         /// Takes one gate snapshot per vehicle. The weight has to stay above DetectStart for 5
-        /// ticks, and flag3 then blocks further captures until the weight falls below DetectStart.
+        /// ticks, and snapArmed then blocks further captures until the weight falls below DetectStart.
         /// A reading exactly equal to DetectStart neither counts toward the 5 ticks nor re-arms the
         /// capture.
         /// </summary>
@@ -604,20 +604,20 @@ namespace SOLRONOR.Weight
             {
                 if (decimal.Parse(mycomm.Value) > DetectStart)
                 {
-                    if (flag3)
+                    if (snapArmed)
                     {
-                        i++;
-                        if (i == 5)
+                        snapCount++;
+                        if (snapCount == 5)
                         {
-                            i = 0;
+                            snapCount = 0;
                             savepicW();
-                            flag3 = false;
+                            snapArmed = false;
                         }
                     }
                 }
                 if (decimal.Parse(mycomm.Value) < DetectStart)
                 {
-                    flag3 = true;
+                    snapArmed = true;
                 }
 
             }
@@ -702,7 +702,7 @@ namespace SOLRONOR.Weight
                 using (Graphics graphics = pB_Curve.CreateGraphics())
                 if (!mycomm.Steady)
                 {
-                    pointList1 = new Point[Num];
+                    drawPoints = new Point[Num];
                     if (decimal.Parse(mycomm.Value) < decimal.Parse(DetectStart))
                     {
                         tempPoint.Y = pB_Curve.Height;
@@ -736,7 +736,7 @@ namespace SOLRONOR.Weight
                             {
                                 try
                                 {
-                                    tempPoint.Y = pB_Curve.Height - System.Convert.ToInt32((mycomm.Value)) / CurveY();
+                                    tempPoint.Y = pB_Curve.Height - System.Convert.ToInt32(mycomm.Value) / CurveY();
                                 }
                                 catch (Exception ex)
                                 {
@@ -752,7 +752,7 @@ namespace SOLRONOR.Weight
                             // so DrawLines gets exactly the filled points.
                             for (int i = 0; i < Num; i++)
                             {
-                                pointList1[i] = pointList[i];
+                                drawPoints[i] = pointList[i];
                             }
                             X++;
                             Num++;
@@ -762,8 +762,8 @@ namespace SOLRONOR.Weight
                     {
                         // DrawLines throws when given fewer than two points, so early ticks end
                         // here without drawing.
-                        graphics.DrawLines(Pens.Red, pointList1);
-                        mg.DrawLines(Pens.Red, pointList1);
+                        graphics.DrawLines(Pens.Red, drawPoints);
+                        mg.DrawLines(Pens.Red, drawPoints);
                     }
                     catch (Exception ex)
                     {
@@ -830,7 +830,7 @@ namespace SOLRONOR.Weight
             Txt_ConcreteWay.Text = model.Plan_ConcreteWay;
             Txt_ConcretePlace.Text = model.Plan_ConcretePlace;
             // Remark holds the remaining project amount.
-            FloatTxt_InhereWei.Text = model.Remark.ToString();//剩余工程
+            FloatTxt_InhereWei.Text = model.Remark;//剩余工程
             TC_Weight.SelectedIndex = 0;
         }
 
@@ -842,8 +842,8 @@ namespace SOLRONOR.Weight
         private bool TxgGetData()
         {
             bool pass = true;
-            PlanType = "";
-            CountWay = 0;
+            PlanCountWay = "";
+            PlanSpare = 0;
             D_Plan model = new D_Plan();
             model.Plan_Code = Txt_Plan_Name.Tag.ToString().Trim();
             BLL.Plan.Plan.GetPlan(ref model);
@@ -860,15 +860,15 @@ namespace SOLRONOR.Weight
                 {
                     #region 车方量
 
-                    PlanType = model.Plan_CountWay;
+                    PlanCountWay = model.Plan_CountWay;
                     // Cubic is the amount by which the final net exceeds the remaining quantity.
                     // With a remaining 50 and a final net of 52, Cubic is 2: a warning appears and
-                    // CountWay is set to -2. With a final net of 45, CountWay is 5.
-                    decimal Cubic = decimal.Parse(FloatTxt_EndNet.Text) - decimal.Parse(model.Plan_SpareNum.ToString());
-                    CountWay = 0 - Cubic;
+                    // PlanSpare is set to -2. With a final net of 45, PlanSpare is 5.
+                    decimal Cubic = decimal.Parse(FloatTxt_EndNet.Text) - model.Plan_SpareNum;
+                    PlanSpare = 0 - Cubic;
                     if (Cubic > 0)
                     {
-                        Error = "剩余工程重量[" + model.Plan_SpareNum.ToString() + "]，"
+                        Error = "剩余工程重量[" + model.Plan_SpareNum + "]，"
                             + "超出工程重量[" + Cubic.ToString() + "]！";
 
                         Function.MessageWarning(Error);
@@ -879,13 +879,13 @@ namespace SOLRONOR.Weight
                 if (model.Plan_CountWay == "02")
                 {
                     #region 金额计算
-                    PlanType = model.Plan_CountWay;
-                    // Same rule applied to money. CountWay holds the money left after this load.
-                    decimal Money = decimal.Parse(FloatTxt_Money.Text) - decimal.Parse(model.Plan_SpareMoney.ToString());
-                    CountWay = 0 - Money;
+                    PlanCountWay = model.Plan_CountWay;
+                    // Same rule applied to money. PlanSpare holds the money left after this load.
+                    decimal Money = decimal.Parse(FloatTxt_Money.Text) - model.Plan_SpareMoney;
+                    PlanSpare = 0 - Money;
                     if (Money > 0)
                     {
-                        Error = "剩余工程金额[" + model.Plan_SpareMoney.ToString() + "]，"
+                        Error = "剩余工程金额[" + model.Plan_SpareMoney + "]，"
                  + "超出工程金额[" + Money.ToString() + "]！";
                         Function.MessageWarning(Error);
                         return pass = false;
@@ -896,7 +896,7 @@ namespace SOLRONOR.Weight
                 {
                     #region 时间计算
 
-                    PlanType = model.Plan_CountWay;
+                    PlanCountWay = model.Plan_CountWay;
                     DateTime Begin = Convert.ToDateTime(model.Begin_Time);
                     DateTime End = Convert.ToDateTime(model.End_Time);
 

@@ -21,7 +21,7 @@ namespace SOLRONOR.Weight
         private void GetData()
         {
             // Looks up the running plan totals using the Values left over from the previous
-            // weighing, so this call has to come before Values is replaced on line 34.
+            // weighing, so this call has to come before Values is replaced below.
             decimal count = 0;
             if (SOLRONOR.BLL.Weight.WeightBLL.SelectT_Cube(Txt_Plan_Name.Tag.ToString(), Txt_Strength.Tag.ToString(), Txt_Slump.Tag.ToString(), Txt_ConcretePlace.Tag.ToString(), Txt_Item.Text, Txt_Specs.Text, Txt_Send.Text, TC_Weight.SelectedIndex, Values))
             {
@@ -112,23 +112,22 @@ namespace SOLRONOR.Weight
         /// <summary>
         /// 保存数据
         /// </summary>
-        /// <param name="irent">逻辑识别器</param>
+        /// <param name="gate">保存后抬起的道闸：1 或 2</param>
         /// <returns></returns>
-        private bool Save(Int32 irent)
+        private bool Save(Int32 gate)
         {
             // Every failed check below returns false straight away and shows its own message.
-            bool retut = true;//返回值
             if (!SOLRONOR.BLL.User.RoleBLL.CheckRolePower(Btn_Save.Tag.ToString().Trim()))
             {
                 MessageBox.Show("无此权限", "称重提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return retut = false;
+                return false;
             }
             // Saving is only allowed when neither infrared beam is blocked, meaning the truck is
             // wholly on the platform.
             if ((!mycomm.Infrared1) && (!mycomm.Infrared2))
             {
-                SOLRONOR.BLL.Weight.CardBLL CardInfo = new SOLRONOR.BLL.Weight.CardBLL();
-                BLL.PublicFun.IniFile WeightInfo = new SOLRONOR.BLL.PublicFun.IniFile(BaseClass.FilePath.Config);
+                SOLRONOR.BLL.Weight.CardBLL cardBll = new SOLRONOR.BLL.Weight.CardBLL();
+                BLL.PublicFun.IniFile config = new SOLRONOR.BLL.PublicFun.IniFile(BaseClass.FilePath.Config);
                 
                 // Plan checks run only when a project is chosen. Materials loads with no plan skip
                 // them.
@@ -138,12 +137,12 @@ namespace SOLRONOR.Weight
                     if (!SOLRONOR.BLL.PublicFun.PublicFun.CheckKey("D_Plan", "1=1 and Plan_Used=0 and Plan_Code", Txt_Plan_Name.Tag.ToString()))
                     {
                         SOLRONOR.BaseClass.Function.MessageWarning("该工程不存在或已经作废！");
-                        return retut = false;
+                        return false;
                     }
 
-                    // TxgGetData must succeed; it sets PlanType and CountWay, which the plan's
+                    // TxgGetData must succeed; it sets PlanCountWay and PlanSpare, which the plan's
                     // spare quantity takes once the record is saved.
-                    if (!TxgGetData()) return retut = false;
+                    if (!TxgGetData()) return false;
                 }
                 
                 //保存录入数据
@@ -159,7 +158,7 @@ namespace SOLRONOR.Weight
                         if (Txt_CarCode.Text == "")
                         {
                             MessageBox.Show("请输入车号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return retut = false;
+                            return false;
                         }
                     }
                     if (TC_Weight.SelectedIndex == 1)
@@ -167,15 +166,15 @@ namespace SOLRONOR.Weight
                         if (Txt_CarCode1.Text == "")
                         {
                             MessageBox.Show("请输入车号！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            return retut = false;
+                            return false;
                         }
                     }
                     // Goes ahead only when exactly one of the gross or tare flags is set. Both
                     // set, or neither set, falls to the "incomplete data" message.
                     if (retgrosstareflag())//皮毛重已称数据
                     {
-                        // CarCode false means the truck has no open record to complete, so a
-                        // first-weighing record is inserted.
+                        // CarCode false means the vehicle's stored tare was not taken, so a first
+                        // or second weighing follows; true stores the record complete in one step.
                         if (CarCode == false)//未使用车号新增
                         {
                             // retselectflag false means a fresh record. Whichever of gross or tare
@@ -208,7 +207,7 @@ namespace SOLRONOR.Weight
                                 else
                                 {
                                     MessageBox.Show("数据错误，请重新输入！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                    return retut = false;
+                                    return false;
                                 }
                             }
                             else
@@ -250,13 +249,13 @@ namespace SOLRONOR.Weight
                                         else
                                         {
                                             MessageBox.Show("数据错误，请重新输入！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                            return retut = false;
+                                            return false;
                                         }
                                     }
                                     else
                                     {
                                         MessageBox.Show("净重不能为零或负数，请重新输入！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        return retut = false;
+                                        return false;
                                     }
                                 }
                                 if (TC_Weight.SelectedIndex == 1)
@@ -290,13 +289,13 @@ namespace SOLRONOR.Weight
                                         else
                                         {
                                             MessageBox.Show("数据错误，请重新输入！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                            return retut = false;
+                                            return false;
                                         }
                                     }
                                     else
                                     {
                                         MessageBox.Show("净重不能为零或负数，请重新输入！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        return retut = false;
+                                        return false;
                                     }
                                 }
                             }
@@ -322,7 +321,7 @@ namespace SOLRONOR.Weight
                             catch (Exception)
                             {
                                 MessageBox.Show("数据错误，请重新输入！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                return retut = false;
+                                return false;
                             }
                         }
                     }
@@ -332,7 +331,7 @@ namespace SOLRONOR.Weight
                         // Both flags are cleared so the operator has to capture the weights again.
                         retgrossflag = false;
                         rettareflag = false;
-                        return retut = false;
+                        return false;
                     }
                 }
                 else//车辆有码
@@ -346,15 +345,15 @@ namespace SOLRONOR.Weight
                         Values.Float.Tare = Convert.ToDecimal(FloatTxt_Tare.Text);
                         // Back_Code turns each displayed name back into its stored code before the
                         // record is saved.
-                        Values.Txt.Item = CardInfo.Back_Code(Txt_Item.Text);
-                        Values.Txt.Specs = CardInfo.Back_Code(Txt_Specs.Text);
-                        Values.Txt.Place = CardInfo.Back_Code(Txt_Place.Text);
-                        Values.Txt.Send = CardInfo.Back_Code(Txt_Send.Text);
-                        Values.Txt.Accept = CardInfo.Back_Code(Txt_Accept.Text);
-                        Values.Txt.Carry = CardInfo.Back_Code(Txt_Carry.Text);
-                        Values.Txt.Model = CardInfo.Back_Code(Txt_Model.Text);
-                        Values.Txt.Driver = CardInfo.Back_Code(Txt_Driver.Text);
-                        Values.Txt.Spare = CardInfo.Back_Code(Txt_Spare.Text);
+                        Values.Txt.Item = cardBll.Back_Code(Txt_Item.Text);
+                        Values.Txt.Specs = cardBll.Back_Code(Txt_Specs.Text);
+                        Values.Txt.Place = cardBll.Back_Code(Txt_Place.Text);
+                        Values.Txt.Send = cardBll.Back_Code(Txt_Send.Text);
+                        Values.Txt.Accept = cardBll.Back_Code(Txt_Accept.Text);
+                        Values.Txt.Carry = cardBll.Back_Code(Txt_Carry.Text);
+                        Values.Txt.Model = cardBll.Back_Code(Txt_Model.Text);
+                        Values.Txt.Driver = cardBll.Back_Code(Txt_Driver.Text);
+                        Values.Txt.Spare = cardBll.Back_Code(Txt_Spare.Text);
                         Values.Txt.Card = Txt_Card.Text;
                         SOLRONOR.BLL.Weight.WeightBLL.Save_Data("IdCard", Values);
                         savepicM();
@@ -363,36 +362,36 @@ namespace SOLRONOR.Weight
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return retut = false;
+                        return false;
                     }
                 }
                 // The plan draw-down, refresh, grid reload and the log flag run only after a
                 // successful save; every failure returned earlier.
                 if (Txt_Plan_Name.Text != "")
-                    SOLRONOR.BLL.Weight.PlanBLL.upSpare(PlanType, Txt_Plan_Name.Tag.ToString().Trim(), CountWay);//暗扣
+                    SOLRONOR.BLL.Weight.PlanBLL.upSpare(PlanCountWay, Txt_Plan_Name.Tag.ToString().Trim(), PlanSpare);//暗扣
                 fresh(0);
                 Data();
                 WeightLog = true;//称重后记录称重日志
                 // The "Enable" entry has to parse as a bool, or bool.Parse throws here after the
                 // record is already saved.
-                if (bool.Parse(WeightInfo.IniReadValue("RoadSluice", "Enable")))//如果是道闸
+                if (bool.Parse(config.IniReadValue("RoadSluice", "Enable")))//如果是道闸
                 {
                     // Work modes "0" and "2" let a save raise gate 1. Gate 1 only opens when the
-                    // caller passes irent 1.
-                    if (WeightInfo.IniReadValue("RoadSluice", "WorkMode1") == "0" ||
-                        WeightInfo.IniReadValue("RoadSluice", "WorkMode1") == "2")
+                    // caller passes 1.
+                    if (config.IniReadValue("RoadSluice", "WorkMode1") == "0" ||
+                        config.IniReadValue("RoadSluice", "WorkMode1") == "2")
                     {
-                        if (irent == 1)
+                        if (gate == 1)
                         {
                             mycomm.RoadSluice1 = true;//起闸打开
                             PB_RoadSluice1.BackgroundImage = SOLRONOR.Properties.Resources.T_M_DaoZha2;
                         }
                     }
-                    if (WeightInfo.IniReadValue("RoadSluice", "WorkMode2") == "0" ||
-                        WeightInfo.IniReadValue("RoadSluice", "WorkMode2") == "2")
+                    if (config.IniReadValue("RoadSluice", "WorkMode2") == "0" ||
+                        config.IniReadValue("RoadSluice", "WorkMode2") == "2")
                     {
                         // The save button passes 2, so a manual save can only raise gate 2.
-                        if (irent == 2)
+                        if (gate == 2)
                         {
                             mycomm.RoadSluice2 = true;
                             PB_RoadSluice2.BackgroundImage = SOLRONOR.Properties.Resources.T_M_DaoZha2;
@@ -404,18 +403,17 @@ namespace SOLRONOR.Weight
                 
                 // The success voice prompt is named in the config file and loaded from the "voice"
                 // folder under the working directory.
-                SOLRONOR.BaseClass.Function.playSound(Directory.GetCurrentDirectory() + "\\voice\\" + WeightInfo.IniReadValue("Voice", "SoundName0"));
+                SOLRONOR.BaseClass.Function.playSound(Directory.GetCurrentDirectory() + "\\voice\\" + config.IniReadValue("Voice", "SoundName0"));
 
             }
             else
             {
-                // The offside prompt reads its sound name from the inout ini object, not from
-                // Config.dll.
+                // The offside prompt reads its sound name through inout, the same Config.dll.
                 SOLRONOR.BaseClass.Function.playSound(Directory.GetCurrentDirectory() + "\\voice\\" + inout.IniReadValue("Voice", "SoundName1"));
                 MessageBox.Show("车辆越位！", "红外提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return retut = false;
+                return false;
             }
-            return retut;
+            return true;
         }
 
         /// <summary>
@@ -484,7 +482,7 @@ namespace SOLRONOR.Weight
                         // weight must be set before the thread starts, because SoundWei reads it.
                         thread = new Thread(SoundWei);
                         thread.Start();
-                        // flagWei tells later curve handling which weight was captured last.
+                        // flagWei records which weight was captured last.
                         flagWei = "G_Curve";
                     }
                     else
@@ -623,9 +621,7 @@ namespace SOLRONOR.Weight
 
                 }
                 // Null sender and args are passed only to reuse the handler's recalculation.
-                object sender = null;
-                EventArgs e = null;
-                Txt_Specs_TextChanged(sender, e);
+                Txt_Specs_TextChanged(null, null);
             }
         }
 

@@ -40,17 +40,17 @@ namespace SOLRONOR.Weight
                     try
                     {
                         //得到计划的编号                        
-                        Txt_Plan_Name.Tag = model.Txt.Plan_Code.ToString();
-                        Txt_Strength.Tag = model.Txt.Strength.ToString();
-                        Txt_Impervious.Tag = model.Txt.Impervious.ToString();
-                        Txt_Slump.Tag = model.Txt.Slump.ToString();
-                        Txt_Accept.Tag = model.Txt.Accept.ToString();
-                        Txt_Place.Tag = model.Txt.Place.ToString();
-                        Txt_Spare.Tag = model.Txt.Spare.ToString();
-                        Txt_Carry.Tag = model.Txt.Carry.ToString();
-                        Txt_ConcreteWay.Tag = model.Txt.ConcreteWay.ToString();
-                        Txt_ConcretePlace.Tag = model.Txt.ConcretePlace.ToString();
-                        Txt_Driver.Tag = model.Txt.Driver.ToString();
+                        Txt_Plan_Name.Tag = model.Txt.Plan_Code;
+                        Txt_Strength.Tag = model.Txt.Strength;
+                        Txt_Impervious.Tag = model.Txt.Impervious;
+                        Txt_Slump.Tag = model.Txt.Slump;
+                        Txt_Accept.Tag = model.Txt.Accept;
+                        Txt_Place.Tag = model.Txt.Place;
+                        Txt_Spare.Tag = model.Txt.Spare;
+                        Txt_Carry.Tag = model.Txt.Carry;
+                        Txt_ConcreteWay.Tag = model.Txt.ConcreteWay;
+                        Txt_ConcretePlace.Tag = model.Txt.ConcretePlace;
+                        Txt_Driver.Tag = model.Txt.Driver;
                     }
                     catch (Exception se) { Function.MessageError(se.Message); }
                     //2.赋值
@@ -722,7 +722,7 @@ namespace SOLRONOR.Weight
         /// </summary>
         private void GetCar()
         {            
-            if (vc4000berr)
+            if (vc4000bReady)
             {
                 //获取车牌
                 SOLRONOR.BLL.Weight.VideoInfo.VCStream_VCAUpdateOverlayWnd(this.Handle);
@@ -740,7 +740,7 @@ namespace SOLRONOR.Weight
                 // Recognition runs on the whole image minus a 10-pixel margin on each side, with a
                 // time limit of 10000. If the JPEG save failed, this runs on whatever image the
                 // control already holds.
-                axISPICREC1.RecoTime = Convert.ToInt32(10000);
+                axISPICREC1.RecoTime = 10000;
                 axISPICREC1.RecoLeft = 10;
                 axISPICREC1.RecoTop = 10;
                 axISPICREC1.RecoRight = axISPICREC1.ImageWidth - 10;
@@ -811,7 +811,7 @@ namespace SOLRONOR.Weight
                 width = (int)(width / k2);
                 height = (int)(height / k2);
             }
-            savepic = new Bitmap((Image)newpic, TheWidth, TheHeight);
+            savepic = new Bitmap(newpic, TheWidth, TheHeight);
             savepic.Save(path);
             newpic.Dispose();
             savepic.Dispose();

@@ -59,17 +59,17 @@ namespace SOLRONOR.Weight
         private Bitmap currentImage = null;
         private Image image = null;
         private Point[] pointList = null;
-        private Point[] pointList1 = null;
+        private Point[] drawPoints = null;
         private Point tempPoint;
         private int width = 0, height = 0;
         private Bitmap newpic;
         private Bitmap savepic;
-        private decimal CountWay = 0;
+        private decimal PlanSpare = 0;
         private float k1 = 0, k2 = 0;
-        private int i = 0;
+        private int snapCount = 0;
         private int X = 0;
         private string Error = "";
-        private string PlanType = "";
+        private string PlanCountWay = "";
         /// <summary>
         /// 小数位实体
         /// </summary>
@@ -85,8 +85,8 @@ namespace SOLRONOR.Weight
         private WeightBLL WeightBLL = new WeightBLL();
         private D_BaseModel D_BaseItem = new D_BaseModel();
         VideoInfo Video = new VideoInfo();
-        private bool vc4000berr = false;
-        private bool flag3 = true;
+        private bool vc4000bReady = false;
+        private bool snapArmed = true;
         private float Wei = 0f;
         private int Num = 1;
         private Thread thread = null;
@@ -398,10 +398,10 @@ namespace SOLRONOR.Weight
         /// </summary>
         private void V_C_Weight_Load(object sender, EventArgs e)
         {
-            // Round runs first because it reads CardEnable and the data-format modes from the
+            // RoadSluiceOpen runs first because it reads CardEnable and the data-format modes from the
             // config. The Load handler checks CardEnable below, and the later steps depend on
             // these values.
-            Round();
+            RoadSluiceOpen();
             // The scale indicator is opened before the card reader, and both share the one mycomm
             // component. A failure in either is reported by a message box and does not stop the
             // form from loading.
@@ -470,7 +470,7 @@ namespace SOLRONOR.Weight
                 mycomm.CardParit = int.Parse(ds1.Tables[0].Rows[j]["奇偶校验"].ToString());
                 mycomm.CardStopbits = int.Parse(ds1.Tables[0].Rows[j]["停止位"].ToString());
                 mycomm.CardPortName = inout.IniReadValue("IdCard", "Serial");
-                mycomm.CardBaudRate = int.Parse(inout.IniReadValue("IdCard", "BaudRate").ToString());
+                mycomm.CardBaudRate = int.Parse(inout.IniReadValue("IdCard", "BaudRate"));
                 mycomm.OpenCard();
             }
             catch (Exception)
@@ -519,7 +519,7 @@ namespace SOLRONOR.Weight
                     {
                         mycomm.OrderMode = MyComm.MyComm.Enum_OrderMode.右取数;
                     }
-                    mycomm.BaudRate = int.Parse(inout.IniReadValue("Meter", "BaudRate").ToString());
+                    mycomm.BaudRate = int.Parse(inout.IniReadValue("Meter", "BaudRate"));
                     mycomm.DataBits = int.Parse(ds1.Tables[0].Rows[j]["数据位"].ToString());
                     mycomm.Parit = int.Parse(ds1.Tables[0].Rows[j]["奇偶校验"].ToString());
                     mycomm.Stopbits = int.Parse(ds1.Tables[0].Rows[j]["停止位"].ToString());
@@ -544,7 +544,7 @@ namespace SOLRONOR.Weight
         /// <summary>
         /// 打开道闸
         /// </summary>
-        public void Round()
+        public void RoadSluiceOpen()
         {
             try
             {
