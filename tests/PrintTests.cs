@@ -41,7 +41,7 @@ namespace SOLRONOR.Tests
             ds.Tables[0].TableName = "Bill1";
             string file = Output("称重报表");
 
-            Assert.Empty(App.Run(() => new BillPrint1().Print(ds, 2, "称重")));
+            Assert.Empty(App.Run(() => new ReportPrint().Print(ds, 2, "称重")));
 
             string shown = null;
             App.Run(() =>

@@ -111,7 +111,7 @@ namespace SOLRONOR.Print.BillPrint
                             r[c.ColumnName] = Function.NetUpper(strEndNet, m_Unit);
                             break;
                         case "MoneyUpper":
-                            r[c.ColumnName] = Function.ConvertSum((strMoney));
+                            r[c.ColumnName] = Function.ConvertSum(strMoney);
                             break;
                         // The title is PrintTitle plus 磅单. When billflag is set, PrintMend from
                         // the config is appended after a space.
@@ -125,7 +125,7 @@ namespace SOLRONOR.Print.BillPrint
                 #endregion
 
                 //打印报表
-                Report.MyReport.Dispose();
+                Report.MyReport.ClearReport();
                 // Path is relative to the current directory; BillName "A" gives <current
                 // dir>\Bill\A.fr3.
                 Report.MyReport.FileName = Directory.GetCurrentDirectory() + "\\Bill\\" +

@@ -31,7 +31,7 @@ namespace SOLRONOR.Print.BillPrint
         /// <summary>
         /// 打印报表：1 预览，0 直接打印.
         /// </summary>
-        public void PrintReport1(int iPreview)
+        public void PrintSummaryReport(int iPreview)
         {
             PrintReport(iPreview);
         }

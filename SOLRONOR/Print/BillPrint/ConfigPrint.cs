@@ -54,22 +54,12 @@ namespace SOLRONOR.Print.BillPrint
         /// </summary>
         private void m_ds_OnCheckEOF(out bool eof)
         {
-            if (m_ChildTable == null)
-            {
-                eof = nItem >= m_ChildTable.Rows.Count;
-            }
-            else
-                eof = nItem >= m_ChildTable.Rows.Count;
+            eof = nItem >= m_ChildTable.Rows.Count;
         }
 
         private void m_ds_OnGetValue(object VarName, out object Val)
         {
-            if (m_ChildTable == null)
-            {
-                Val = m_ChildTable.Rows[nItem][VarName.ToString()];
-            }
-            else
-                Val = m_ChildTable.Rows[nItem][VarName.ToString()];
+            Val = m_ChildTable.Rows[nItem][VarName.ToString()];
 
             // Decimal column values are handed to the report as double.
             if (Val is decimal)
@@ -87,7 +77,7 @@ namespace SOLRONOR.Print.BillPrint
             bool bLoadSuccess = false;
             try
             {
-                Dispose();
+                ClearReport();
 
                 this.m_ChildTable = ds.Tables[tablename];
 
@@ -120,12 +110,12 @@ namespace SOLRONOR.Print.BillPrint
             return bLoadSuccess;
         }
 
-        public bool LoadReport1(DataSet ds, string tablename)
+        public bool LoadSummaryReport(DataSet ds, string tablename)
         {
             bool bLoadSuccess = false;
             try
             {
-                Dispose();
+                ClearReport();
 
                 this.m_ChildTable = ds.Tables[tablename];
                 string str = null;
@@ -156,7 +146,7 @@ namespace SOLRONOR.Print.BillPrint
         /// Only clears report content, and the instance stays reusable. Returns false if
         /// ClearReport throws.
         /// </summary>
-        public bool Dispose()
+        public bool ClearReport()
         {
             try
             {
@@ -180,9 +170,9 @@ namespace SOLRONOR.Print.BillPrint
 
     }
 
-    public static class Report1
+    public static class SummaryReport
     {
-        public static FastReport MyReport1 = new FastReport();
+        public static FastReport MyReport = new FastReport();
 
     }
 

@@ -9,7 +9,7 @@ using System.Drawing.Printing;
 using System.IO;
 namespace SOLRONOR.Print.BillPrint
 {
-    public class BillPrint1
+    public class ReportPrint
     {
         /// <summary>
         /// 打印单据.
@@ -31,16 +31,16 @@ namespace SOLRONOR.Print.BillPrint
             int iPreview = 0; //是否预览.
 
             //打印报表
-            Report1.MyReport1.Dispose();
+            SummaryReport.MyReport.ClearReport();
             // The template is <current dir>\Bill\<name>报表.fr3, and ds must hold a table named
             // "Bill1".
-            Report1.MyReport1.FileName = Directory.GetCurrentDirectory() + "\\Bill\\" +
+            SummaryReport.MyReport.FileName = Directory.GetCurrentDirectory() + "\\Bill\\" +
             name + "报表" + ".fr3";
 
-            if (Report1.MyReport1.LoadReport1(ds, "Bill1"))
+            if (SummaryReport.MyReport.LoadSummaryReport(ds, "Bill1"))
             {
                 // This path always passes 1 as the print argument.
-                Report1.MyReport1.PrintReport1(1);
+                SummaryReport.MyReport.PrintSummaryReport(1);
             }
             else
             {
