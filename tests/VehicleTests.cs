@@ -324,7 +324,7 @@ namespace SOLRONOR.Tests
             List<string> listed = null, after = null;
             VehicleUi.With(win =>
             {
-                App.Run(() => VehicleUi.Click(win, "Btn_NoUsed"), VehicleUi.Dialog("Plan_IsUsed", d =>
+                App.Run(() => VehicleUi.Click(win, "Btn_NoUsed"), VehicleUi.Dialog("CarCode_IsUsed", d =>
                 {
                     DataGridView grid = VehicleUi.Field<DataGridView>(d, "Dgv_CarCode");
                     listed = VehicleUi.Column(grid, "Col_CarCode");

@@ -9,7 +9,7 @@ namespace SOLRONOR.Record
     /// <summary>
     /// 启用车辆：列出停用的车辆，启用选中的一辆
     /// </summary>
-    public class Plan_IsUsed : Form
+    public class CarCode_IsUsed : Form
     {
         private ToolStrip toolStrip1;
         private ToolStripButton Btn_Used;
@@ -159,7 +159,7 @@ namespace SOLRONOR.Record
             this.Col_Driver.ReadOnly = true;
             this.Col_Driver.Visible = false;
             // 
-            // Plan_IsUsed
+            // CarCode_IsUsed
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -169,11 +169,11 @@ namespace SOLRONOR.Record
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "Plan_IsUsed";
+            this.Name = "CarCode_IsUsed";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "启用车辆";
-            this.Load += new System.EventHandler(this.Plan_IsUsed_Load);
+            this.Load += new System.EventHandler(this.CarCode_IsUsed_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Dgv_CarCode)).EndInit();
@@ -184,12 +184,12 @@ namespace SOLRONOR.Record
 
         #endregion
 
-        public Plan_IsUsed()
+        public CarCode_IsUsed()
         {
             InitializeComponent();
         }
 
-        private void Plan_IsUsed_Load(object sender, EventArgs e)
+        private void CarCode_IsUsed_Load(object sender, EventArgs e)
         {
             BindDGV();
         }

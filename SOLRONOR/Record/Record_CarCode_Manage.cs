@@ -629,8 +629,8 @@ namespace SOLRONOR.Record
         {
             // Re-enabling is done in a separate dialog. The list is reloaded afterward so any
             // re-enabled vehicles reappear.
-            Plan_IsUsed plan_IsUsed = new Plan_IsUsed();
-            plan_IsUsed.ShowDialog();
+            CarCode_IsUsed carCode_IsUsed = new CarCode_IsUsed();
+            carCode_IsUsed.ShowDialog();
             BindDGV(used);
         }
 
@@ -749,8 +749,7 @@ namespace SOLRONOR.Record
                 // On Enter, the typed text is looked up as a driver name. A match fills in both
                 // the name and the code. Otherwise the picker opens, prefilled with the typed
                 // text.
-                Boolean exist = WeightBLL.SelectName("Driver", Txt_Driver.Text, D_BaseItem);
-                if (exist)
+                if (WeightBLL.SelectName("Driver", Txt_Driver.Text, D_BaseItem))
                 {
                     Txt_Driver.Text = D_BaseItem.Name;
                     Txt_Driver.Tag = D_BaseItem.Code;
@@ -771,8 +770,7 @@ namespace SOLRONOR.Record
         {
             // Leaving the box with text that matches no driver opens the picker, prefilled with
             // the typed text, as Enter does. Empty text with no match is left as it is.
-            Boolean exist = WeightBLL.SelectName("Driver", Txt_Driver.Text, D_BaseItem);
-            if (exist)
+            if (WeightBLL.SelectName("Driver", Txt_Driver.Text, D_BaseItem))
             {
                 Txt_Driver.Text = D_BaseItem.Name;
                 Txt_Driver.Tag = D_BaseItem.Code;
