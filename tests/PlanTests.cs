@@ -92,7 +92,7 @@ namespace SOLRONOR.Tests
             {
                 List<string> codes = VehicleUi.Column(PlanUi.Grid(win), "Col_Code");
                 int w = codes.IndexOf("H4-W");
-                Assert.Equal("H4C30", VehicleUi.Column(PlanUi.Grid(win), "Col＿Strength")[w]);
+                Assert.Equal("H4C30", VehicleUi.Column(PlanUi.Grid(win), "Col_Strength")[w]);
                 Assert.Equal("重量计量", VehicleUi.Column(PlanUi.Grid(win), "Col_CountWay")[w]);
                 Assert.True(PlanUi.Red(win, "H4-X"));
                 Assert.False(PlanUi.Red(win, "H4-W"));

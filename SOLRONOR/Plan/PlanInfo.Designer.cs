@@ -82,7 +82,7 @@ namespace SOLRONOR.Plan
             this.Col_Used = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.Col_Code = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col＿Strength = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Col_Strength = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Impervious = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Accept = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Col_Slump = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -710,7 +710,7 @@ namespace SOLRONOR.Plan
             this.Col_Used,
             this.Col_Code,
             this.Col_Name,
-            this.Col＿Strength,
+            this.Col_Strength,
             this.Col_Impervious,
             this.Col_Accept,
             this.Col_Slump,
@@ -771,12 +771,12 @@ namespace SOLRONOR.Plan
             this.Col_Name.Name = "Col_Name";
             this.Col_Name.ReadOnly = true;
             // 
-            // Col＿Strength
+            // Col_Strength
             // 
-            this.Col＿Strength.DataPropertyName = "Plan_Strength";
-            this.Col＿Strength.HeaderText = "强度等级";
-            this.Col＿Strength.Name = "Col＿Strength";
-            this.Col＿Strength.ReadOnly = true;
+            this.Col_Strength.DataPropertyName = "Plan_Strength";
+            this.Col_Strength.HeaderText = "强度等级";
+            this.Col_Strength.Name = "Col_Strength";
+            this.Col_Strength.ReadOnly = true;
             // 
             // Col_Impervious
             // 
@@ -960,7 +960,7 @@ namespace SOLRONOR.Plan
         private System.Windows.Forms.DataGridViewCheckBoxColumn Col_Used;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Code;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Name;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Col＿Strength;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Col_Strength;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Impervious;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Accept;
         private System.Windows.Forms.DataGridViewTextBoxColumn Col_Slump;

@@ -195,10 +195,7 @@ namespace SOLRONOR.Plan
         {
             // A header click reports row index -1, so only real data rows load a plan into the
             // form.
-            if (e.RowIndex < 0 || e.RowIndex >= this.Dgv.Rows.Count)
-            {
-            }
-            else
+            if (e.RowIndex >= 0 && e.RowIndex < this.Dgv.Rows.Count)
             {
                 // A loaded plan's code is locked, so Edit, Void and Top up all act on the row that
                 // was clicked.
@@ -260,7 +257,6 @@ namespace SOLRONOR.Plan
             Txt_Slump.Text = planItem.Plan_Slump;
             Txt_Impervious.Text = planItem.Plan_Impervious;
             Txt_ConcretePlace.Text = planItem.Plan_ConcretePlace;
-            Txt_ConcreteWay.Text = planItem.Plan_ConcreteWay;
             Txt_Remark.Text = planItem.Remark;
 
             if (!string.IsNullOrEmpty(planItem.Plan_CountWay))
@@ -327,7 +323,7 @@ namespace SOLRONOR.Plan
         {
             // Name is saved from its Text, while every lookup field is saved from its Tag code. A
             // box edited by typing, without a successful lookup, keeps its old code.
-            planItem.Plan_Code = Txt_Code.Text.ToString().Trim();
+            planItem.Plan_Code = Txt_Code.Text.Trim();
             planItem.Plan_Name = Txt_Name.Text.Trim();            
             planItem.Plan_ConcreteWay = Txt_ConcreteWay.Tag.ToString().Trim();
             planItem.Plan_Accept = Txt_Accept.Tag.ToString().Trim();
@@ -843,7 +839,7 @@ namespace SOLRONOR.Plan
                 // CellClick has just filled from the clicked row.
                 frm.Sql = SOLRONOR.BLL.Plan.Plan.GetSql(Txt_Code.Text.Trim(), Txt_ConcretePlace.Text.Trim(), Txt_Strength.Text.Trim(), Txt_Impervious.Text.Trim(),
                     Txt_Slump.Text.Trim(), Txt_ConcreteWay.Text.Trim());
-                frm.Type = "[工程"+ Txt_Name.Text.Trim() + "]详单";
+                frm.Title = "[工程"+ Txt_Name.Text.Trim() + "]详单";
 
                 // The report window is shown only when HaveOpened returns true for its form name.
                 if (SOLRONOR.StaticMain.MainFrm.HaveOpened(frm.Name))
@@ -879,7 +875,7 @@ namespace SOLRONOR.Plan
                 SOLRONOR.Search.Search_Info frm = new SOLRONOR.Search.Search_Info();
                 frm.Sql = SOLRONOR.BLL.Plan.Plan.GetSql(Txt_Code.Text.Trim(), Txt_ConcretePlace.Text.Trim(), Txt_Strength.Text.Trim(), Txt_Impervious.Text.Trim(),
                     Txt_Slump.Text.Trim(), Txt_ConcreteWay.Text.Trim());
-                frm.Type = Txt_Name.Text.Trim() + "工程详单";
+                frm.Title = Txt_Name.Text.Trim() + "工程详单";
 
                 if (SOLRONOR.StaticMain.MainFrm.HaveOpened(frm.Name))
                 {

@@ -15,7 +15,7 @@ namespace SOLRONOR.Plan
                 Sql = "select Plan_Code as 编号, Plan_Name as 工程名称, Number as 追加量, Oper as 操作员, Add_Time as 追加时间"
                     + " from DL_PlanAdd where Plan_Code = @p0 order by ID";
                 Values = new object[] { value };
-                Type = "追加查询";
+                Title = "追加查询";
             }
         }
     }

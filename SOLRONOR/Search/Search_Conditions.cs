@@ -23,7 +23,7 @@ namespace SOLRONOR.Search
             object[] values;
             frm.Sql = SOLRONOR.BLL.MyLog.OperData.GetSql(Dtp_Begin.Value.Date, Dtp_End.Value.Date, Txt_CarCode.Text.Trim(), out values);
             frm.Values = values;
-            frm.Type = Dtp_Begin.Value.ToString("yyyy-MM-dd") + "至" + Dtp_End.Value.ToString("yyyy-MM-dd") + "磅单";
+            frm.Title = Dtp_Begin.Value.ToString("yyyy-MM-dd") + "至" + Dtp_End.Value.ToString("yyyy-MM-dd") + "磅单";
             frm.MinimizeBox = false;
             SOLRONOR.StaticMain.MainFrm.OpenChild(frm);
             Close();

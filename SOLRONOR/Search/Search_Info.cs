@@ -6,7 +6,7 @@ using SOLRONOR.DAL;
 namespace SOLRONOR.Search
 {
     /// <summary>
-    /// 详单：执行查询语句 Sql，以 Type 为标题列出结果
+    /// 详单：执行查询语句 Sql，以 Title 为标题列出结果
     /// </summary>
     public class Search_Info : Form
     {
@@ -30,11 +30,11 @@ namespace SOLRONOR.Search
         /// <summary>
         /// 详单标题（即窗体标题）
         /// </summary>
-        private string _Type = "";
-        public string Type
+        private string _Title = "";
+        public string Title
         {
-            get { return _Type; }
-            set { _Type = value; this.Text = value; }
+            get { return _Title; }
+            set { _Title = value; this.Text = value; }
         }
 
         /// <summary>

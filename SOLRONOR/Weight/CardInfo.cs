@@ -802,10 +802,10 @@ namespace SOLRONOR.Weight
             // A header double-click gives RowIndex -1 and changes nothing.
             if (i >= 0)
             {
-                DataGridViewCellCollection dv = Gv_IDInfo.Rows[i].Cells;
+                DataGridViewCellCollection cells = Gv_IDInfo.Rows[i].Cells;
                 // Uses the column name Col_Card, not its header, because AddField rewrites header
                 // text.
-                Txt_Card.Text = dv["Col_Card"].Value.ToString();
+                Txt_Card.Text = cells["Col_Card"].Value.ToString();
 
                 Btn_Save.Enabled = false;
                 Txt_Card.Enabled = false;
@@ -849,8 +849,7 @@ namespace SOLRONOR.Weight
             Values.Float.Tare = System.Convert.ToDecimal(FloatTxt_Tare.Text);
             Values.StateFun.State = Cbx_State.Checked;
 
-            bool Flag = CardBLL.Update(Values);
-            if (Flag)
+            if (CardBLL.Update(Values))
             {
                 MessageBox.Show("修改成功！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -875,8 +874,7 @@ namespace SOLRONOR.Weight
                 // The default button is No (Button2), so pressing Enter does not delete.
                 if (MessageBox.Show("是否删除选中信息？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
-                    bool Flag = CardBLL.Delete(Txt_Card.Text);
-                    if (Flag)
+                    if (CardBLL.Delete(Txt_Card.Text))
                     {
                         MessageBox.Show("删除成功！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }

@@ -20,7 +20,7 @@ namespace SOLRONOR.Weight
         private string _Sname="";
         private string _Scode="";
         private string _Sflag = "";
-        SOLRONOR.BLL.Weight.WeightBLL Item = new SOLRONOR.BLL.Weight.WeightBLL();
+        SOLRONOR.BLL.Weight.WeightBLL WB = new SOLRONOR.BLL.Weight.WeightBLL();
         public D_Operate()
         {
             InitializeComponent();
@@ -91,23 +91,23 @@ namespace SOLRONOR.Weight
          * */
         private void D_Operate_Load(object sender, EventArgs e)
         {
-            Item.element("Code",Col_Code);
-            Item.element(flag, Col_Name);
+            WB.element("Code",Col_Code);
+            WB.element(flag, Col_Name);
 
-            this.Text = SOLRONOR.BLL.Weight.WeightBLL.Add_Name(flag).ToString() + "信息";
-            Btn_Info.Text = SOLRONOR.BLL.Weight.WeightBLL.Add_Name(flag).ToString() + "信息";
+            this.Text = SOLRONOR.BLL.Weight.WeightBLL.Add_Name(flag) + "信息";
+            Btn_Info.Text = SOLRONOR.BLL.Weight.WeightBLL.Add_Name(flag) + "信息";
             if (Sflag == "")
             {
-                Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
+                Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
             }
             else
             {
                 // A preset Sflag pre-filters the list. If nothing matches, the full category list
                 // is shown instead of an empty grid.
-                Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.SelectData(flag, Sflag).Tables[0];
+                Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.SelectData(flag, Sflag).Tables[0];
                 if(Gv_Operate.Rows.Count==0)
                 {
-                    Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
+                    Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
                 }
             }
             // Overrides the designer name width of 400 for the two ratio categories.
@@ -124,7 +124,7 @@ namespace SOLRONOR.Weight
         {
             if (Txt_Select.Text != "")
             {
-                Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.SelectData(flag, Txt_Select.Text).Tables[0];
+                Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.SelectData(flag, Txt_Select.Text).Tables[0];
             }
             else
             {
@@ -163,13 +163,13 @@ namespace SOLRONOR.Weight
                 return;
             }
 
-            SOLRONOR.Record.Record_BaseInfo Item = new SOLRONOR.Record.Record_BaseInfo();
-            Item.Scode = SOLRONOR.BLL.Weight.WeightBLL.Data_Add(flag);
-            Item.ShowDialog();
-            Item.Dispose();
+            SOLRONOR.Record.Record_BaseInfo frm = new SOLRONOR.Record.Record_BaseInfo();
+            frm.Scode = SOLRONOR.BLL.Weight.WeightBLL.Data_Add(flag);
+            frm.ShowDialog();
+            frm.Dispose();
             // Reload after the add dialog closes so the new entry appears. This shows the full
             // list even if search text remains.
-            Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
+            Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
 
         }
 
@@ -193,7 +193,7 @@ namespace SOLRONOR.Weight
         private void Btn_Fresh_Click(object sender, EventArgs e)
         {
             Txt_Select.Text = "";
-            Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
+            Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.Data_Operate(flag).Tables[0];
         }
 
         /**
@@ -211,7 +211,7 @@ namespace SOLRONOR.Weight
         {
             if (Txt_Select.Text != "")
             {
-                Gv_Operate.DataSource = (DataTable)SOLRONOR.BLL.Weight.WeightBLL.SelectData(flag, Txt_Select.Text).Tables[0];
+                Gv_Operate.DataSource = SOLRONOR.BLL.Weight.WeightBLL.SelectData(flag, Txt_Select.Text).Tables[0];
             }
             else
             {

@@ -84,13 +84,13 @@ namespace SOLRONOR.Weight
         /// </summary>
         public void addfield()
         {
-            WeightBLL table = new WeightBLL();
+            WeightBLL WB = new WeightBLL();
 
             foreach (DataGridViewColumn dgvc in Dgv_Plan.Columns)
             {
                 // Each designer header text is a lookup key passed to ColElement, and the result
                 // replaces it; a column whose mapped text is empty is hidden.
-                dgvc.HeaderText = table.ColElement(dgvc.HeaderText);
+                dgvc.HeaderText = WB.ColElement(dgvc.HeaderText);
                 if (dgvc.HeaderText == "") dgvc.Visible = false;
             }
 
