@@ -421,7 +421,7 @@ namespace SOLRONOR.MyLog {
         /// <summary>
         /// 核对工程信息:Txt_Plan_Name.Text
         /// </summary>
-        private void ValiDate_PlanCode() {
+        private void Validate_PlanCode() {
             D_Plan Plan_Item = new D_Plan();
             Plan_Item.Plan_Code = this.Txt_Plan_Name.Text.Trim();
             SOLRONOR.BLL.Plan.Plan.GetV_Plan(ref Plan_Item);

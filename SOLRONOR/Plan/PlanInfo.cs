@@ -206,11 +206,11 @@ namespace SOLRONOR.Plan
                  // which adds the same amount to the remainder.
                  Txt_Plan1.ReadOnly = true;
                 
-                // Order matters: TxtGetData fills the display names from the view, then TxgGetData
+                // Order matters: TxtGetData fills the display names from the view, then TagGetData
                 // puts the matching codes into each Tag. GetPlanData saves those Tags, not the
                 // visible text.
                 TxtGetData();
-                TxgGetData();
+                TagGetData();
                                 
                 // Only weight and money plans can be topped up; time plans change by editing the
                 // end time instead.
@@ -236,7 +236,7 @@ namespace SOLRONOR.Plan
             if (e.KeyCode == Keys.Enter)
             {
                 TxtGetData();
-                TxgGetData();
+                TagGetData();
                                
             }
         }
@@ -297,7 +297,7 @@ namespace SOLRONOR.Plan
         /// <summary>
         /// 通过 Code 文本框 读取信息 TAG
         /// </summary>
-        private void TxgGetData()
+        private void TagGetData()
         {
             // This replaces the planItem built by TxtGetData, so later code sees only what GetPlan
             // returned.

@@ -497,7 +497,7 @@ namespace SOLRONOR.Record
                     Function.MessageWarning("车号不能为空！");
                     Tb_CarCode.Focus();
                 }
-                else if (D_CarCode.ValiDateCode(Tb_Code.Text.Trim()))
+                else if (D_CarCode.ValidateCode(Tb_Code.Text.Trim()))
                 {
                     Function.MessageWarning("编号已存在！");
                     Tb_Code.Focus();

@@ -808,14 +808,14 @@ namespace SOLRONOR.Weight
                 {
                     // The limit check runs before the fields are filled, and a plan past its
                     // limit fills none.
-                    if (TxgGetData())
+                    if (TagGetData())
                         TxtGetData();
                 }
             }
         }
 
         /// <summary>
-        /// Fills the visible fields from GetV_Plan. TxgGetData puts the GetPlan values in the Tags,
+        /// Fills the visible fields from GetV_Plan. TagGetData puts the GetPlan values in the Tags,
         /// not the Text.
         /// </summary>
         private void TxtGetData()
@@ -839,7 +839,7 @@ namespace SOLRONOR.Weight
         /// "03" date range. It returns false and warns when the limit is exceeded. An empty or
         /// other count way passes.
         /// </summary>
-        private bool TxgGetData()
+        private bool TagGetData()
         {
             bool pass = true;
             PlanCountWay = "";

@@ -140,9 +140,9 @@ namespace SOLRONOR.Weight
                         return false;
                     }
 
-                    // TxgGetData must succeed; it sets PlanCountWay and PlanSpare, which the plan's
+                    // TagGetData must succeed; it sets PlanCountWay and PlanSpare, which the plan's
                     // spare quantity takes once the record is saved.
-                    if (!TxgGetData()) return false;
+                    if (!TagGetData()) return false;
                 }
                 
                 //保存录入数据

@@ -649,7 +649,7 @@ namespace SOLRONOR.Weight
         /// <summary>
         /// 视频录像
         /// </summary>
-        private void SaveVedio()
+        private void SaveVideo()
         {
             // Recording starts if any of the four channels has Icard set to "0". Each channel then
             // records only if its own setting is "0", using capture channel indexes 0 to 3.

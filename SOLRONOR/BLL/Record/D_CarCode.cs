@@ -22,7 +22,7 @@ namespace SOLRONOR.BLL.Record
         /// <summary>
         /// 编号已存在时返回true
         /// </summary>
-        public static bool ValiDateCode(string code)
+        public static bool ValidateCode(string code)
         {
             return PublicFun.PublicFun.CheckKey("D_CarCode", "Code", code);
         }
